@@ -1,0 +1,27 @@
+using System;
+using System.ComponentModel;
+using System.Data.Common;
+using BaseClasses.Data;
+
+/// This class defines the structure of the underlying data storage object EmployeeHabitResult_
+namespace AlroLin.Business
+{
+  /// <summary>
+  /// Holds the schema of EmployeeHabitResult as an XML string. There are two columns: ID, the key,
+  /// and Description, a varchar of length 50.
+  /// </summary>
+  public class EmployeeHabitResultDefinition
+  {
+  
+    public static string GetXMLString() {
+      return _DefinitionString;
+    }
+    
+    /// <summary>
+    /// Unlike the other definitions, ID is not identity, computed or read-only but is required. The
+    /// caller must therefore supply a unique ID on insert. Description is optional.
+    /// </summary>
+    private static string _DefinitionString = @"<XMLDefinition Generator=""Iron Speed Designer"" Version=""4.2"" Type=""GENERIC""><ColumnDefinition><Column InternalName=""0"" Priority=""1"" ColumnNum=""0""><columnName>ID</columnName><columnUIName>ID</columnUIName><columnType>Number</columnType><columnDBType>int</columnDBType><columnLengthSet>10.0</columnLengthSet><columnDefault></columnDefault><columnDBDefault></columnDBDefault><columnIndex>Y</columnIndex><columnUnique>Y</columnUnique><columnFunction>notrim</columnFunction><columnDBFormat></columnDBFormat><columnPK>Y</columnPK><columnPermanent>N</columnPermanent><columnComputed>N</columnComputed><columnIdentity>N</columnIdentity><columnReadOnly>N</columnReadOnly><columnRequired>Y</columnRequired><columnNotNull>Y</columnNotNull><columnVisibleWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasName></columnTableAliasName></Column><Column InternalName=""1"" Priority=""2"" ColumnNum=""1""><columnName>Description</columnName><columnUIName Source=""User"">Tanım</columnUIName><columnType>String</columnType><columnDBType>varchar</columnDBType><columnLengthSet>50</columnLengthSet><columnDefault></columnDefault><columnDBDefault Source=""User""></columnDBDefault><columnIndex>N</columnIndex><columnUnique>N</columnUnique><columnFunction></columnFunction><columnDBFormat></columnDBFormat><columnPK>N</columnPK><columnPermanent>N</columnPermanent><columnComputed Source=""User"">N</columnComputed><columnIdentity Source=""User"">N</columnIdentity><columnReadOnly Source=""User"">N</columnReadOnly><columnRequired>N</columnRequired><columnNotNull>N</columnNotNull><columnVisibleWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasName></columnTableAliasName><columnCodeName></columnCodeName><InternalName>1</InternalName><columnTableClassName></columnTableClassName></Column></ColumnDefinition><TableName>EmployeeHabitResult</TableName><Version></Version><Owner>dbo</Owner><TableCodeName>EmployeeHabitResult</TableCodeName><TableAliasName>EmployeeHabitResult_</TableAliasName><ConnectionName>DatabaseDocument1</ConnectionName><canCreateRecords Source=""Database"">Y</canCreateRecords><canEditRecords Source=""Database"">Y</canEditRecords><canDeleteRecords Source=""Database"">Y</canDeleteRecords><canViewRecords Source=""Database"">Y</canViewRecords><ConcurrencyMethod>BinaryChecksum</ConcurrencyMethod><AppShortName>AlroLin</AppShortName><TableStoredProcPrefix>pAlroLinEmployeeHabitResult</TableStoredProcPrefix></XMLDefinition>";
+
+  }
+}

@@ -1,0 +1,27 @@
+using System;
+using System.Web;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+using AlroLin.Business;
+
+namespace AlroLin.Business
+{
+	/// <summary>
+	/// The EmployeeHandednessRecord object is a 'typed' data record object that uses the QueryView
+	/// To CODE GEN: Use the Record Definition (in the Other tab under
+	/// its Base Table (the Base Table is the table in its From clause) to define 
+	/// CLASS record.
+	/// </summary>
+	[Serializable()]
+	public class EmployeeHandednessRecord : BaseEmployeeHandednessRecord
+	{
+		/// <summary>
+		/// Adds nothing of its own; all behaviour comes from BaseEmployeeHandednessRecord. The
+		/// parameterless constructor must stay so the framework can create records.
+		/// </summary>
+		public EmployeeHandednessRecord() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace AlroLin.Business {
+	using System;
+	using BaseClasses;
+	using BaseClasses.Data;
+	using BaseClasses.Data.SqlProvider;
+
+	[Serializable()]
+	public class ISORegistrationRecord : BaseISORegistrationRecord
+	{
+		
+	}
+}

@@ -1,0 +1,10 @@
+namespace AlroLin.Business
+{
+	/// <summary>
+	/// Represents a record of the ITConfigurationItem business logic entity. 
+	/// </summary>
+	[System.Serializable()]
+	public class ITConfigurationItemRecord: BaseITConfigurationItemRecord
+	{
+	}
+}

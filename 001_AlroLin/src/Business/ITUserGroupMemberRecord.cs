@@ -1,0 +1,22 @@
+using System;
+using System.Security.Permissions;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Configuration;
+using AlroLin.Data;
+
+namespace AlroLin.Business
+{
+	/// <summary>
+	/// Record class for ITUserGroupMember rows; all behavior comes from the base class.
+	/// </summary>
+	[Serializable()]
+	public class ITUserGroupMemberRecord : BaseITUserGroupMemberRecord
+	{
+
+		public ITUserGroupMemberRecord()
+		{
+		}
+
+	}
+}

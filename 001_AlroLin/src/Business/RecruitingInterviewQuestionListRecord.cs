@@ -1,0 +1,23 @@
+using System;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Data.Summaries;
+
+namespace AlroLin.Business
+{
+  /// <summary>
+  /// Marked serializable so a record can be stored where serialization is required. The base class
+  /// carries no such attribute here.
+  /// </summary>
+  [Serializable]
+  public class RecruitingInterviewQuestionListRecord : BaseRecruitingInterviewQuestionListRecord
+  {
+    /// <summary>
+    /// Exposes construction publicly, since the base constructors are protected.
+    /// </summary>
+    public RecruitingInterviewQuestionListRecord() : base()
+    {
+    }
+  }
+
+}

@@ -1,0 +1,26 @@
+using System;
+using System.Data.SqlClient;
+using System.Runtime.CompilerServices;
+using BaseClasses.Data;
+using BaseClasses;
+
+namespace AlroLin.Business
+{
+	/// <summary>
+	/// Holds the XML table definition for TORVOTRAAccidentCause, which the generated table class parses
+	/// to build its columns and connection.
+	/// </summary>
+	public class TORVOTRAAccidentCauseDefinition
+    {
+        public static string GetXMLString() {
+            return _DefinitionString;
+        }
+        /// <summary>
+        /// Two columns: ID is the identity key, and AccidentCause is an optional varchar of at most
+        /// 50 characters whose UI label was set by the user, not taken from the database. Column
+        /// order sets the ColumnList index.
+        /// </summary>
+        private static string _DefinitionString = "<XMLDefinition Generator=\"Iron Speed Designer\" Version=\"4.2\" Type=\"GENERIC\"><ColumnDefinition><Column InternalName=\"0\" Priority=\"1\" ColumnNum=\"0\"><columnName>ID</columnName><columnUIName>ID</columnUIName><columnType>Number</columnType><columnDBType>int</columnDBType><columnLengthSet>10.0</columnLengthSet><columnDefault></columnDefault><columnDBDefault></columnDBDefault><columnIndex>Y</columnIndex><columnUnique>Y</columnUnique><columnFunction>notrim</columnFunction><columnDBFormat></columnDBFormat><columnPK>Y</columnPK><columnPermanent>N</columnPermanent><columnComputed>Y</columnComputed><columnIdentity>Y</columnIdentity><columnReadOnly>Y</columnReadOnly><columnRequired>Y</columnRequired><columnNotNull>Y</columnNotNull><columnVisibleWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasName></columnTableAliasName></Column><Column InternalName=\"1\" Priority=\"2\" ColumnNum=\"1\"><columnName>AccidentCause</columnName><columnUIName Source=\"User\">Kaza Nedeni</columnUIName><columnType>String</columnType><columnDBType>varchar</columnDBType><columnLengthSet>50</columnLengthSet><columnDefault></columnDefault><columnDBDefault Source=\"User\"></columnDBDefault><columnIndex>N</columnIndex><columnUnique>N</columnUnique><columnFunction></columnFunction><columnDBFormat></columnDBFormat><columnPK>N</columnPK><columnPermanent>N</columnPermanent><columnComputed Source=\"User\">N</columnComputed><columnIdentity Source=\"User\">N</columnIdentity><columnReadOnly Source=\"User\">N</columnReadOnly><columnRequired>N</columnRequired><columnNotNull>N</columnNotNull><columnVisibleWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasName></columnTableAliasName><columnCodeName></columnCodeName><InternalName>1</InternalName><columnTableClassName></columnTableClassName></Column></ColumnDefinition><TableName>TORVOTRAAccidentCause</TableName><Version>1</Version><Owner>dbo</Owner><TableCodeName>TORVOTRAAccidentCause</TableCodeName><TableAliasName>TORVOTRAAccidentCause_</TableAliasName><ConnectionName>DatabaseDocument1</ConnectionName><canCreateRecords Source=\"Database\">Y</canCreateRecords><canEditRecords Source=\"Database\">Y</canEditRecords><canDeleteRecords Source=\"Database\">Y</canDeleteRecords><canViewRecords Source=\"Database\">Y</canViewRecords><ConcurrencyMethod>BinaryChecksum</ConcurrencyMethod><AppShortName>AlroLin</AppShortName><TableStoredProcPrefix>pAlroLinTORVOTRAAccidentCause</TableStoredProcPrefix></XMLDefinition>";
+	}
+
+}

@@ -1,0 +1,29 @@
+using System;
+
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+
+using AlroLin.Business;
+using AlroLin.Data;
+
+namespace AlroLin.Business
+{
+/// <summary>
+/// Represents a record from the 'TORVOTRA Examination Reservation' table.
+/// </summary>
+[Serializable]
+public class TORVOTRAExaminationReservationRecord : BaseTORVOTRAExaminationReservationRecord
+{
+
+#region Custom Code
+
+// -------------------------> BEGIN: User Code Section
+
+// <------------------------- END: User Code Section
+
+#endregion
+
+} // End of Business record subclass TORVOTRAExaminationReservationRecord
+
+} // End of namespace

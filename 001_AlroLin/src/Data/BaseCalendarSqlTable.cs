@@ -1,0 +1,37 @@
+using System.Data.SqlClient;
+
+using BaseClasses;
+using BaseClasses.Configuration;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+using BaseClasses.Utils;
+
+namespace AlroLin.Data
+{
+/// <summary>
+/// The default implementation of the BaseCalendarSqlTable class
+/// </summary>
+/// <remarks>
+/// The Connection, data adapter, and the command objects are all available for
+/// use to make additional 'non-standard' queries.  The data adapter has default
+/// select, insert, update and delete commands which should only be overridden by
+/// changing the generation templates and regenerating the project.
+/// </remarks>
+public class BaseCalendarSqlTable :  BaseClasses.Data.SqlProvider.StoredProceduresSQLServerAdapter
+{
+	
+
+  /// <summary>
+  /// Builds the adapter without a connection; the caller must set ConnectionName and
+  /// ApplicationName before any query.
+  /// </summary>
+  public BaseCalendarSqlTable() : base()
+  {
+  }
+
+  public BaseCalendarSqlTable(string connectionName, string applicationName)
+      : base(connectionName, applicationName)
+  {
+  }
+}
+}

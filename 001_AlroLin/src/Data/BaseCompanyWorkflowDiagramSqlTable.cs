@@ -1,0 +1,25 @@
+using System.Data.Sql;
+using System.Data.SqlClient;
+using AlroLin.Business;
+
+namespace AlroLin.Data
+{
+	// Base class for the BaseCompanyWorkflowDiagramSqlTable class; this class manages the specific data store access methods and error handling for stored procedure-enabled databases when BaseCompanyWorkflowDiagramSqlTable
+	public class BaseCompanyWorkflowDiagramSqlTable : BaseClasses.Data.SqlProvider.StoredProceduresSQLServerAdapter
+	{
+		// Constructor
+    public BaseCompanyWorkflowDiagramSqlTable()
+    {
+    }
+    
+    /// <summary>
+    /// Passes the connection and application names straight to the stored-procedure SQL Server
+    /// adapter base. The body adds nothing.
+    /// </summary>
+    public BaseCompanyWorkflowDiagramSqlTable(string connectionName, string applicationName)
+			: base(connectionName, applicationName)
+    {
+    }
+	}
+	
+}

@@ -1,0 +1,25 @@
+using System;
+using System.Data.SqlClient;
+using System.Data.SqlTypes;
+using System.Data.Common;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+
+namespace AlroLin.Data
+{
+	/// <summary>
+	/// Adapter base class for the IT support status table; this level has no extra logic and
+	/// carries the connection and application names to the stored procedure adapter.
+	/// </summary>
+	public class BaseITSupportStatusSqlTable : StoredProceduresSQLServerAdapter
+	{
+
+		public BaseITSupportStatusSqlTable() : base()
+		{
+		}
+
+		public BaseITSupportStatusSqlTable(String connectionName, String applicationName) : base(connectionName, applicationName)
+		{
+		}
+	} // End of class
+} // End of namespace

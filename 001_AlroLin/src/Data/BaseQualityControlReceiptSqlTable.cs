@@ -1,0 +1,28 @@
+using System.Web;
+using System.Web.UI;
+using BaseClasses.Data.SqlProvider;
+using BaseClasses;
+using BaseClasses.Data;
+
+namespace AlroLin.Data
+{
+  /// <summary>
+  /// A stored-procedure adapter for quality-control receipts that adds no behaviour beyond its base
+  /// class.
+  /// </summary>
+  public class BaseQualityControlReceiptSqlTable : BaseClasses.Data.SqlProvider.StoredProceduresSQLServerAdapter
+  {
+    public BaseQualityControlReceiptSqlTable() : base()
+    {
+    }
+    
+    /// <summary>
+    /// Passes the connection name and application name unchanged to the base adapter.
+    /// </summary>
+    public BaseQualityControlReceiptSqlTable(string connectionName, string applicationName)
+      : base(connectionName, applicationName)
+    {
+    }
+  }
+  
+}

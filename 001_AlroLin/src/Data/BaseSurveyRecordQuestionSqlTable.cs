@@ -1,0 +1,28 @@
+namespace AlroLin.Data
+{
+    #region Using Directives
+    using System.Web.UI;
+    using System.Data.SqlClient;
+    using BaseClasses;
+    using BaseClasses.Data;
+    using BaseClasses.Data.SqlProvider;
+    
+    using AlroLin.Business;
+    #endregion
+    
+    /// <summary>
+    /// Constructors only. All data access comes from StoredProceduresSQLServerAdapter through the
+    /// connection and application names.
+    /// </summary>
+    public class BaseSurveyRecordQuestionSqlTable : StoredProceduresSQLServerAdapter
+    {
+
+#region "Class Constructor"
+    
+        public BaseSurveyRecordQuestionSqlTable() {}
+        public BaseSurveyRecordQuestionSqlTable(string connectionName, string applicationName) : base(connectionName, applicationName) {}
+    
+#endregion
+
+    }
+}

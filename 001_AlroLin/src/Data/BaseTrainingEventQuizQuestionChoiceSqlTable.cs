@@ -1,0 +1,30 @@
+using System.Web.UI.WebControls;
+using System.Data.SqlClient;
+using BaseClasses.Data.SqlProvider;
+using BaseClasses.Data;
+using AlroLin.Business;
+
+namespace AlroLin.Data
+{
+//  SqlStoredProcProvider
+public class BaseTrainingEventQuizQuestionChoiceSqlTable : BaseClasses.Data.SqlProvider.StoredProceduresSQLServerAdapter
+{
+		
+
+
+
+	/// <summary>
+	/// Parameterless form leaves the connection and application names to the adapter base defaults,
+	/// set later if needed.
+	/// </summary>
+	public BaseTrainingEventQuizQuestionChoiceSqlTable () : base() {}
+
+
+	/// <summary>
+	/// Binds the adapter to a named connection and application instead of the defaults.
+	/// </summary>
+	public BaseTrainingEventQuizQuestionChoiceSqlTable (string connectionName, string applicationName) : base(connectionName, applicationName) {}
+
+	
+}
+}

@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+
+namespace AlroLin.Data
+{
+	/// <summary>
+	/// The class that contains the Execute... methods for the DocumentFrequency SqlTable 
+	/// </summary>
+	public class DocumentFrequencySqlTable : BaseDocumentFrequencySqlTable
+	{
+		// All generated Execute methods will appear in the BaseDocumentFrequencySqlTable.generated.cs file.
+		// Any custom code should be made in this file.
+		
+		#region Constructors
+		public DocumentFrequencySqlTable() : base()
+		{
+		}
+		#endregion
+		
+		#region Standard Methods
+		#endregion
+	} // End Class
+}

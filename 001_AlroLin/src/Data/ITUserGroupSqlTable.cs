@@ -1,0 +1,18 @@
+using System.Data.SqlClient;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+using BaseClasses.Utils;
+
+namespace AlroLin.Data
+{
+    /// <summary>
+    /// SQL table class for ITUserGroup; all behavior comes from the base class.
+    /// </summary>
+    public class ITUserGroupSqlTable : BaseITUserGroupSqlTable
+    {
+        public ITUserGroupSqlTable()
+        {        
+        }
+    }
+}

@@ -1,0 +1,26 @@
+using System.Data.SqlClient;
+using System.Xml.Serialization;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+
+namespace AlroLin.Data
+{
+	/// <summary>
+	/// The class that contains the Execute... methods for the MaintenanceOperation SqlTable 
+	/// </summary>
+	public class MaintenanceOperationSqlTable : BaseMaintenanceOperationSqlTable
+	{
+		// All generated Execute methods will appear in the BaseMaintenanceOperationSqlTable.generated.cs file.
+		// Any custom code should be made in this file.
+		
+		#region Constructors
+		public MaintenanceOperationSqlTable() : base()
+		{
+		}
+		#endregion
+		
+		#region Standard Methods
+		#endregion
+	} // End Class
+}

@@ -1,0 +1,12 @@
+namespace AlroLin.Data
+{
+  public class MaintenancePlanChecklistSqlTable : BaseMaintenancePlanChecklistSqlTable
+  {
+    /// <summary>
+    /// Adds nothing to its base.
+    /// </summary>
+    public MaintenancePlanChecklistSqlTable() : base()
+    {
+    }
+  }	
+}

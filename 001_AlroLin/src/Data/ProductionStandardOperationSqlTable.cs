@@ -1,0 +1,12 @@
+namespace AlroLin.Data
+{
+	/// <summary>
+	/// Concrete adapter class. All behaviour comes from the base class.
+	/// </summary>
+	public class ProductionStandardOperationSqlTable : BaseProductionStandardOperationSqlTable
+	{
+		public ProductionStandardOperationSqlTable() : base()
+		{
+		}
+	}
+}

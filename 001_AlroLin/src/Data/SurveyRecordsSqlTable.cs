@@ -1,0 +1,20 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+namespace AlroLin.Data
+{
+	/// <summary>
+	/// Adds nothing to BaseSurveyRecordsSqlTable beyond a public parameterless constructor.
+	/// </summary>
+	public class SurveyRecordsSqlTable : AlroLin.Data.BaseSurveyRecordsSqlTable
+	{
+		public SurveyRecordsSqlTable() : base()
+		{
+		}
+	}
+
+}

@@ -1,0 +1,19 @@
+#region "Using statements"    
+
+using System.Web.UI.WebControls;
+using System.Data.SqlTypes;
+
+#endregion
+
+namespace AlroLin.Data
+{
+  /// <summary>
+  /// Exists so table-specific code can be added without changing the base class.
+  /// </summary>
+  public class TORVOTRACrisisSceniariosSqlTable : BaseTORVOTRACrisisSceniariosSqlTable
+  {
+    public TORVOTRACrisisSceniariosSqlTable() : base()
+    {
+	}	
+  }
+}

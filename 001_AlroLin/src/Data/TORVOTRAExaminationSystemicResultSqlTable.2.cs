@@ -1,0 +1,32 @@
+namespace AlroLin.Data
+{
+	using BaseClasses;
+	using BaseClasses.Data;
+	using BaseClasses.Data.SqlProvider;
+	using BaseClasses.Utils;
+
+	using AlroLin.Business;
+
+
+	/// <summary>
+	///  Concrete provider class for <see cref="TORVOTRAExaminationSystemicResultRecord"/>
+	/// </summary>
+	/// <remarks>
+	/// This class is the entrypoint for the data access code that BaseClasses generates. If the class does not already exist, create it; otherwise make no changes to it since any changes you make will be undone when the application is regenerated.
+	///
+	/// This adapter interfaces with Microsoft SQL Server.
+	/// </remarks>
+	/// <seealso cref="TORVOTRAExaminationSystemicResultTable"/>
+	/// <seealso cref="TORVOTRAExaminationSystemicResultRecord"/>
+	public class TORVOTRAExaminationSystemicResultSqlTable : BaseTORVOTRAExaminationSystemicResultSqlTable
+	{
+		/// <summary>
+		/// Concrete SQL Server adapter for TORVOTRAExaminationSystemicResult. It only chains to the
+		/// base constructor, so any custom behaviour should be added to this class.
+		/// </summary>
+		public TORVOTRAExaminationSystemicResultSqlTable() : base()
+		{
+		}
+	}
+
+}

@@ -1,0 +1,7 @@
+using AlroLin.Data;
+
+namespace AlroLin.Data {
+    /// <summary>Represents the strong named DataTable class.</summary>
+    public class TORVOTRAGoalsSqlTable : BaseTORVOTRAGoalsSqlTable {
+	}	
+}

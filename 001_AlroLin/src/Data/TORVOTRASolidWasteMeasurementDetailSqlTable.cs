@@ -1,0 +1,26 @@
+using BaseClasses; 
+using BaseClasses.Data; 
+using BaseClasses.Data.SqlProvider; 
+using BaseClasses.Security; 
+using AlroLin.Business; 
+namespace AlroLin.Data
+{
+/// <summary>
+/// Adapter for the solid waste measurement detail table, inheriting all behaviour from its base.
+/// </summary>
+public class TORVOTRASolidWasteMeasurementDetailSqlTable : BaseTORVOTRASolidWasteMeasurementDetailSqlTable
+
+{
+  
+	public TORVOTRASolidWasteMeasurementDetailSqlTable() : base()
+	{
+	}
+
+
+
+
+
+
+}
+  
+}

@@ -1,0 +1,21 @@
+using BaseClasses; 
+using BaseClasses.Data; 
+using BaseClasses.Data.SqlProvider; 
+using BaseClasses.Security; 
+using AlroLin.Business; 
+namespace AlroLin.Data
+{
+/// <summary>
+/// Data adapter for UserBranch, built on the base adapter with no changes.
+/// </summary>
+public class UserBranchSqlTable : BaseUserBranchSqlTable
+
+{
+  
+	public UserBranchSqlTable() : base()
+	{
+	}
+
+}
+  
+}

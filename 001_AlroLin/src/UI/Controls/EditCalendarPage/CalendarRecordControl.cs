@@ -1,0 +1,29 @@
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+
+using AlroLin.Business;
+using AlroLin.Data;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+using AlroLin;
+using BaseClasses.Utils;
+
+namespace AlroLin.UI.Controls.EditCalendarPage
+{
+/// <summary>
+/// Subclass of BaseCalendarRecordControl that adds nothing. Overrides placed here customize the
+/// edit form.
+/// </summary>
+public class CalendarRecordControl : BaseCalendarRecordControl
+{
+    public CalendarRecordControl()
+    {
+    }
+}
+        
+        
+}

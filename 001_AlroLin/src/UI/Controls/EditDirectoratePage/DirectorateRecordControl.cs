@@ -1,0 +1,62 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using BaseClasses;
+using BaseClasses.Data;
+using BaseClasses.Utils;
+using AlroLin.Business;
+using AlroLin.UI;
+using BaseClasses.Web.UI.WebControls;
+
+namespace AlroLin.UI.Controls.EditDirectoratePage
+{
+  /// <summary>
+  /// Saves the directorate and its divisions in one transaction, so a failure in either rolls both
+  /// back.
+  /// </summary>
+  public class DirectorateRecordControl : BaseDirectorateRecordControl
+  {
+    public override void SaveImageButton_Click(object sender, ImageClickEventArgs args)
+    {
+      bool shouldRedirect = true;
+      try
+      {
+        DbUtils.StartTransaction();
+
+        if (!Page.IsPageRefresh)
+        {
+          this.SaveData();
+        }
+
+        // Runs even on a refresh re-post and after the directorate save.
+        this.DivisionTableControl.SaveData();
+
+        Page.CommitTransaction(sender);
+      }
+      catch (Exception ex)
+      {
+        Page.RollBackTransaction(sender);
+        shouldRedirect = false;
+        Page.ErrorOnPage = true;
+        // Unlike the base, the error goes to the page instead of an alert. The finally block still
+        // ends the transaction.
+        throw ex;
+      }
+      finally
+      {
+        DbUtils.EndTransaction();
+      }
+
+      if (shouldRedirect)
+      {
+        this.Page.ShouldSaveControlsToSession = true;
+        this.Page.RedirectBack();
+      }
+    }
+  }
+}

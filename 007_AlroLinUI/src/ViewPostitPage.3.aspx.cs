@@ -1,0 +1,20 @@
+using System.Web;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+using System.Web.UI.HtmlControls;
+using BaseClasses.Data;
+using BaseClasses.Web.UI.WebControls;
+
+
+
+using AlroLin.UI.Controls.ViewPostitPage;
+
+
+
+namespace AlroLin.UI
+{
+public partial class ViewPostitPage : AlroLin.UI.BaseApplicationPage
+{
+}
+}
