@@ -34,5 +34,9 @@ namespace BaseClasses
 		string GetConcatOperator(IRelationalDataAdapter adapter);
 		string GetTrueValue(IRelationalDataAdapter adapter);
         string GetFalseValue(IRelationalDataAdapter adapter);
+        /// <summary>
+        /// True when the adapter's database treats an empty string as null.
+        /// </summary>
+        bool this[IRelationalDataAdapter adapter] { get; }
     }
 }

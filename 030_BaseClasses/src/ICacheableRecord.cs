@@ -9,6 +9,8 @@ namespace BaseClasses
 		bool IsValid {get; set;}
 		bool IsWritable {get; set;}
 		bool IsAutoSaveEnabled {get; set;}
+		bool IsSaved {get; set;}
+		bool IsExistsInDatabase {get; set;}
 		string VirtualID {get; set;}
 		BaseClasses.Data.RecordValue RecordValue {get; set;}
 		/// <summary>

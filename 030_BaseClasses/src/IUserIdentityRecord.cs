@@ -20,5 +20,7 @@ namespace BaseClasses
         /// A user may hold several roles, so roles come back as an array.
         /// </summary>
         string[] GetUserRoles();
+
+        BaseClasses.Data.BaseTable TableAccess { get; }
 	}
 }

@@ -242,7 +242,8 @@ namespace BaseClasses.Configuration
 			TraceDataAccessMethods,
 			RegenerateAll,
 			ViewStateLocation,
-			ApplicationName
+			ApplicationName,
+			ServerInternalAddress
 		}
 
 		/// <summary>

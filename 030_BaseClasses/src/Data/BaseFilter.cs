@@ -219,7 +219,19 @@ namespace BaseClasses.Data
 			/// <remarks>
 			/// This operator indictates that the value does not end with the specified sub-string.
 			/// </remarks>
-			Not_Ends_With
+			Not_Ends_With,
+			/// <summary>
+			/// Another name for Starts_With.
+			/// </summary>
+			StartsWith = Starts_With,
+			/// <summary>
+			/// Like comparison operator: the value is searched for as a sub-string, as by Contains.
+			/// </summary>
+			Like = Contains,
+			/// <summary>
+			/// Another name for EqualsTo.
+			/// </summary>
+			Equals = EqualsTo
 
 			#endregion 
 		}
@@ -1129,29 +1141,13 @@ namespace BaseClasses.Data
 			{
 				return ColumnValueFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
-			else if (filterType == FILTER_TYPE_DRILL_DOWN)
-			{
-				return DrillDownFilter.DeSerializeFromXml(myElement.OuterXml);
-			}
 			else if (filterType == FILTER_TYPE_SQL)
 			{
 				return SqlFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
-			else if (filterType == FILTER_TYPE_SEARCH)
-			{
-				return SearchFilter.DeSerializeFromXml(myElement.OuterXml);
-			}
-			else if (filterType == FILTER_TYPE_FOREIGN_KEY_VALUE)
-			{
-				return ForeignKeyValueFilter.DeSerializeFromXml(myElement.OuterXml);
-			}
 			else if (filterType == FILTER_TYPE_PRIMARY_KEY_VALUE)
 			{
 				return PrimaryKeyValueFilter.DeSerializeFromXml(myElement.OuterXml);
-			}
-			else if (filterType == FILTER_TYPE_NOT)
-			{
-				return NotFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
 			else if (filterType == FILTER_TYPE_SIGNED_ID_USER)
 			{
@@ -1160,10 +1156,6 @@ namespace BaseClasses.Data
 			else if (filterType == FILTER_TYPE_COLUMN_JOIN)
 			{
 				return ColumnJoinFilter.DeSerializeFromXml(myElement.OuterXml);
-			}
-			else if (filterType == FILTER_TYPE_PARAMETER_VALUE)
-			{
-				return ParameterValueFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
 			else
 			{

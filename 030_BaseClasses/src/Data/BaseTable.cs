@@ -15,7 +15,7 @@ namespace BaseClasses.Data
     using BaseClasses.Resources;
 
     [Serializable()]
-    public abstract class BaseTable : ITable
+    public abstract partial class BaseTable : ITable
     {
 
         private const string UniqueTableAlias = "ISD_UNIQUE_TABLE_ALIAS_{0}";

@@ -15,7 +15,6 @@ namespace BaseClasses.Data
 	using BaseClasses;
 	using BaseClasses.Data;
 	using BaseClasses.Data.SqlProvider;
-	using BaseClasses.Security;
 	using BaseClasses.Utils;
 
 	/// <summary>

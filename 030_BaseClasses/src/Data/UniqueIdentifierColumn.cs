@@ -221,13 +221,13 @@ namespace BaseClasses.Data
                 throw new ArgumentNullException("generationArgs");
             }
 
-            BaseClasses.Data.SqlProvider.IRelationalDataAdapter rda = generationArgs.Adapter;
+            BaseClasses.IRelationalDataAdapter rda = generationArgs.Adapter;
             if (rda == null)
             {
                 throw new ArgumentNullException("The adapter is nothing.");
             }
 
-            BaseClasses.Data.SqlProvider.IAdapterSqlFragmentEncoder e = generationArgs.Encoder;
+            BaseClasses.IAdapterSqlFragmentEncoder e = generationArgs.Encoder;
             if (e == null)
             {
                 throw new ArgumentNullException("The encoder is nothing.");

@@ -436,6 +436,19 @@ public class BasePage : Page
 	}
 
 	/// <summary>
+	/// Sign the current user out.
+	/// </summary>
+	/// <remarks>
+	/// Everything kept in the session is cleared and the anonymous log-in info is stored in its place;
+	/// the session itself stays, so a following log-in writes into it.
+	/// </remarks>
+	public virtual void LogOut()
+	{
+		Session.Clear();
+		this.SystemUtils.ClearLoginInfo();
+	}
+
+	/// <summary>
 	/// Redirect to SSL page if certain conditions are met.
 	/// </summary>
 	/// <remarks>

@@ -1,3 +1,4 @@
+using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.ComponentModel;
 using Microsoft.VisualBasic.CompilerServices;

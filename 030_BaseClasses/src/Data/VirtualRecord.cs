@@ -1,0 +1,21 @@
+namespace BaseClasses.Data
+{
+
+	using System;
+
+	/// <summary>
+	/// A row of a query (a virtual table) whose columns come from one or more database tables.
+	/// </summary>
+	[Serializable()]
+	public class VirtualRecord : BaseRecord
+	{
+
+		protected VirtualRecord(VirtualTable table) : base(table)
+		{
+		}
+
+		protected VirtualRecord(VirtualRecord record, VirtualTable table) : base(record, table)
+		{
+		}
+	}
+}
