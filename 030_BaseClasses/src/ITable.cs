@@ -33,7 +33,7 @@ namespace BaseClasses
         /// <summary>
         /// orderBy does not change the count but keeps the signature aligned with GetRecordList.
         /// </summary>
-        long GetRecordListCount(BaseFilter filter, OrderBy orderBy);
+        int GetRecordListCount(BaseFilter filter, OrderBy orderBy);
 
         string[] GetColumnValues(SqlBuilderColumnSelection selectCol, BaseFilter filter, OrderBy orderBy, int pageIndex, int pageSize, ref int totalItems);
 

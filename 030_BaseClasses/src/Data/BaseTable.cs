@@ -833,7 +833,7 @@ namespace BaseClasses.Data
 
         }
 
-        public virtual long GetRecordListCount(BaseFilter filter, OrderBy orderBy)
+        public virtual int GetRecordListCount(BaseFilter filter, OrderBy orderBy)
         {
             try
             {
@@ -880,7 +880,7 @@ namespace BaseClasses.Data
 
                     result = this.DataAdapter.GetCount(this.TableDefinition, selCols, finalfilter);
 
-                    return result;
+                    return (int)result;
                 }
                 catch (System.Exception)
                 {
