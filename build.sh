@@ -3,7 +3,7 @@
 set -uo pipefail
 ROOT=$(cd "$(dirname "$0")" && pwd)
 export MONO_IOMAP=all
-dotnet build "$ROOT/AlroLin.sln" -nologo -v:q || exit 1
+dotnet build "$ROOT/AlroLin.sln" -nologo -v:q -clp:ErrorsOnly || exit 1
 RUNNER=$(ls "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe)
 OUT=$(mktemp)
 mono "$RUNNER" "$ROOT/tests/AlroLin.Tests/bin/AlroLin.Tests.dll" -nologo -noappdomain 2>&1 | tee "$OUT"

@@ -1141,13 +1141,29 @@ namespace BaseClasses.Data
 			{
 				return ColumnValueFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
+			else if (filterType == FILTER_TYPE_DRILL_DOWN)
+			{
+				return DrillDownFilter.DeSerializeFromXml(myElement.OuterXml);
+			}
 			else if (filterType == FILTER_TYPE_SQL)
 			{
 				return SqlFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
+			else if (filterType == FILTER_TYPE_SEARCH)
+			{
+				return SearchFilter.DeSerializeFromXml(myElement.OuterXml);
+			}
+			else if (filterType == FILTER_TYPE_FOREIGN_KEY_VALUE)
+			{
+				return ForeignKeyValueFilter.DeSerializeFromXml(myElement.OuterXml);
+			}
 			else if (filterType == FILTER_TYPE_PRIMARY_KEY_VALUE)
 			{
 				return PrimaryKeyValueFilter.DeSerializeFromXml(myElement.OuterXml);
+			}
+			else if (filterType == FILTER_TYPE_NOT)
+			{
+				return NotFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
 			else if (filterType == FILTER_TYPE_SIGNED_ID_USER)
 			{
@@ -1156,6 +1172,10 @@ namespace BaseClasses.Data
 			else if (filterType == FILTER_TYPE_COLUMN_JOIN)
 			{
 				return ColumnJoinFilter.DeSerializeFromXml(myElement.OuterXml);
+			}
+			else if (filterType == FILTER_TYPE_PARAMETER_VALUE)
+			{
+				return ParameterValueFilter.DeSerializeFromXml(myElement.OuterXml);
 			}
 			else
 			{

@@ -114,9 +114,20 @@ namespace BaseClasses.Data
 			this._AliasInfo.CurrentTableAlias = tableALias;
 		}
 
+		/// <summary>
+		/// The type identifier the filter is serialized under.
+		/// </summary>
+		protected virtual string FilterType
+		{
+			get
+			{
+				return FILTER_TYPE_COLUMN_VALUE;
+			}
+		}
+
 		public override XmlElement SerializeToXml(string name)
 		{
-			XmlElement e = XmlDataObjectDefinition.CreateFilterElement(this, FILTER_TYPE_COLUMN_VALUE);
+			XmlElement e = XmlDataObjectDefinition.CreateFilterElement(this, this.FilterType);
 			XmlDataObjectDefinition.AppendColumnElement(e, IML_TAG_COLUMN, this._Column);
 			if (this._Value != null)
 			{
@@ -130,8 +141,22 @@ namespace BaseClasses.Data
 
 		public static new ColumnValueFilter DeSerializeFromXml(string myElementStr)
 		{
-			XmlElement e = XmlDataObjectDefinition.GetFilterElement(myElementStr, FILTER_TYPE_COLUMN_VALUE);
-			ColumnValueFilter filter = new ColumnValueFilter(
+			return DeSerializeFromXml(myElementStr, FILTER_TYPE_COLUMN_VALUE,
+				delegate(BaseColumn column, string value, ComparisonOperator clauseOperator, bool bCaseSensitive)
+				{
+					return new ColumnValueFilter(column, value, clauseOperator, bCaseSensitive);
+				});
+		}
+
+		internal delegate ColumnValueFilter Creator(BaseColumn column, string value, ComparisonOperator clauseOperator, bool bCaseSensitive);
+
+		/// <summary>
+		/// Reads a filter serialized by SerializeToXml under the given type; create makes the filter.
+		/// </summary>
+		internal static ColumnValueFilter DeSerializeFromXml(string myElementStr, string filterType, Creator create)
+		{
+			XmlElement e = XmlDataObjectDefinition.GetFilterElement(myElementStr, filterType);
+			ColumnValueFilter filter = create(
 				XmlDataObjectDefinition.GetColumn(e[IML_TAG_COLUMN]),
 				XmlDataObjectDefinition.GetText(e, IML_TAG_VALUE),
 				ToComparisonOperator(XmlDataObjectDefinition.GetText(e, IML_TAG_OPERATOR)),
