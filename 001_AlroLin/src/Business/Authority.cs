@@ -5,7 +5,6 @@ namespace AlroLin.Business
 	using System.Data.SqlTypes;	
 
 	using BaseClasses;
-	using BaseClasses.Collections;
 	using BaseClasses.Web.UI;
 	using BaseClasses.Web.UI.WebControls;
 	using BaseClasses.Data;

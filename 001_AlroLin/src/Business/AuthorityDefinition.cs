@@ -39,8 +39,8 @@ namespace AlroLin.Business
 "<columnDBFormat></columnDBFormat><columnPK>Y</columnPK><columnPermanent>N</columnPermanent><columnComputed>N</c" +
 "olumnComputed><columnIdentity>N</columnIdentity><columnReadOnly>N</columnReadOnly><columnRequired>Y</columnRequ" +
 "ired><columnNotNull>Y</columnNotNull><columnVisibleWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasNa" +
-"me></columnTableAliasName><foreignKey><columnFKName>FK_Authority_AuthorityRoles</columnFKName><columnFKTable>M" +
-"ipsisTORVOTRA.Business.AuthorityRolesTable, App_Code</columnFKTable><columnFKOwner>dbo</columnFKOwner><columnFKColu" +
+"me></columnTableAliasName><foreignKey><columnFKName>FK_Authority_AuthorityRoles</columnFKName><columnFKTable>" +
+"AlroLin.Business.AuthorityRolesTable, App_Code</columnFKTable><columnFKOwner>dbo</columnFKOwner><columnFKColu" +
 "mn>ID</columnFKColumn><columnFKColumnDisplay>Role</columnFKColumnDisplay><foreignKeyType>Explicit</foreignKeyType></f" +
 "oreignKey></Column></ColumnDefinition><TableName>Authority</TableName><Version></Version><Owner>dbo</Owner><Ta" +
 "bleCodeName>Authority</TableCodeName><TableAliasName>Authority_</TableAliasName><ConnectionName>DatabaseDocume" +

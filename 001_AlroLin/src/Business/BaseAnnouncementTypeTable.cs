@@ -298,7 +298,7 @@ public class BaseAnnouncementTypeTable : PrimaryKeyTable
 
 	//utility functions for metadata
 	public static BaseColumn[] GetColumns() {
-		ColumnList cols = AnnouncementTypeTable.Instance.TableDefinition.Columns;
+		BaseColumn[] cols = AnnouncementTypeTable.Instance.TableDefinition.Columns;
 		return cols;
 	}
 	

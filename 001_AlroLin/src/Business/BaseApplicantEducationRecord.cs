@@ -6,7 +6,6 @@ using System.Data.OleDb;
 
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Data.OleDb;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 

@@ -7,11 +7,9 @@ using System.Data;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Util;
 
 using AlroLin.Business;
 using AlroLin.Data;
-using AlroLin.Data.Bases;
 
 /// <summary>
 /// The BaseApplicantExperienceRecord object represents the properties and methods of a single

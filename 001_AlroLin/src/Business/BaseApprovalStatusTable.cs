@@ -7,7 +7,6 @@ using System.Reflection;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.ConnectionProvider;
 using BaseClasses.Utils;
 
 using AlroLin.Business;

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 using System.Resources;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Resources;

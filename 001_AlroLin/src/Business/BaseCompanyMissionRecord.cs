@@ -6,7 +6,6 @@ namespace AlroLin.Business {
     using BaseClasses;
     using BaseClasses.Data;
     using BaseClasses.Data.SqlProvider;
-    using Resources;
     
     /// <summary>
     /// Record for one company mission row. Every column is read and written through TableUtils, so

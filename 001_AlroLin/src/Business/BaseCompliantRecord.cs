@@ -3,7 +3,6 @@ using System.Data;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Util;
 
 using AlroLin;
 using AlroLin.Data;

@@ -5,7 +5,6 @@ using System.Web;
 using AlroLin.Business;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.OleDbProvider;
 
 #endregion
 

@@ -4,7 +4,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using System.Runtime.Serialization.Formatters.Binary;
-using BaseClasses.Properties;
 using System.Data;
 using System.Collections;
 using System.Reflection;

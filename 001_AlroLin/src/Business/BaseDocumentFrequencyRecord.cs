@@ -4,7 +4,6 @@ using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using System.ComponentModel;
 using System.Runtime.Serialization.Formatters.Binary;
-using BaseClasses.Properties;
 
 namespace AlroLin.Business
 {

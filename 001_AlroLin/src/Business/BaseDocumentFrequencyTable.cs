@@ -1,3 +1,4 @@
+using BaseClasses;
 using BaseClasses.Data;
 using AlroLin.Data;
 using System;

@@ -2,7 +2,6 @@
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using BaseClasses.View;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 #endregion

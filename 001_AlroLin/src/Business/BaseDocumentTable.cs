@@ -21,7 +21,7 @@ namespace AlroLin.Business
 		/// Read once per instance and parsed in Initialize, so the XML is the single source for
 		/// table name, connection name and column list.
 		/// </summary>
-		private readonly string TableDefinitionString = DocumentDefinition.GetXMLString();
+		private readonly string TableDefinitionString = DocumentXMLDefinition.GetXMLString();
 
 		/// <summary>
 		/// Runs the whole setup in the constructor; every static member below relies on

@@ -9,7 +9,6 @@ using AlroLin.Data;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.OleDbProvider;
 
 namespace AlroLin.Business
 {

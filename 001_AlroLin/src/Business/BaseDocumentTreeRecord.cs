@@ -5,8 +5,6 @@ using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Configuration;
-using BaseClasses.Logging;
-using BaseClasses.Security;
 using BaseClasses.Utils;
 
 using AlroLin.Data;

@@ -6,7 +6,6 @@ using System.Web.Caching;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.OleDbProvider;
 using BaseClasses.Utils;
 
 namespace AlroLin.Business

@@ -5,10 +5,7 @@ using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Configuration;
-using BaseClasses.Security;
 
-using BaseClasses.Data.StoredProcedures;
-using BaseClasses.Data.StoredProcedures.SqlClient;
 using BaseClasses.Utils;
 namespace AlroLin.Business
 {

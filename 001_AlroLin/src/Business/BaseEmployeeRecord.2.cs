@@ -9,32 +9,8 @@ using BaseClasses.Data.SqlProvider;
 
 using AlroLin.Data;
 
-using Employee = AlroLin.Business.Employee;
-using EmployeeTable = AlroLin.Data.EmployeeTable;
 
-using Physicians = AlroLin.Business.Physicians;
-using PhysiciansTable = AlroLin.Data.PhysiciansTable;
-using EmployeesOverview = AlroLin.Business.EmployeesOverview;
-using EmployeesOverviewView = AlroLin.Data.EmployeesOverviewView;
 
-using EmployeesAppointments = AlroLin.Business.EmployeesAppointments;
-using EmployeesAppointmentsTable = AlroLin.Data.EmployeesAppointmentsTable;
-using EmployeesAppointmentsView = AlroLin.Data.EmployeesAppointmentsView;
-using EmployeesCarAccident = AlroLin.Business.EmployeesCarAccident;
-using EmployeesCarAccidentTable = AlroLin.Data.EmployeesCarAccidentTable;
-using EmployeesCarAccidentView = AlroLin.Data.EmployeesCarAccidentView;
-using InsuranceCompany = AlroLin.Business.InsuranceCompany;
-using InsuranceCompanyTable = AlroLin.Data.InsuranceCompanyTable;
-using PatientCategory = AlroLin.Business.PatientCategory;
-using PatientCategoryTable = AlroLin.Data.PatientCategoryTable;
-using EducationLevel = AlroLin.Business.EducationLevel;
-using EducationLevelTable = AlroLin.Data.EducationLevelTable;
-using ExperianceLevel = AlroLin.Business.ExperianceLevel;
-using ExperianceLevelTable = AlroLin.Data.ExperianceLevelTable;
-using MedicalHistoryPersonal = AlroLin.Business.MedicalHistoryPersonal;
-using MedicalHistoryPersonalTable = AlroLin.Data.MedicalHistoryPersonalTable;
-using EmployeeInsuranceCompany = AlroLin.Business.EmployeeInsuranceCompany;
-using EmployeeInsuranceCompanyTable = AlroLin.Data.EmployeeInsuranceCompanyTable;
 
 using BaseEmployeeRecord = AlroLin.Business.BaseEmployeeRecord;
 

@@ -6,11 +6,9 @@ using System.Web;
 using System.Web.SessionState;
 
 using AlroLin.Data;
-using AlroLin.Data.OleDb;
 
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Data.OleDb;
 
 namespace AlroLin.Business
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;

@@ -5,7 +5,6 @@ using System.Security.Permissions;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 
 using AlroLin.Data;
 

@@ -4,7 +4,6 @@ using System.Data;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 using BaseClasses.Web.UI;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;

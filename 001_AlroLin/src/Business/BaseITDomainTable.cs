@@ -5,7 +5,6 @@ using System.Collections;
 
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Security;
 
 using AlroLin.Data;
 using AlroLin.UI;

@@ -308,7 +308,7 @@ public class BaseIssueStatusTable : PrimaryKeyTable
 
 	//utility functions for metadata
 	public static BaseColumn[] GetColumns() {
-		ColumnList cols = IssueStatusTable.Instance.TableDefinition.Columns;
+		BaseColumn[] cols = IssueStatusTable.Instance.TableDefinition.Columns;
 		return cols;
 	}
 	

@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Data;
+using BaseClasses;
 using BaseClasses.Data;
 using System.Reflection;
 using AlroLin.Business;

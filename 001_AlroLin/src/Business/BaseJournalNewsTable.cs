@@ -3,6 +3,7 @@ using System.Data;
 using System.Data.SqlTypes;
 using System.Collections;
 using System.Reflection;
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Business;

@@ -52,7 +52,7 @@ namespace AlroLin.Business
       ((AlroLin.Data.MaintenanceRequestStatusSqlTable)this.DataAdapter).ApplicationName = this.ApplicationName;
       // Exposes the adapter's metadata through the table definition, so it has to run after the
       // adapter exists.
-      this.TableDefinition.AdapterMetaData = (IAdapterMetaData)this.DataAdapter.AdapterMetaData;
+      this.TableDefinition.AdapterMetaData = this.DataAdapter.AdapterMetaData;
     }
 
     ///<summary>

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Reflection;
 using AlroLin.Data;
 using AlroLin.Business;
+using BaseClasses;
 using BaseClasses.Data;
 
 

@@ -9,8 +9,6 @@ using System.Xml.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.OleDbProvider;
-using BaseClasses.Data.OdbcProvider;
 using AlroLin.Business;
 
 /// <summary>

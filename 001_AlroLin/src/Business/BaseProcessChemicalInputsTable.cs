@@ -190,12 +190,12 @@ public class BaseProcessChemicalInputsTable : PrimaryKeyTable
 		}
 		
 		// A blank filter counts every row.
-		return ((int)(ProcessChemicalInputsTable.Instance.GetRecordListCount(whereFilter)));
+		return ((int)(ProcessChemicalInputsTable.Instance.GetRecordListCount(whereFilter, null)));
 	}
 
 	public static int GetRecordCount(WhereClause where)
 	{
-		return ((int)(ProcessChemicalInputsTable.Instance.GetRecordListCount(where.GetFilter())));
+		return ((int)(ProcessChemicalInputsTable.Instance.GetRecordListCount(where.GetFilter(), null)));
 	}
 
 	//
@@ -366,12 +366,12 @@ public static BaseColumn GetColumn(string uniqueColumnName) {
 	
 	public static ProcessChemicalInputsRecord GetRecord(string id, bool bMutable)
 	{
-		return (ProcessChemicalInputsRecord)Instance.GetRecordData(id, bMutable);
+		return (ProcessChemicalInputsRecord)ProcessChemicalInputsTable.Instance.GetRecordData(id, bMutable);
 	}
 	
 	public static ProcessChemicalInputsRecord GetRecord(KeyValue id, bool bMutable)
 	{
-	    return (ProcessChemicalInputsRecord)Instance.GetRecordData(id, bMutable);
+	    return (ProcessChemicalInputsRecord)ProcessChemicalInputsTable.Instance.GetRecordData(id, bMutable);
 	}
 
 	// New record primary key parts

@@ -13,7 +13,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;
 
-using AlroLin.DataAccess;
 using AlroLin.Business;
 	#endregion
 

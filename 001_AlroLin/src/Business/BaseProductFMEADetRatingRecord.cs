@@ -14,16 +14,16 @@ namespace AlroLin.Business {
 	/// </summary>
 	public class BaseProductFMEADetRatingRecord : BaseClasses.Data.PrimaryKeyRecord {
 		
-		public static readonly AlroLin.Data.ProductFMEADetRatingTable TableUtils = AlroLin.Data.ProductFMEADetRatingTable.Instance;
+		public static readonly AlroLin.Business.ProductFMEADetRatingTable TableUtils = AlroLin.Business.ProductFMEADetRatingTable.Instance;
 		
-		protected BaseProductFMEADetRatingRecord() : base((BaseClasses.Data.PrimaryKeyTable)AlroLin.Data.ProductFMEADetRatingTable.Instance) {}
+		protected BaseProductFMEADetRatingRecord() : base((BaseClasses.Data.PrimaryKeyTable)AlroLin.Business.ProductFMEADetRatingTable.Instance) {}
 		
 		
 		/// <summary>
 		/// Wraps an existing record and binds it to this table, so the columns resolve against
 		/// ProductFMEADetRatingTable.
 		/// </summary>
-		protected BaseProductFMEADetRatingRecord(BaseClasses.Data.PrimaryKeyRecord record) : base(record, (BaseClasses.Data.PrimaryKeyTable)AlroLin.Data.ProductFMEADetRatingTable.Instance) { }
+		protected BaseProductFMEADetRatingRecord(BaseClasses.Data.PrimaryKeyRecord record) : base(record, (BaseClasses.Data.PrimaryKeyTable)AlroLin.Business.ProductFMEADetRatingTable.Instance) { }
 		
 		
 		// To get at the columns without going thru Table.XX 

@@ -4,7 +4,6 @@ using System.Data;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security.Permissions;
 using AlroLin.Data;
 using System.Web.Security;
 namespace AlroLin.Business {

@@ -4,6 +4,7 @@ using System.Data;
 using System.Reflection;
 using SR = System.Resources.ResourceManager;
 using BaseClasses.Resources;
+using BaseClasses;
 using BaseClasses.Data;
 
 using AlroLin.Data;
@@ -67,7 +68,7 @@ public class BaseProductStatusTable : PrimaryKeyTable
       this.DataAdapter = new AlroLin.Data.ProductStatusSqlTable();
       ((AlroLin.Data.ProductStatusSqlTable)this.DataAdapter).ConnectionName=this.ConnectionName;
       ((AlroLin.Data.ProductStatusSqlTable)this.DataAdapter).ApplicationName=this.ApplicationName;
-      this.TableDefinition.AdapterMetaData = (BaseClasses.Data.AdapterMetaData)this.DataAdapter.AdapterMetaData;
+      this.TableDefinition.AdapterMetaData = (BaseClasses.Data.SqlProvider.AdapterMetaData)this.DataAdapter.AdapterMetaData;
   }
 #endregion
   

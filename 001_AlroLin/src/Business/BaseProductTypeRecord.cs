@@ -6,9 +6,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using BaseClasses.Resources;
-using BaseClasses.Resources.SqlProvider;
-using BaseClasses.DataAccess;
-using BaseClasses.DataAccess.SqlProvider;
 using AlroLin.Business;
 
 namespace AlroLin.Business

@@ -9,12 +9,10 @@ using BaseClasses.Resources;
 using BaseClasses.Web.UI;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
-using BaseClasses.Security;
 using BaseClasses.Utils;
 
 using AlroLin.Data;
 using AlroLin.Business;
-using AlroLin.Data.Common;
 
 namespace AlroLin.Business
 {

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using BaseClasses.Data;
-using BaseClasses.Util;
 
 namespace AlroLin.Business
 {

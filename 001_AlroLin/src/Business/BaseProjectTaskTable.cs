@@ -3,7 +3,6 @@
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Providers;
 using BaseClasses.Resources;
 using BaseClasses.Utils;
 using BaseClasses.Web.UI.WebControls;

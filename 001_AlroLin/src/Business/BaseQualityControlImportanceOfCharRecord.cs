@@ -4,7 +4,6 @@ using System.Data;
 using System.Web;
 using BaseClasses.Data;
 using AlroLin.Data;
-using BaseClasses.Security.Cryptography;
 
 namespace AlroLin.Business
 {

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Data;
 using System.Reflection;
 
+using BaseClasses;
 using BaseClasses.Data;
 
 namespace AlroLin.Business

@@ -6,7 +6,6 @@ using System.Reflection;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Data;
 using BaseClasses.Data;
-using AlroLin.Properties;
 using BaseClasses;
 using System.Data.SqlClient;
 

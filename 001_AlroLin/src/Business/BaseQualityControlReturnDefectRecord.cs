@@ -4,7 +4,6 @@ using System.Data.SqlTypes;
 using System.Web;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Util;
 using AlroLin.Data;
 using AlroLin.Business;
 

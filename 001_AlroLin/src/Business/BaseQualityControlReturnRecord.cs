@@ -4,7 +4,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Data;
 using BaseClasses.Utils;
-using BaseClasses.Client;
 
 namespace AlroLin.Business
 {

@@ -3,7 +3,6 @@ using System.Reflection;
 using System.Data;
 using BaseClasses.Resources;
 using BaseClasses.Data;
-using BaseClasses.Error;
 using System.Collections;
 
 namespace AlroLin.Business

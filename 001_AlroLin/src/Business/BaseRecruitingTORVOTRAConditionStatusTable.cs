@@ -7,7 +7,6 @@ namespace AlroLin.Business
 
     using System.Reflection;
     using BaseClasses;
-    using BaseClasses.Collections;
     using BaseClasses.Data;
     using BaseClasses.Web.UI;
 

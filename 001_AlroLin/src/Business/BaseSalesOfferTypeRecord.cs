@@ -11,7 +11,6 @@ namespace AlroLin.Business
   using BaseClasses.Data.SqlProvider;
 	using BaseClasses.Web;
 	using BaseClasses.Web.UI.WebControls;
-	using BaseClasses.Security;
 
   
 

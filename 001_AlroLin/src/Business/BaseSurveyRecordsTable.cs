@@ -9,6 +9,7 @@ using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.ComponentModel;
 
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 

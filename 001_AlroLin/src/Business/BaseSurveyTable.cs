@@ -5,6 +5,7 @@ using System.Data.SqlClient;
 using System.Data.OleDb;
 using System.Reflection;
 using System.IO;
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;

@@ -11,10 +11,8 @@ using System.Collections;
 using System.Reflection;
 using System.Runtime.Serialization;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.XmlProvider;
 using AlroLin.Data;
 
 /// <summary>

@@ -5,6 +5,7 @@ using System.Reflection;
 
 using System.Data.SqlClient;
 
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 

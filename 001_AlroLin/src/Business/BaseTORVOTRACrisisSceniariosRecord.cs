@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Web;
 using System.Web.UI.WebControls;
 using BaseClasses;
-using BaseClasses.Specialized;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;

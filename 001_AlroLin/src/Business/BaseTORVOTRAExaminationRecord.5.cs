@@ -10,8 +10,6 @@ using BaseClasses;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
-using BaseClasses.Client;
 using BaseClasses.Utils;
 using BaseClasses.Web.UI.WebControls;
 

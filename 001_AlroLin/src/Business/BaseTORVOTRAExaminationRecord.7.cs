@@ -7,7 +7,7 @@ namespace AlroLin.Business
 /// <summary>
 /// The definition of the generated base class "BaseTORVOTRAExaminationRecord".  
 /// </summary>
-public class BaseTORVOTRAExaminationRecord : PrimaryKeyRecord
+public partial class BaseTORVOTRAExaminationRecord : PrimaryKeyRecord
 {
 	/// <summary>
 	/// Shared table singleton; every property below resolves its column through it rather than by

@@ -2,6 +2,7 @@ using System;
 using System.Web.UI.WebControls;
 using System.Data;
 using System.Reflection;
+using BaseClasses;
 using BaseClasses.Data;
 
 

@@ -5,6 +5,7 @@ using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Data.Odbc;
 using System.Reflection;
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Business;

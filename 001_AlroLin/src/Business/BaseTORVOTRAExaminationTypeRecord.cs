@@ -7,7 +7,6 @@ namespace AlroLin.Business
 using System;
 using System.Data;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 
 /// <summary>

@@ -9,7 +9,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;
 using AlroLin.Data;
-using AlroLin.Security;
 using AlroLin.Business;
 
 namespace AlroLin.Business

@@ -4,7 +4,6 @@ using System.Data.Common;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 using AlroLin.Business;
 
 namespace AlroLin.Business

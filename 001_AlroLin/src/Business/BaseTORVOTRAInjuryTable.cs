@@ -8,7 +8,6 @@ using System.Runtime.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.XmlProvider;
 using BaseClasses.Web.UI.WebControls;
 
 using AlroLin.Data;

@@ -70,8 +70,8 @@ namespace AlroLin.Business
       // The adapter gets the same connection and application names as the table, so its queries
       // use the table's database.
       DataAdapter = new TORVOTRAInspectionSubjectSqlTable();
-                  ((SqlTable)this.DataAdapter).ConnectionName = this.ConnectionName;
-      ((SqlTable)this.DataAdapter).ApplicationName = this.ApplicationName;
+                  ((TORVOTRAInspectionSubjectSqlTable)this.DataAdapter).ConnectionName = this.ConnectionName;
+      ((TORVOTRAInspectionSubjectSqlTable)this.DataAdapter).ApplicationName = this.ApplicationName;
       // The adapter metadata is copied last because the adapter exists only from this point on.
       TableDefinition.AdapterMetaData = DataAdapter.AdapterMetaData;
       

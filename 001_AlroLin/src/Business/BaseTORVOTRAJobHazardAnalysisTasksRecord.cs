@@ -1,16 +1,13 @@
 #region Using directives
 
 using System;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;
 using System.Web.UI.WebControls;
 using AlroLin.Business;
 using BaseClasses;
-using BaseClasses.Data.SqlProvider.ODBCProvider;
 using BaseClasses.Utils;
-using BaseClasses.Data.SqlProvider.MsSqlAzureProvider;
 
 #endregion
 

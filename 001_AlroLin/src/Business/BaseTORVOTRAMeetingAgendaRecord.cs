@@ -7,11 +7,8 @@ using BaseClasses.Data;
 using BaseClasses.Utils;
 using AlroLin.Data;
 using AlroLin.Business;
-using AlroLin.Security;
 
 using Control = System.Web.UI.Control;
-using DataTable = BaseClasses.Data.DataTable;
-using GlobalStrings = AlroLin.GlobalStrings;
 
 
 

@@ -7,8 +7,6 @@ using BaseClasses;
 using BaseClasses.Data;
 using AlroLin.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.AccessProvider;
-using BaseClasses.Security;
 
 namespace AlroLin.Business
 {

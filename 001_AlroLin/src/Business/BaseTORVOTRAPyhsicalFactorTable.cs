@@ -203,7 +203,7 @@ namespace AlroLin.Business
       
       SqlFilter sqlFilter = new SqlFilter(where);
       BaseFilter[] filters = new BaseFilter[] { sqlFilter };
-      TORVOTRAPyhsicalFactorTable.Instance.DeleteRecordList(filters);
+      TORVOTRAPyhsicalFactorTable.Instance.DeleteRecordList(sqlFilter);
     }
     
     public static string Export(string where)

@@ -6,7 +6,6 @@ using System.Web.UI;
 using System.Data.SqlClient;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Data.DataAdapters;
 
 using AlroLin.Data;
 

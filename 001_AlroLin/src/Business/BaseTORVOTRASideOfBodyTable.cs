@@ -43,8 +43,8 @@ namespace AlroLin.Business
             // The adapter must exist and carry the connection name before its metadata is assigned
             // below.
             DataAdapter = new TORVOTRASideOfBodySqlTable();
-			((SqlTable)DataAdapter).ConnectionName = this.ConnectionName;
-			((SqlTable)DataAdapter).ApplicationName = this.ApplicationName;
+			((TORVOTRASideOfBodySqlTable)DataAdapter).ConnectionName = this.ConnectionName;
+			((TORVOTRASideOfBodySqlTable)DataAdapter).ApplicationName = this.ApplicationName;
 			TableDefinition.AdapterMetaData = DataAdapter.AdapterMetaData;
         }
 

@@ -24,7 +24,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using BaseClasses.Web.UI.WebControls;
-using BaseClasses.Data.SqlProvider.ComparisonColumns;
 			
 public class BaseTORVOTRAWasteCollectionRecord : PrimaryKeyRecord
 {

@@ -6,6 +6,7 @@ namespace AlroLin.Business
 using System;
 using System.Data;
 using BaseClasses.Resources;
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 

@@ -120,7 +120,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	{
 		// Static shortcuts go through the singleton, so they work only after Instance has been
 		// initialized.
-		get{ return Instance.ID0Column;}
+		get{ return TORVOTRAWasteTable.Instance.ID0Column;}
 	}
 
 	/// <summary>
@@ -149,7 +149,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static StringColumn WasteCode
 	{
 		// Resolves through the shared singleton, so all callers share one column object.
-		get{ return Instance.WasteCodeColumn;}
+		get{ return TORVOTRAWasteTable.Instance.WasteCodeColumn;}
 	}
 
 	/// <summary>
@@ -178,7 +178,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static StringColumn WasteDescription
 	{
 		// Same column object as WasteDescriptionColumn on the singleton.
-		get{ return Instance.WasteDescriptionColumn;}
+		get{ return TORVOTRAWasteTable.Instance.WasteDescriptionColumn;}
 	}
 
 	/// <summary>
@@ -207,7 +207,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static ClobColumn Notes
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.NotesColumn;}
+		get{ return TORVOTRAWasteTable.Instance.NotesColumn;}
 	}
 
 	/// <summary>
@@ -236,7 +236,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static NumberColumn WasteTypeID
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.WasteTypeIDColumn;}
+		get{ return TORVOTRAWasteTable.Instance.WasteTypeIDColumn;}
 	}
 
 	/// <summary>
@@ -265,7 +265,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static StringColumn MSDSNo
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.MSDSNoColumn;}
+		get{ return TORVOTRAWasteTable.Instance.MSDSNoColumn;}
 	}
 
 	/// <summary>
@@ -294,7 +294,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static ClobColumn Collection
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.CollectionColumn;}
+		get{ return TORVOTRAWasteTable.Instance.CollectionColumn;}
 	}
 
 	/// <summary>
@@ -323,7 +323,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static ClobColumn Transportation
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.TransportationColumn;}
+		get{ return TORVOTRAWasteTable.Instance.TransportationColumn;}
 	}
 
 	/// <summary>
@@ -352,7 +352,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static BooleanColumn ReCycleAble
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.ReCycleAbleColumn;}
+		get{ return TORVOTRAWasteTable.Instance.ReCycleAbleColumn;}
 	}
 
 	/// <summary>
@@ -381,7 +381,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static ClobColumn ReCyclingInfo
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.ReCyclingInfoColumn;}
+		get{ return TORVOTRAWasteTable.Instance.ReCyclingInfoColumn;}
 	}
 
 	/// <summary>
@@ -410,7 +410,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static NumberColumn ReCyclingMethodID
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.ReCyclingMethodIDColumn;}
+		get{ return TORVOTRAWasteTable.Instance.ReCyclingMethodIDColumn;}
 	}
 
 	/// <summary>
@@ -439,7 +439,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static NumberColumn DisposalMethodID
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.DisposalMethodIDColumn;}
+		get{ return TORVOTRAWasteTable.Instance.DisposalMethodIDColumn;}
 	}
 
 	/// <summary>
@@ -468,7 +468,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static NumberColumn WasteGroupID
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.WasteGroupIDColumn;}
+		get{ return TORVOTRAWasteTable.Instance.WasteGroupIDColumn;}
 	}
 
 	/// <summary>
@@ -497,7 +497,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static NumberColumn BranchID
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.BranchIDColumn;}
+		get{ return TORVOTRAWasteTable.Instance.BranchIDColumn;}
 	}
 
 	/// <summary>
@@ -526,7 +526,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static StringColumn UserName0
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.UserName0Column;}
+		get{ return TORVOTRAWasteTable.Instance.UserName0Column;}
 	}
 
 	/// <summary>
@@ -555,7 +555,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static DateColumn InsertedTime
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.InsertedTimeColumn;}
+		get{ return TORVOTRAWasteTable.Instance.InsertedTimeColumn;}
 	}
 
 	/// <summary>
@@ -584,7 +584,7 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
 	public static DateColumn UpdatedTime
 	{
 		// Resolves through the singleton instance.
-		get{ return Instance.UpdatedTimeColumn;}
+		get{ return TORVOTRAWasteTable.Instance.UpdatedTimeColumn;}
 	}
 	#region Convenience methods to get records
 

@@ -1008,7 +1008,7 @@ namespace AlroLin.Business{
         public KeyValue NewRecord(string Date0Value, string DescriptionValue, string PlaceValue, string NotesValue, string BiologicalOxygenDemandsInputValue, string BiologicalOxygenDemandsOutputValue, string ChemicalOxygenDemandsInputValue, string ChemicalOxygenDemandsOutputValue, string SuspendedSolidsInputValue, string SuspendedSolidsOutputValue, string VolataileSuspendedSolidInputValue, string VolataileSuspendedSolidOutputValue, string SettleableSolidsInputValue, string SettleableSolidsOutputValue, string TotalPhosphorusInputValue, string TotalPhosphorusOutputValue, string TotalNitrogeInputValue, string TotalNitrogeOutputValue, string AmmoniumNitrogenInputValue, string AmmoniumNitrogenOutputValue, string NitrateNitrogenInputValue, string NitrateNitrogenOutputValue, string TotalKjeldahlNitrogenInputValue, string TotalKjeldahlNitrogenOutputValue, string SludgeVolumeIndexInputValue, string SludgeVolumeIndexOutputValue, string BranchIDValue, string UserName0Value, string InsertedTimeValue, string UpdatedTimeValue){
             // The record is created in the cache first. Every column value is set before the
             // single Create call, so the row is inserted once with all its values.
-            IPrimaryKeyRecord rec = this.CreateRecord();
+            IPrimaryKeyRecord rec = (IPrimaryKeyRecord)this.CreateRecord();
             // Each value is passed as a string and converted by SetString according to the
             // column's type. For example, a date text goes into Date0 and a numeric text into the
             // number columns.

@@ -5,7 +5,6 @@ using System.Data.Common;
 
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Util;
 
 #endregion
 

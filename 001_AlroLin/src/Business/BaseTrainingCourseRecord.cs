@@ -1,6 +1,5 @@
 using System;
 using BaseClasses;
-using BaseClasses.Client;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;

@@ -50,8 +50,8 @@ namespace AlroLin.Business
             // The adapter is created only after ConnectionName is known, because the next two
             // lines copy that name and the application name onto it.
             DataAdapter = new TrainingJobTrainingRequirementsSqlTable();
-			((SqlTable)DataAdapter).ConnectionName = this.ConnectionName;
-			((SqlTable)DataAdapter).ApplicationName = this.ApplicationName;
+			((TrainingJobTrainingRequirementsSqlTable)DataAdapter).ConnectionName = this.ConnectionName;
+			((TrainingJobTrainingRequirementsSqlTable)DataAdapter).ApplicationName = this.ApplicationName;
 			// The definition takes its adapter metadata from the adapter just built, so this must
 			// stay the last step.
 			TableDefinition.AdapterMetaData = DataAdapter.AdapterMetaData;

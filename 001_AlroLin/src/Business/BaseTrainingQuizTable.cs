@@ -11,7 +11,6 @@ using System.Web.Security;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 
 #endregion
 

@@ -8,7 +8,6 @@ using BaseClasses.Configuration;
 using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Web;
 using AlroLin.Business;

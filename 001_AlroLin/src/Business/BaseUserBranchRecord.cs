@@ -23,6 +23,14 @@ namespace AlroLin.Business
     /// </summary>
     public static readonly UserBranchTable TableUtils = UserBranchTable.Instance;
 
+    /// <summary>
+    /// The table this record belongs to; the accessors below read their columns through it.
+    /// </summary>
+    private BaseClasses.Data.BaseTable TableDef
+    {
+      get { return this.TableAccess; }
+    }
+
     public string UserName0
     {
       get

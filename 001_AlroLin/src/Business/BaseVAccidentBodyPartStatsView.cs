@@ -7,7 +7,6 @@ using System.Reflection;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.XmlProvider;
 using BaseClasses.Web.UI.WebControls;
 
 using AlroLin.Data;

@@ -3,7 +3,6 @@
 using System;
 
 using BaseClasses;
-using BaseClasses.Commerce;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 

@@ -3,8 +3,6 @@ using System.Data;
 using System.Reflection;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Collections;
-using BaseClasses.Security;
 
 namespace AlroLin.Business
 {

@@ -9,7 +9,6 @@ namespace AlroLin.Business {
 	using BaseClasses.Data;
 	using BaseClasses.Data.SqlProvider;
 	
-	using BaseClasses.Util;
 	
 	/// <summary>
 	/// The generated superclass for the <see cref="VCARBySupplierRecord"></see> class.

@@ -19,6 +19,12 @@ namespace AlroLin.Business
 		//=== CONSTRUCTOR =====================================================
 
     private readonly string TableDefinitionString = AlroLin.Business.VCorrectiveActionEventListDefinition.GetXMLString();
+
+    /// <summary>The shared view instance that the static methods below work on.</summary>
+    private static VCorrectiveActionEventListView Instance
+    {
+      get { return VCorrectiveActionEventListView.Instance; }
+    }
 		
     /// <summary>Initializes a new instance of this class.</summary>
 		

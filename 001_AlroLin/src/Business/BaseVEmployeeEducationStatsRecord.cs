@@ -432,7 +432,7 @@ namespace AlroLin.Business {
         /// This is static so the constructors above can pass it to the base class before any
         /// instance fields exist.
         /// </summary>
-        public static readonly AlroLin.Data.VEmployeeEducationStatsView TableUtils = AlroLin.Data.VEmployeeEducationStatsView.Instance;
+        public static readonly AlroLin.Business.VEmployeeEducationStatsView TableUtils = AlroLin.Business.VEmployeeEducationStatsView.Instance;
     }
 	
 }

@@ -4,7 +4,6 @@ using System.Data.SqlClient;
 using System.Collections;
 using System.Reflection;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Data;

@@ -18,7 +18,6 @@ using BaseClasses.Web.UI.WebControls;
 #endregion
 
 using AlroLin.Data;
-using AlroLin.Data.Common;
 using AlroLin.Business;
 
 #endregion

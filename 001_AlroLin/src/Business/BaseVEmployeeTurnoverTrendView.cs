@@ -65,7 +65,7 @@ public class BaseVEmployeeTurnoverTrendView : BaseClasses.Data.KeylessTable
       this.DataAdapter = new AlroLin.Data.VEmployeeTurnoverTrendSqlView();
       ((AlroLin.Data.VEmployeeTurnoverTrendSqlView)this.DataAdapter).ConnectionName=this.ConnectionName;
       ((AlroLin.Data.VEmployeeTurnoverTrendSqlView)this.DataAdapter).ApplicationName=this.ApplicationName;
-      this.TableDefinition.AdapterMetaData = (BaseClasses.Data.AdapterMetaData)this.DataAdapter.AdapterMetaData;
+      this.TableDefinition.AdapterMetaData = (BaseClasses.Data.SqlProvider.AdapterMetaData)this.DataAdapter.AdapterMetaData;
   }
 #endregion
   

@@ -5,7 +5,6 @@ using System.Web.UI;
 
 using BaseClasses;
 using BaseClasses.Utils;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;

@@ -11,8 +11,6 @@ using BaseClasses;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
-using BaseClasses.Security.Configuration;
 
 using AlroLin.Data;
       

@@ -4,6 +4,7 @@ using System.Data;
 using System.Web;
 using System.Reflection;
 using AlroLin.Data;
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 namespace AlroLin.Business

@@ -6,7 +6,6 @@ using System.Reflection;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 using AlroLin;
 using AlroLin.Data;
 namespace AlroLin.Business

@@ -4,7 +4,6 @@ using System;
 using BaseClasses;
 using BaseClasses.Utils;
 using BaseClasses.Data;
-using BaseClasses.Data.SqlClient;
 
 using AlroLin.Business;
 

@@ -5,7 +5,6 @@ namespace AlroLin.Business
 using System.Security.Permissions;
 
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;

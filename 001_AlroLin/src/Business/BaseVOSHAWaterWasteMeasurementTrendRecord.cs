@@ -3,7 +3,6 @@ using System.Data.SqlTypes;
 
 using AlroLin;
 using AlroLin.Data;
-using AlroLin.Factories;
 
 using BaseClasses;
 using BaseClasses.Data;

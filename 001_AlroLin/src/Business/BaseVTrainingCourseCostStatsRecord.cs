@@ -8,7 +8,6 @@ namespace AlroLin.Business {
     using BaseClasses.Configuration;
     using BaseClasses.Data;
     using BaseClasses.Data.SqlProvider;
-    using BaseClasses.Util;
     
     using AlroLin.Data;
     using AlroLin.Business;

@@ -4,6 +4,7 @@ using System.Collections;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Data;
+using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;

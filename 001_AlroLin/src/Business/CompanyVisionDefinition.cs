@@ -93,8 +93,8 @@ namespace AlroLin.Business {
             "nComputed>N</columnComputed><columnIdentity>N</columnIdentity><columnReadOnly>N</column" +
             "ReadOnly><columnRequired>N</columnRequired><columnNotNull>N</columnNotNull><columnVisib" +
             "leWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasName></columnTableAliasName>" +
-            "<foreignKey><columnFKName>FK_CompanyVision_Branch</columnFKName><columnFKTable>RennenorO" +
-            "SHA.Business.BranchTable, App_Code</columnFKTable><columnFKOwner>dbo</columnFKOwner><co" +
+            "<foreignKey><columnFKName>FK_CompanyVision_Branch</columnFKName><columnFKTable>" +
+            "AlroLin.Business.BranchTable, App_Code</columnFKTable><columnFKOwner>dbo</columnFKOwner><co" +
             "lumnFKColumn>ID</columnFKColumn><columnFKColumnDisplay>BranchName</columnFKColumnDisplay" +
             "><foreignKeyType>Explicit</foreignKeyType></foreignKey></Column><Column InternalName=\"" +
             "7\" Priority=\"8\" ColumnNum=\"7\"><columnName>UserName</columnName><columnUIName>User Name" +

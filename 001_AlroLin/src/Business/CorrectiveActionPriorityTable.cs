@@ -4,7 +4,6 @@ namespace AlroLin.Business
     
     using System;
 
-    using Metratech.BusinessSolutions.ExceptionHandling;
 
     using BaseClasses;
     using BaseClasses.Data;

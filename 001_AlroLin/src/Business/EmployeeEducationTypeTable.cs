@@ -11,7 +11,6 @@ using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Resources;
-using BaseClasses.Security;
 using BaseClasses.Utils;
 
 using AlroLin.Data;

@@ -11,7 +11,6 @@ using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Data;
-using AlroLin.Data.DAOs;			
 								
 #endregion
 

@@ -1,9 +1,6 @@
 using System;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.OleDbProvider;
-using BaseClasses.Data.XmlProvider;
-using BaseClasses.Data.AccessProvider;
 
 namespace AlroLin.Business
 {

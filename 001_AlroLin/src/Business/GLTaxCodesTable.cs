@@ -6,7 +6,6 @@ namespace AlroLin.Business {
 	using BaseClasses;
 	using BaseClasses.Data;
 	using BaseClasses.Data.SqlProvider;
-	using BaseClasses.Util;
 	
 	/// <summary>
 	/// Represents the GLTaxCodes table.  This  class is a Singleton, and an instance of this class can be accessed using the Instance property in this class.

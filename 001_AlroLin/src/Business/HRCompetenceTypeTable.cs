@@ -31,6 +31,12 @@ namespace AlroLin.Business
 		/// </summary>
 		private readonly string TableDefinitionString = HRCompetenceTypeDefinition.GetXMLString();
 
+		// The static helpers below reach the singleton through this.
+		private static HRCompetenceTypeTable Instance
+		{
+			get { return HRCompetenceTypeTable.Instance; }
+		}
+
 		#region Constructors
 		
 		/// <summary>

@@ -332,11 +332,11 @@ public class HRLeaveReasonTable : BaseHRLeaveReasonTable
                         // name.
                         if (HRLeaveReasonTable.Instance.TableDefinition.TableType == BaseClasses.Data.TableDefinition.TableTypes.LOOKUP)
                         {
-                            kv.AddElement(col.UniqueName, (object)val);
+                            kv.AddElement(col.UniqueName, val);
                         }
                         else
                         {
-                            kv.AddElement(col.InternalName, (object)val);
+                            kv.AddElement(col.InternalName, val);
                         }
                         i++;
                     }

@@ -4,7 +4,6 @@ using System.Web;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 using BaseClasses.Utils;
 using AlroLin.Data;
 

@@ -4,8 +4,6 @@ using System.Security.Principal;
 using BaseClasses.Data;
 using AlroLin.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.AccessProvider;
-using BaseClasses.Security;
 
 namespace AlroLin.Business
 {

@@ -1,5 +1,4 @@
 using System;
-using Metadata=BaseClasses.Metadata;
 
 namespace AlroLin.Business
 {

@@ -6,7 +6,6 @@ namespace AlroLin.Business
     using System.Data;
 
     using BaseClasses;
-    using BaseClasses.Collections;
     using BaseClasses.Data;
     using BaseClasses.Web.UI;
 

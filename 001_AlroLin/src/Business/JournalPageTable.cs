@@ -4,7 +4,6 @@ using BaseClasses.Resources;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.OleDbProvider;
 using System.Runtime.Serialization;
 
 using AlroLin.Data;

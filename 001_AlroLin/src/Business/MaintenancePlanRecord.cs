@@ -7,9 +7,6 @@ namespace AlroLin.Business
     using BaseClasses;
     using BaseClasses.Data;
     using BaseClasses.Configuration;
-    using BaseClasses.Presentation;
-    using BaseClasses.Security;
-    using BaseClasses.Collections;
     using BaseClasses.Data.SqlProvider;
 
     using System.Data;

@@ -1,7 +1,6 @@
 using System;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Data.Summaries;
 
 namespace AlroLin.Business
 {

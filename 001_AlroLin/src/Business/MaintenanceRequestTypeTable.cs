@@ -2,7 +2,6 @@ using System;
 using BaseClasses; 
 using BaseClasses.Data; 
 using BaseClasses.Data.SqlProvider; 
-using BaseClasses.Security; 
 using AlroLin.Business; 
 namespace AlroLin.Business
 {

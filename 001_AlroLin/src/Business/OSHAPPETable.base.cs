@@ -2,18 +2,12 @@ namespace AlroLin.Business {
     using System;
     using System.Data;
     
-    using Resources;
     
-    using OptimisticConcurrencyException = BaseClasses.Data.OptimisticConcurrencyException;
     using BaseRecord = BaseClasses.Data.BaseRecord;
     using BaseColumn = BaseClasses.Data.BaseColumn;
     using ColumnList = BaseClasses.Data.ColumnList;
     using ColumnValue = BaseClasses.Data.ColumnValue;
-    using DateFieldDisplayType = BaseClasses.Data.DateFieldDisplayType;
     using PrimaryKeyRecord = BaseClasses.Data.PrimaryKeyRecord;
-    using WhereParameter = BaseClasses.Data.WhereParameter;
-    using WhereParameterList = BaseClasses.Data.WhereParameterList;
-    using SpecialClauses = BaseClasses.Data.SpecialClauses;
     
 
     /// <summary>

@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlClient;
 
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 
 using AlroLin;

@@ -7,6 +7,7 @@ namespace AlroLin.Business
 
 using System;
   using System.Data;  using System.Text;  
+  using BaseClasses;
   using BaseClasses.Data;
   
   using Debug = System.Diagnostics.Debug;

@@ -5,9 +5,6 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using BaseClasses.Resources;
-using BaseClasses.Resources.SqlProvider;
-using BaseClasses.DataAccess;
-using BaseClasses.DataAccess.SqlProvider;
 
 
 namespace AlroLin.Business

@@ -558,11 +558,13 @@ namespace AlroLin.Business {
     using BaseClasses.Data.SqlProvider;
     
     /// <summary>
-    /// Concrete table that callers use; the shared Instance and all behaviour come from the base
-    /// class.
+    /// Concrete table that callers use through the shared Instance; all behaviour comes from the
+    /// base class.
     /// </summary>
     [Serializable]
     public class ProductionStandardOperationTable : BaseProductionStandardOperationTable {
+        public static readonly ProductionStandardOperationTable Instance = new ProductionStandardOperationTable();
+
         public ProductionStandardOperationTable() : base() {
         }
     }

@@ -2,7 +2,6 @@ using System;
 
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Util;
 
 namespace AlroLin.Business
 {	

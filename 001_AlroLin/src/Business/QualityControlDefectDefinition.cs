@@ -2,7 +2,6 @@ using System;
 using System.Data.SqlTypes;
 using AlroLin.Business;
 using AlroLin.Data;
-using Utility;
 
 namespace AlroLin.Business {
   public class QualityControlDefectDefinition {

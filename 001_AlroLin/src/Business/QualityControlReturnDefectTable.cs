@@ -5,7 +5,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Util;
 using AlroLin.Business;
 
 namespace AlroLin.Business

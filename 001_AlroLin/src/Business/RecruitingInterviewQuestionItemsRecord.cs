@@ -3,7 +3,6 @@ namespace AlroLin.Business
 using System;
 using BaseClasses.Data;
 using AlroLin.Data;
-using AlroLin.Data.SqlClient;
 
 [Serializable()]
 public class RecruitingInterviewQuestionItemsRecord : BaseRecruitingInterviewQuestionItemsRecord

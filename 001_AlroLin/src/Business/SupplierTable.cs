@@ -2,7 +2,6 @@ using System;
 using System.Runtime.Serialization;								
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Security;
 using AlroLin.Business;
 
 namespace AlroLin.Business

@@ -3,7 +3,6 @@ using System;
 using System.Data.Common;
 using System.Data.SqlClient;
 
-using BaseClasses.View;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 #endregion

@@ -7,9 +7,6 @@ using AlroLin.Data;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.MySqlProvider;
-using BaseClasses.Data.OracleProvider;
-using BaseClasses.Data.PostgreSqlProvider;
 using BaseClasses.Utils;
 
 namespace AlroLin.Business

@@ -1,6 +1,7 @@
 namespace AlroLin.Business
 {
 	using System;
+	using BaseClasses;
 	using BaseClasses.Data;
 	using BaseClasses.Data.SqlProvider;
 	using AlroLin.Data;

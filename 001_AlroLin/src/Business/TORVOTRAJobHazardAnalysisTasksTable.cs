@@ -2,7 +2,6 @@ using System;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Configuration;
-using BaseClasses.Security;
 namespace AlroLin.Business
 {
 //  <summary>

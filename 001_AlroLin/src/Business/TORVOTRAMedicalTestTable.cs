@@ -8,7 +8,6 @@ namespace AlroLin.Business
   
   using BaseClasses;
   using BaseClasses.Data;
-  using dicUsers = BaseClasses.Data.DataAccess;
 
   /// <summary>
   /// Single shared table object; serialization writes a helper type so deserializing hands back the

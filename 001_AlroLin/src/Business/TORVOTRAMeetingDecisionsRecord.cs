@@ -5,7 +5,6 @@ namespace AlroLin.Business
   using System;
   using System.Data;
   using BaseClasses;
-  using BaseClasses.Collections;
   using BaseClasses.Configuration;
   using BaseClasses.Data;
   using BaseClasses.Data.SqlProvider;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Security;
 
 namespace AlroLin.Business {
 /// <summary>

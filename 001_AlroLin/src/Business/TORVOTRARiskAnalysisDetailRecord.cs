@@ -3,7 +3,6 @@ using System.Data.Common;
 
 using AlroLin.Data;
 using BaseClasses.Data;
-using BaseClasses.Security;
 
 namespace AlroLin.Business
 {

@@ -472,7 +472,7 @@ namespace AlroLin.Business
             // record.
             bool recordExists = true;
             try {
-                TORVOTRAWorkPermitFormsRecord.GetRecord(kv, false);
+                TORVOTRAWorkPermitFormsTable.GetRecord(kv, false);
             } catch (Exception) {
                 recordExists = false;
             }

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Client;
 using BaseClasses.Web.UI.WebControls;
 using AlroLin.Data;
 

@@ -27,7 +27,7 @@ namespace AlroLin.Business
     /// All column metadata comes from this shared view singleton. Every accessor below reads and
     /// writes through its column objects, so a column renamed there must also be renamed here.
     /// </summary>
-    public static readonly AlroLin.Data.VAccidentResultStatsView TableUtils = AlroLin.Data.VAccidentResultStatsView.Instance;
+    public static readonly AlroLin.Business.VAccidentResultStatsView TableUtils = AlroLin.Business.VAccidentResultStatsView.Instance;
   
     #region Getters and Setters
 
@@ -469,7 +469,7 @@ namespace AlroLin.Business
     /// Column metadata for the examination diagnosis statistics view. It has the same accessor
     /// pattern as the accident record, plus the diagnosis and branch name columns.
     /// </summary>
-    public static readonly AlroLin.Data.VExaminationDiagnosisStatsView TableUtils = AlroLin.Data.VExaminationDiagnosisStatsView.Instance;
+    public static readonly AlroLin.Business.VExaminationDiagnosisStatsView TableUtils = AlroLin.Business.VExaminationDiagnosisStatsView.Instance;
   
     #region Getters and Setters
 

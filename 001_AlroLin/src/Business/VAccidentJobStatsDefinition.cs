@@ -4,7 +4,6 @@ namespace AlroLin.Business {
 
     using AlroLin.Data;
     using BaseClasses.Data;
-    using BaseClasses.Util;
     
     /// <summary>
     /// The definition class for the "VAccidentJobStats" view.  Defines an XML document which

@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Collections;
-using BaseClasses.Security;
 
 namespace AlroLin.Business
 {

@@ -3,6 +3,7 @@ namespace AlroLin.Business
 	using System;
 	using System.Data;
 	using System.Collections;
+	using BaseClasses;
 	using BaseClasses.Data;
 
 	/// <summary>

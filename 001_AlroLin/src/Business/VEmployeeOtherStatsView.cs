@@ -1,7 +1,6 @@
 using System;
 using System.Data.SqlClient;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using AlroLin.Data;

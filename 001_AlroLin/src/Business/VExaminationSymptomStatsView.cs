@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.ConnectionProvider;
 using BaseClasses.Utils;
 
 using AlroLin.Data;

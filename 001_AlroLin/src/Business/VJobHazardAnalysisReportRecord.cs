@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.XmlProvider;
 using BaseClasses.Web.UI.WebControls;
 
 using AlroLin.Data;

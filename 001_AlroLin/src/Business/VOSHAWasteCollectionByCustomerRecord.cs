@@ -6,7 +6,6 @@ using System;
 using System.Security.Permissions;
 
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Web.UI;
 using BaseClasses.Web.UI.WebControls;

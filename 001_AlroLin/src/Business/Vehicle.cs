@@ -8,7 +8,6 @@ using BaseClasses;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
 using BaseClasses.Resources;
-using BaseClasses.Security;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Web.UI;
 using AlroLin.Business;

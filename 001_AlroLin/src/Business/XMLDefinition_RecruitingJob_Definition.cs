@@ -101,8 +101,8 @@ namespace AlroLin.Business {
             "red>N</columnRequired><columnNotNull>N</columnNotNull><columnVisib" +
             "leWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAliasName></" +
             "columnTableAliasName><foreignKey><columnFKName>FK_RecruitingJob_Re" +
-            "cruitingTORVOTRAConditionStatus</columnFKName><columnFKTable>RennenorOSH" +
-            "A.Business.RecruitingTORVOTRAConditionStatusTable, App_Code</columnFKT" +
+            "cruitingTORVOTRAConditionStatus</columnFKName><columnFKTable>AlroLin.B" +
+            "usiness.RecruitingTORVOTRAConditionStatusTable, App_Code</columnFKT" +
             "able><columnFKOwner>dbo</columnFKOwner><columnFKColumn>ID</columnF" +
             "KColumn><columnFKColumnDisplay>Description</columnFKColumnDisplay>" +
             "<foreignKeyType>Explicit</foreignKeyType></foreignKey></Column><Co" +
@@ -162,8 +162,8 @@ namespace AlroLin.Business {
             "adOnly><columnRequired>N</columnRequired><columnNotNull>N</columnNotNul" +
             "l><columnVisibleWidth>%ISD_DEFAULT%</columnVisibleWidth><columnTableAli" +
             "asName></columnTableAliasName><foreignKey><columnFKName>FK_RecruitingJo" +
-            "b_RecruitingTORVOTRAConditionStatus4</columnFKName><columnFKTable>RennenorOS" +
-            "HA.Business.RecruitingTORVOTRAConditionStatusTable, App_Code</columnFKTable" +
+            "b_RecruitingTORVOTRAConditionStatus4</columnFKName><columnFKTable>AlroLin.Bu" +
+            "siness.RecruitingTORVOTRAConditionStatusTable, App_Code</columnFKTable" +
             "><columnFKOwner>dbo</columnFKOwner><columnFKColumn>ID</columnFKColumn>" +
             "<columnFKColumnDisplay>Description</columnFKColumnDisplay><foreignKeyType>Expl" +
             "icit</foreignKeyType></foreignKey></Column><Column InternalName=\"11\" Priority=\"12\"" +

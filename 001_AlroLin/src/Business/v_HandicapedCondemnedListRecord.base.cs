@@ -5,8 +5,6 @@ namespace AlroLin.Business {
   using BaseClasses ;
   using BaseClasses.Data ;
   using BaseClasses.Data.SqlProvider ;
-  using BaseClasses.Data.OleDbProvider ;
-  using BaseClasses.Data.OracleProvider;
 
   /// <summary>
   /// The generated superclass for the <see cref="VHandicapedCondemnedListRecord"></see> class.

@@ -3,11 +3,8 @@ using System.Data.Common;
 
 using BaseClasses;
 using BaseClasses.Configuration;
-using BaseClasses.Security.AuditTrail;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.ElementBehavior;
-using BaseClasses.Data.SaveBehavior;
 
 using AlroLin.Business;
 

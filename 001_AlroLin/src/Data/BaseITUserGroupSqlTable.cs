@@ -13,7 +13,6 @@ using BaseClasses.Utils;
 
 using AlroLin.Business;
 using AlroLin.Data;
-using AlroLin.Security;
 
 using AlroLin;
 

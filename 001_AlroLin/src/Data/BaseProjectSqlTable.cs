@@ -7,9 +7,7 @@ using System.Data.SqlTypes;
 using BaseClasses;
 using BaseClasses.Configuration;
 using BaseClasses.Data;
-using BaseClasses.Data.SqlClient;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 
 namespace AlroLin.Data
 {

@@ -2,9 +2,6 @@ using System;using System.Data;using System.Collections;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Error;
-using BaseClasses.Logging;
-using BaseClasses.Security;
 
 namespace AlroLin.Data 
 {

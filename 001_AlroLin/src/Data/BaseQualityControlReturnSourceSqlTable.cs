@@ -3,7 +3,6 @@
 using System.Web;
 using System.Data.SqlClient;
 using System.Data.OleDb;
-using CrystalDecisions.CrystalReports.Engine;
 using AlroLin.Business;
 
 using BaseClasses;

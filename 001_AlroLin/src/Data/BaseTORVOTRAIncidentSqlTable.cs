@@ -1,7 +1,5 @@
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Logging;
-using BaseClasses.Security.Cryptography;
 using BaseClasses.Utils;
 using AlroLin.Business;
 

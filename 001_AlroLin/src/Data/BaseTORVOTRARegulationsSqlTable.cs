@@ -3,10 +3,8 @@ using System.Data.SqlClient;
 using System.Data.Common;
 using System.Xml.Serialization;
 using BaseClasses;
-using BaseClasses.Collections;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Util;
 
 namespace AlroLin.Data
 {

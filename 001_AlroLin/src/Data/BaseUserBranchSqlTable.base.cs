@@ -1,7 +1,6 @@
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Resources.SqlProvider;
 
 namespace AlroLin.Data
 {

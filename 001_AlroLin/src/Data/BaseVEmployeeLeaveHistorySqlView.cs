@@ -5,7 +5,6 @@ using AlroLin.Business;
 
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.SqlProvider.StoredProcedure;
 using BaseClasses.Utils;
         
 namespace AlroLin.Data

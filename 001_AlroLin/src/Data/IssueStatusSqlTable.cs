@@ -3,7 +3,6 @@ using System.Data.Common;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
-using BaseClasses.Utils.NetReflection;
 
 namespace AlroLin.Data
 {

@@ -1,6 +1,5 @@
 using System.Data.SqlClient;
 
-using OneTable;
 using AlroLin;
 using AlroLin.Business;
 

@@ -1,7 +1,6 @@
 using System.Web;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Summary;
 
 using AlroLin.Business;
 

@@ -3,8 +3,6 @@ using BaseClasses;
 using AlroLin.Business;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Provider.DataAdapter;
-using BaseClasses.Provider.Connection;
 
 using System.Web;
 

@@ -1,7 +1,6 @@
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security.Permissions;
 using AlroLin.Business;
 using System.Web.Security;
 namespace AlroLin.Data

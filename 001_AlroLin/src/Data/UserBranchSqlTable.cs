@@ -1,7 +1,6 @@
 using BaseClasses; 
 using BaseClasses.Data; 
 using BaseClasses.Data.SqlProvider; 
-using BaseClasses.Security; 
 using AlroLin.Business; 
 namespace AlroLin.Data
 {

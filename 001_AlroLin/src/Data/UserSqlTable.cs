@@ -1,7 +1,6 @@
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Data.Configurations;
 using BaseClasses.Utils;
 using AlroLin;
 using AlroLin.Business;

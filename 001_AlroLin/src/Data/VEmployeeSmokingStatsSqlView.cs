@@ -4,8 +4,6 @@ namespace AlroLin.Data
 {
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Util;
-using AlroLin.Data.Bases;
 using AlroLin.Data;
 
 /// <summary>

@@ -4,7 +4,6 @@ using System.Data.Common;
 using System.Xml.Serialization;
 using BaseClasses;
 using BaseClasses.Data;
-using BaseClasses.Util;
 
 namespace AlroLin.Data
 {

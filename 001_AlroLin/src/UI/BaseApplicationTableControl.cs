@@ -334,5 +334,10 @@ public class BaseApplicationTableControl : System.Web.UI.Control
             // same name on two pages stores two separate values.
             return this.Page.Session.SessionID + this.Page.AppRelativeVirtualPath + name;
         }
+
+        public Control FindControlRecursively(string id)
+        {
+            return MiscUtils.FindControlRecursively(this, id);
+        }
 }
 }

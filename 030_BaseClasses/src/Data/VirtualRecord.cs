@@ -17,5 +17,13 @@ namespace BaseClasses.Data
 		protected VirtualRecord(VirtualRecord record, VirtualTable table) : base(record, table)
 		{
 		}
+
+		/// <summary>
+		/// Each column of a query carries its inner column, and the values live in this record, so
+		/// there are no separate records of the inner tables to load.
+		/// </summary>
+		protected virtual void LoadInnerRecords()
+		{
+		}
 	}
 }

@@ -788,8 +788,8 @@ public class BaseUserBranchTableControl : BaseApplicationTableControl
   
     // Generate the Page property.
     
-    public new AlroLin.BaseApplicationPage Page {
-      get { return (AlroLin.BaseApplicationPage)base.Page; }
+    public new AlroLin.UI.BaseApplicationPage Page {
+      get { return (AlroLin.UI.BaseApplicationPage)base.Page; }
     }
   
 

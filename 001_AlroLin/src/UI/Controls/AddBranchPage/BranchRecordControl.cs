@@ -8,7 +8,6 @@ using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 
 using AlroLin.Business;
 

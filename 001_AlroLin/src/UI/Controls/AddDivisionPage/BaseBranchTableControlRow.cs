@@ -8,7 +8,6 @@ using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
-using BaseClasses.Utils.NetUtils;
 using AlroLin.Business;
 using AlroLin.UI;
 using AlroLin.UI.Controls.AddDivisionPage;

@@ -87,7 +87,7 @@ public class BaseDivisionRecordControl : AlroLin.UI.BaseApplicationRecordControl
 			{
 			// The checksum is taken only when none is held. A value restored from view state
 			// therefore survives rebinds and still reflects the record as first loaded.
-			BaseClasses.Data.BaseColumn c = DataSource.GetCheckSumValue();
+			BaseClasses.Data.CheckSumValue c = DataSource.GetCheckSumValue();
 			if (c != null)
 			{
 				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)

@@ -111,7 +111,7 @@ public class DocumentRecordControl : BaseDocumentRecordControl
         
         if (category >= 0)
         {
-            this.DataSource.Parse(category, AlroLin.Business.BaseDocumentTable.CategoryID);
+            this.DataSource.Parse(category.ToString(), AlroLin.Business.BaseDocumentTable.CategoryID);
         }
         
     }

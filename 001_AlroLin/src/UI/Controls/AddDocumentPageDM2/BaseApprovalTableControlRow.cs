@@ -9,6 +9,7 @@ using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 using AlroLin.Business;
 using AlroLin.UI;
 

@@ -188,7 +188,7 @@ public class RevisionRecordControl : BaseRevisionRecordControl
         {
 
             
-            int userID = Page.SystemUtils.GetUserID();
+            string userID = Page.SystemUtils.GetUserID();
             string whereClause = "[Document_].BranchID = -1";
             
             return new WhereClause(whereClause);

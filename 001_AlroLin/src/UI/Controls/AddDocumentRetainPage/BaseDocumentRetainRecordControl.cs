@@ -87,7 +87,7 @@ public class BaseDocumentRetainRecordControl : AlroLin.UI.BaseApplicationRecordC
 			{
 			// The checksum is taken only when none is held, so it keeps reflecting the record as
 			// first loaded across rebinds.
-			BaseClasses.Data.BaseColumn c = DataSource.GetCheckSumValue();
+			BaseClasses.Data.CheckSumValue c = DataSource.GetCheckSumValue();
 			if (c != null)
 			{
 				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)

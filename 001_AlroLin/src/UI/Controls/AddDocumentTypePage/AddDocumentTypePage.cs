@@ -10,7 +10,6 @@ using BaseClasses;
 using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security;
 using BaseClasses.Web.UI.WebControls;
 using AlroLin.Business;
 using AlroLin.Data;

@@ -18,7 +18,6 @@ using BaseClasses.Web.UI.WebControls;
 using AlroLin.Business;
 using AlroLin.UI;
 
-using Resources;
 
 #endregion
 

@@ -14,7 +14,6 @@ using BaseClasses.Web.UI.WebControls;
 
 using AlroLin.Business;
 
-using Resources;
 
 #endregion
 

@@ -918,11 +918,11 @@ public class BaseTORVOTRAJobHazardAnalysisTableControl : BaseApplicationTableCon
   			}
   		}
 		    		
-  		public AlroLin.UI.Controls.EditRecruitingJobPage.IPagination TORVOTRAJobHazardAnalysisPagination
+  		public AlroLin.UI.IPagination TORVOTRAJobHazardAnalysisPagination
   		{
   			get
   			{
-  				return ((AlroLin.UI.Controls.EditRecruitingJobPage.IPagination)(MiscUtils.FindControlRecursively(this, "TORVOTRAJobHazardAnalysisPagination")));
+  				return ((AlroLin.UI.IPagination)(MiscUtils.FindControlRecursively(this, "TORVOTRAJobHazardAnalysisPagination")));
   			}
   		}
 		    		

@@ -422,7 +422,7 @@ public class BaseTORVOTRAJobHazardAnalysisTableControlRow : BaseApplicationRecor
       
       // The row is always tied to the job shown on this page, whatever JobID the loaded record
       // held.
-      this.DataSource.JobID = (int?)parentControl.DataSource.ID0;
+      this.DataSource.JobID = parentControl.DataSource.ID0;
       
             // Validate and GetUIData do nothing here; they are hooks for the subclass, called in
             // this order before the change check.

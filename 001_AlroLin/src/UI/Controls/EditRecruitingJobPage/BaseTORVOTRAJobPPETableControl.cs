@@ -14,6 +14,7 @@ using AlroLin.UI;
 
 using BaseClasses;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;

@@ -11,6 +11,7 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 
 using AlroLin.Business;
 

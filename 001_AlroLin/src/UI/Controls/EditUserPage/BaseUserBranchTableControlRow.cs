@@ -363,9 +363,9 @@ public class BaseUserBranchTableControlRow  : BaseApplicationRecordControl
 			throw new Exception(Page.GetResourceValue("Err:RetrieveRec", "AlroLin"));
 		}
 
-        public new AlroLin.BaseApplicationPage Page {
+        public new AlroLin.UI.BaseApplicationPage Page {
             get {
-                return ((AlroLin.BaseApplicationPage)(base.Page));
+                return ((AlroLin.UI.BaseApplicationPage)(base.Page));
             }
         }
 

@@ -61,7 +61,7 @@ namespace AlroLin.UI.Controls.EditUserTablePage
 
                OrderBy orderBy = CreateOrderBy();
 
-               int pageSize = GetPageSize();
+               GetPageSize();
 
                // The count runs before the page index is clamped, so the index stays within the
                // pages that exist.

@@ -356,8 +356,8 @@ namespace AlroLin.UI.Controls.EditUserTablePage
             if (this.DataSource.IsAnyValueChanged)
             {
                 this.DataSource.Save();
-                ((UserTableControl)((BaseClasses.Web.UI.WebControls.BaseTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl"))).DataChanged = true;
-                ((UserTableControl)((BaseClasses.Web.UI.WebControls.BaseTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl"))).ResetData = true;
+                ((UserTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl")).DataChanged = true;
+                ((UserTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl")).ResetData = true;
             }
             this.IsNewRecord = false;
             this.DataChanged = true;
@@ -394,8 +394,8 @@ namespace AlroLin.UI.Controls.EditUserTablePage
             }
             KeyValue pk = KeyValue.XmlToKey(RecordUniqueId);
 			BaseUserTable.DeleteRecord(pk);
-            ((UserTableControl)((BaseClasses.Web.UI.WebControls.BaseTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl"))).DataChanged = true;
-            ((UserTableControl)((BaseClasses.Web.UI.WebControls.BaseTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl"))).ResetData = true;
+            ((UserTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl")).DataChanged = true;
+            ((UserTableControl)MiscUtils.GetParentControlObject(this, "UserTableControl")).ResetData = true;
         }
 
         public virtual WhereClause CreateWhereClause()

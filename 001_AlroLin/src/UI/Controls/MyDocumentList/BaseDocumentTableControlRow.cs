@@ -5,6 +5,7 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using BaseClasses;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;

@@ -15,7 +15,6 @@ using BaseClasses.Utils;
 
 using AlroLin.Business;
 using AlroLin.Data;
-using Resources;
 #endregion
 
 /// <summary>

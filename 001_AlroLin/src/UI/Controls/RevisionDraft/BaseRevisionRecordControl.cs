@@ -510,16 +510,16 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
         }
         
 
-        public BaseClasses.Web.UI.WebControls.IThemeButton Button1 {
+        public AlroLin.UI.IThemeButton Button1 {
                 get {
-                        return (BaseClasses.Web.UI.WebControls.IThemeButton)BaseClasses.Utils.MiscUtils.FindControlRecursively(this, "Button1");
+                        return (AlroLin.UI.IThemeButton)BaseClasses.Utils.MiscUtils.FindControlRecursively(this, "Button1");
                 }
         }
         
 
-        public BaseClasses.Web.UI.WebControls.IThemeButton Button2 {
+        public AlroLin.UI.IThemeButton Button2 {
                 get {
-                        return (BaseClasses.Web.UI.WebControls.IThemeButton)BaseClasses.Utils.MiscUtils.FindControlRecursively(this, "Button2");
+                        return (AlroLin.UI.IThemeButton)BaseClasses.Utils.MiscUtils.FindControlRecursively(this, "Button2");
                 }
         }
         

@@ -17,8 +17,8 @@ using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI.WebControls;
 using AlroLin;
 
+using BaseClasses.Utils;
 using Utils = BaseClasses.Utils;
-using SearchExpr = BaseClasses.Data.SearchExpr;    
 
 #endregion
 

@@ -65,7 +65,7 @@ public class BranchTableControl : BaseBranchTableControl
 			}
 			OrderBy orderBy = CreateOrderBy();
 			
-			int pageSize = this.GetPageSize();
+			this.GetPageSize();
 			// The count uses the same where clause as the page query, so the page count matches
 			// the rows that will be fetched.
 			this.TotalRecords = BaseBranchTable.GetRecordCount(wc);

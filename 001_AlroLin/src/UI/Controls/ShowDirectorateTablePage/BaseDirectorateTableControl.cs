@@ -20,7 +20,6 @@ using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 
-using Resources;
     #endregion
 
   

@@ -12,7 +12,6 @@ using System.Web.UI.HtmlControls;
 using AlroLin;
 using AlroLin.Business;
 using AlroLin.Data;
-using Resources;
 
 using BaseClasses;
 using BaseClasses.Data;

@@ -12,8 +12,6 @@ using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
 using BaseClasses.Utils;
 using AlroLin.Business;
-using ListAttributes = BaseClasses.Web.UI.WebControls.ListAttributes;
-using TableAttributes = BaseClasses.Web.UI.WebControls.TableAttributes;
 
 namespace AlroLin.UI.Controls.ShowDivisionTablePage
 {

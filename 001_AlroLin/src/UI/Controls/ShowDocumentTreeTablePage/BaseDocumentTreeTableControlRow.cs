@@ -12,6 +12,7 @@ using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 using BaseClasses.Web.UI.WebControls;
 
 using AlroLin.Business;

@@ -16,7 +16,6 @@ using BaseClasses.Utils;
 
 using AlroLin.Business;
 using AlroLin.Data;
-using AlroLin.Security;
 
 #endregion
 

@@ -88,7 +88,7 @@ namespace AlroLin.UI.Controls.ShowRecruitingJobTablePage
 				else if (this.AddNewRecord > 0) {
 					// Rebuild the data source from the existing rows when new records are being added
 					recs = new ArrayList(0);
-					ArrayList recCtrls = this.GetRecordControls();
+					RecruitingJobTableControlRow[] recCtrls = this.GetRecordControls();
 					foreach (RecruitingJobTableControlRow recCtrl in recCtrls)
 					{
 						// New rows are skipped here because AddNewRecords in the finally block

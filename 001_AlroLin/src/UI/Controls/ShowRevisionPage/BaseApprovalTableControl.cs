@@ -13,6 +13,7 @@ using System.Web.UI.HtmlControls;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 
 using AlroLin.Business;
 using AlroLin.UI;

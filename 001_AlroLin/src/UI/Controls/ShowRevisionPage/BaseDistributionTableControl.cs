@@ -2,14 +2,15 @@
 
 using System;
 using System.Web;
+using System.Web.UI;
 using System.Collections;
 using System.Collections.Generic;
 using AlroLin.UI;
 using AlroLin.Business;
 using BaseClasses;
 using BaseClasses.Utils;
+using Utils = BaseClasses.Utils;
 using BaseClasses.Web;
-using BaseClasses.Utils.NetReflection;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 

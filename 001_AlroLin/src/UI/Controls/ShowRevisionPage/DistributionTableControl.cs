@@ -6,7 +6,6 @@ using AlroLin.Business;
 using BaseClasses;
 using BaseClasses.Utils;
 using BaseClasses.Web;
-using BaseClasses.Utils.NetReflection;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 

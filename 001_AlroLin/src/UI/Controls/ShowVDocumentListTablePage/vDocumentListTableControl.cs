@@ -56,7 +56,7 @@ public class vDocumentListTableControl : BasevDocumentListTableControl
 			OrderBy orderBy = CreateOrderBy();
 
 			// Get the pagesize from user control (tabular mode).
-			int pageSize = GetPageSize();
+			GetPageSize();
 
 			// Get total number of records which satisfy the WHERE clause.
 			this.TotalRecords = AlroLin.Business.BaseVDocumentListView.GetRecordCount(wc);

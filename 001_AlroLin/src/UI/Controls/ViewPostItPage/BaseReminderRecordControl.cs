@@ -4,6 +4,7 @@ using System.Web.UI.WebControls;
 
 using BaseClasses;
 using BaseClasses.Utils;
+using BaseClasses.Data;
 
 using AlroLin.Business;
 

@@ -10,7 +10,6 @@ using AlroLin;
 using AlroLin.Business;
 using AlroLin.UI;
 using BaseClasses;
-using BaseClasses.Business;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;

@@ -1,0 +1,110 @@
+using System;
+using System.Data;
+using System.Web;
+using System.Collections;
+using System.Reflection;
+using BaseClasses;
+using BaseClasses.Utils;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+
+using AlroLin.Data;
+
+namespace AlroLin.Business
+{
+/// <summary>
+/// The generated superclass for the <see cref="TimeSerialTable"></see> class.
+/// </summary>
+/// <remarks>
+/// This class is not intended to be instantiated directly. To obtain an instance of this class,
+/// use the methods of the <see cref="TimeSerialTable"></see> class.
+/// </remarks>
+/// <seealso cref="TimeSerialTable"></seealso>
+[Serializable()]
+public class BaseTimeSerialTable : PrimaryKeyTable    
+{
+
+	/// <summary>
+	/// Read when the field is initialised, so the definition is available by the time the
+	/// constructor body calls Initialize.
+	/// </summary>
+	private readonly string TableDefinitionString = TimeSerialDefinition.GetXMLString();
+
+	protected BaseTimeSerialTable()
+	{
+		this.Initialize();
+	}
+
+  	/// <summary>
+  	/// Order matters here. ConnectionName must be set before the adapter copies it, and
+  	/// AdapterMetaData is taken only after the adapter is configured.
+  	/// </summary>
+  	protected virtual void Initialize()
+  	{
+			XmlTableDefinition xtd = new XmlTableDefinition(this.TableDefinitionString);
+			this.TableDefinition = new TableDefinition();
+    		this.TableDefinition.TableClassName = System.Reflection.Assembly.CreateQualifiedName("App_Code", "AlroLin.Business.TimeSerialTable");
+			xtd.InitializeTableDefinition(this.TableDefinition);
+    		this.ConnectionName = xtd.GetConnectionName();
+    		this.RecordClassName = System.Reflection.Assembly.CreateQualifiedName("App_Code", "AlroLin.Business.TimeSerialRecord");
+    		this.ApplicationName = "App_Code";
+    		this.DataAdapter = new TimeSerialSqlTable();
+    		((TimeSerialSqlTable)(this.DataAdapter)).ConnectionName = this.ConnectionName;
+    		((TimeSerialSqlTable)(this.DataAdapter)).ApplicationName = this.ApplicationName;
+    		this.TableDefinition.AdapterMetaData = this.DataAdapter.AdapterMetaData;
+  	}               
+	
+	#region Public Properties
+	
+		public BaseClasses.Data.NumberColumn ID0Column { 	
+		get {
+			return (BaseClasses.Data.NumberColumn)(this.TableDefinition.ColumnList[0]);
+		}
+		} // End of ID0Column Property
+	
+		public BaseClasses.Data.StringColumn DescriptionColumn { 	
+		get {
+			return (BaseClasses.Data.StringColumn)(this.TableDefinition.ColumnList[1]);
+		}
+		} // End of DescriptionColumn Property
+	
+		public BaseClasses.Data.NumberColumn TypeIDColumn { 	
+		get {
+			return (BaseClasses.Data.NumberColumn)(this.TableDefinition.ColumnList[2]);
+		}
+		} // End of TypeIDColumn Property
+	
+		public BaseClasses.Data.ClobColumn SQLScriptColumn { 	
+		get {
+			return (BaseClasses.Data.ClobColumn)(this.TableDefinition.ColumnList[3]);
+		}
+		} // End of SQLScriptColumn Property
+	
+		public BaseClasses.Data.NumberColumn BranchIDColumn { 	
+		get {
+			return (BaseClasses.Data.NumberColumn)(this.TableDefinition.ColumnList[4]);
+		}
+		} // End of BranchIDColumn Property
+	
+		public BaseClasses.Data.StringColumn UserName0Column { 	
+		get {
+			return (BaseClasses.Data.StringColumn)(this.TableDefinition.ColumnList[5]);
+		}
+		} // End of UserName0Column Property
+	
+		public BaseClasses.Data.DateColumn InsertedTimeColumn { 	
+		get {
+			return (BaseClasses.Data.DateColumn)(this.TableDefinition.ColumnList[6]);
+		}
+		} // End of InsertedTimeColumn Property
+	
+		public BaseClasses.Data.DateColumn UpdatedTimeColumn { 	
+		get {
+			return (BaseClasses.Data.DateColumn)(this.TableDefinition.ColumnList[7]);
+		}
+		} // End of UpdatedTimeColumn Property
+		
+	#endregion
+
+}
+}

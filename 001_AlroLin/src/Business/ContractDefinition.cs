@@ -1,0 +1,325 @@
+namespace AlroLin.Business
+{
+	/// <summary>
+	/// The ContractDefinition class holds the table definition for the Contract table.</summary>
+	public class ContractDefinition
+
+	{
+		/// <summary>
+		/// Every call returns the same static string. Parsers such as
+		/// BaseClasses.Data.XmlTableDefinition build the table's column list from it.
+		/// </summary>
+		public static string GetXMLString () {
+			return _DefinitionString;
+		}
+
+		private static string _DefinitionString =
+		"<XMLDefinition Version=\"4.2\" Type=\"GENERIC\">" +
+		"<ColumnDefinition>" +
+		"<Column InternalName=\"0\" Priority=\"1\" ColumnNum=\"0\">" +
+		"<columnName>ID</columnName>" +
+		"<columnUIName>ID</columnUIName>" +
+		"<columnType>Number</columnType>" +
+		"<columnDBType>int</columnDBType>" +
+		"<columnLengthSet>10.0</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>Y</columnIndex>" +
+		"<columnUnique>Y</columnUnique>" +
+		"<columnFunction>notrim</columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>Y</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>Y</columnComputed>" +
+		"<columnIdentity>Y</columnIdentity>" +
+		"<columnReadOnly>Y</columnReadOnly>" +
+		"<columnRequired>Y</columnRequired>" +
+		"<columnNotNull>Y</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"1\" Priority=\"2\" ColumnNum=\"1\">" +
+		"<columnName>ContractNo</columnName>" +
+		"<columnUIName>Contract No</columnUIName>" +
+		"<columnType>String</columnType>" +
+		"<columnDBType>varchar</columnDBType>" +
+		"<columnLengthSet>20</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"2\" Priority=\"3\" ColumnNum=\"2\">" +
+		"<columnName>ContractTitle</columnName>" +
+		"<columnUIName>Contract Title</columnUIName>" +
+		"<columnType>String</columnType>" +
+		"<columnDBType>varchar</columnDBType>" +
+		"<columnLengthSet>150</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"3\" Priority=\"4\" ColumnNum=\"3\">" +
+		"<columnName>TypeID</columnName>" +
+		"<columnUIName>Type ID</columnUIName>" +
+		"<columnType>Number</columnType>" +
+		"<columnDBType>int</columnDBType>" +
+		"<columnLengthSet>10.0</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"4\" Priority=\"5\" ColumnNum=\"4\">" +
+		"<columnName>CustomerID</columnName>" +
+		"<columnUIName>Customer ID</columnUIName>" +
+		"<columnType>Number</columnType>" +
+		"<columnDBType>int</columnDBType>" +
+		"<columnLengthSet>10.0</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"5\" Priority=\"6\" ColumnNum=\"5\">" +
+		"<columnName>StartDate</columnName>" +
+		"<columnUIName>Start Date</columnUIName>" +
+		"<columnType>Date</columnType>" +
+		"<columnDBType>datetime</columnDBType>" +
+		"<columnLengthSet></columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault>(getdate())</columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction>notrim</columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"6\" Priority=\"7\" ColumnNum=\"6\">" +
+		"<columnName>EndDate</columnName>" +
+		"<columnUIName>End Date</columnUIName>" +
+		"<columnType>Date</columnType>" +
+		"<columnDBType>datetime</columnDBType>" +
+		"<columnLengthSet></columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault>(getdate())</columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction>notrim</columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"7\" Priority=\"8\" ColumnNum=\"7\">" +
+		"<columnName>ContractDetail</columnName>" +
+		"<columnUIName>Contract Detail</columnUIName>" +
+		"<columnType>Very Large String</columnType>" +
+		"<columnDBType>text</columnDBType>" +
+		"<columnLengthSet>2147483647</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"8\" Priority=\"9\" ColumnNum=\"8\">" +
+		"<columnName>StatusID</columnName>" +
+		"<columnUIName>Status ID</columnUIName>" +
+		"<columnType>Number</columnType>" +
+		"<columnDBType>int</columnDBType>" +
+		"<columnLengthSet>10.0</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"9\" Priority=\"10\" ColumnNum=\"9\">" +
+		"<columnName>BranchID</columnName>" +
+		"<columnUIName>Branch ID</columnUIName>" +
+		"<columnType>Number</columnType>" +
+		"<columnDBType>int</columnDBType>" +
+		"<columnLengthSet>10.0</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"10\" Priority=\"11\" ColumnNum=\"10\">" +
+		"<columnName>UserName</columnName>" +
+		"<columnUIName>User Name</columnUIName>" +
+		"<columnType>String</columnType>" +
+		"<columnDBType>varchar</columnDBType>" +
+		"<columnLengthSet>60</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"11\" Priority=\"12\" ColumnNum=\"11\">" +
+		"<columnName>InsertedTime</columnName>" +
+		"<columnUIName>Inserted Time</columnUIName>" +
+		"<columnType>Date</columnType>" +
+		"<columnDBType>datetime</columnDBType>" +
+		"<columnLengthSet></columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault>(getdate())</columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction>notrim</columnFunction>" +
+		"<columnFormat>g</columnFormat>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"12\" Priority=\"13\" ColumnNum=\"12\">" +
+		"<columnName>UpdatedTime</columnName>" +
+		"<columnUIName>Updated Time</columnUIName>" +
+		"<columnType>Date</columnType>" +
+		"<columnDBType>datetime</columnDBType>" +
+		"<columnLengthSet></columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction>notrim</columnFunction>" +
+		"<columnFormat>g</columnFormat>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"</ColumnDefinition>" +
+		"<TableName>Contract</TableName>" +
+		"<Version>3</Version>" +
+		"<Owner>dbo</Owner>" +
+		"<TableCodeName>Contract</TableCodeName>" +
+		"<TableAliasName>Contract_</TableAliasName>" +
+		"<ConnectionName>DatabaseDocument1</ConnectionName>" +
+		"<canCreateRecords Source=\"Database\">Y</canCreateRecords>" +
+		"<canEditRecords Source=\"Database\">Y</canEditRecords>" +
+		"<canDeleteRecords Source=\"Database\">Y</canDeleteRecords>" +
+		"<canViewRecords Source=\"Database\">Y</canViewRecords>" +
+		"<ConcurrencyMethod>BinaryChecksum</ConcurrencyMethod>" +
+		"<AppShortName>AlroLin</AppShortName>" +
+		"<TableStoredProcPrefix>pAlroLinContract</TableStoredProcPrefix>" +
+		"</XMLDefinition>" +
+		"";
+
+	} // End of class ContractDefinition
+}

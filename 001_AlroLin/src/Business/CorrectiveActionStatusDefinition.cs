@@ -1,0 +1,81 @@
+namespace AlroLin.Business
+{
+	/// <summary>
+	/// The CorrectiveActionStatusDefinition class holds the table definition for the CorrectiveActionStatus table.</summary>
+	public class CorrectiveActionStatusDefinition
+
+	{
+		/// <summary>
+		/// Every call returns the same static string. Parsers such as
+		/// BaseClasses.Data.XmlTableDefinition build the table's column list from it.
+		/// </summary>
+		public static string GetXMLString () {
+			return _DefinitionString;
+		}
+
+		private static string _DefinitionString =
+		"<XMLDefinition Version=\"4.2\" Type=\"GENERIC\">" +
+		"<ColumnDefinition>" +
+		"<Column InternalName=\"0\" Priority=\"1\" ColumnNum=\"0\">" +
+		"<columnName>ID</columnName>" +
+		"<columnUIName>ID</columnUIName>" +
+		"<columnType>Number</columnType>" +
+		"<columnDBType>int</columnDBType>" +
+		"<columnLengthSet>10.0</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>Y</columnIndex>" +
+		"<columnUnique>Y</columnUnique>" +
+		"<columnFunction>notrim</columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>Y</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>Y</columnComputed>" +
+		"<columnIdentity>Y</columnIdentity>" +
+		"<columnReadOnly>Y</columnReadOnly>" +
+		"<columnRequired>Y</columnRequired>" +
+		"<columnNotNull>Y</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"<Column InternalName=\"1\" Priority=\"2\" ColumnNum=\"1\">" +
+		"<columnName>Description</columnName>" +
+		"<columnUIName>Description</columnUIName>" +
+		"<columnType>String</columnType>" +
+		"<columnDBType>varchar</columnDBType>" +
+		"<columnLengthSet>150</columnLengthSet>" +
+		"<columnDefault></columnDefault>" +
+		"<columnDBDefault></columnDBDefault>" +
+		"<columnIndex>N</columnIndex>" +
+		"<columnUnique>N</columnUnique>" +
+		"<columnFunction></columnFunction>" +
+		"<columnDBFormat></columnDBFormat>" +
+		"<columnPK>N</columnPK>" +
+		"<columnPermanent>N</columnPermanent>" +
+		"<columnComputed>N</columnComputed>" +
+		"<columnIdentity>N</columnIdentity>" +
+		"<columnReadOnly>N</columnReadOnly>" +
+		"<columnRequired>N</columnRequired>" +
+		"<columnNotNull>N</columnNotNull>" +
+		"<columnVisibleWidth></columnVisibleWidth>" +
+		"<columnTableAliasName></columnTableAliasName>" +
+		"</Column>" +
+		"</ColumnDefinition>" +
+		"<TableName>CorrectiveActionStatus</TableName>" +
+		"<Version>3</Version>" +
+		"<Owner>dbo</Owner>" +
+		"<TableCodeName>CorrectiveActionStatus</TableCodeName>" +
+		"<TableAliasName>CorrectiveActionStatus_</TableAliasName>" +
+		"<ConnectionName>DatabaseDocument1</ConnectionName>" +
+		"<canCreateRecords Source=\"Database\">Y</canCreateRecords>" +
+		"<canEditRecords Source=\"Database\">Y</canEditRecords>" +
+		"<canDeleteRecords Source=\"Database\">Y</canDeleteRecords>" +
+		"<canViewRecords Source=\"Database\">Y</canViewRecords>" +
+		"<ConcurrencyMethod>BinaryChecksum</ConcurrencyMethod>" +
+		"<AppShortName>AlroLin</AppShortName>" +
+		"<TableStoredProcPrefix>pAlroLinCorrectiveActionStatus</TableStoredProcPrefix>" +
+		"</XMLDefinition>" +
+		"";
+
+	} // End of class CorrectiveActionStatusDefinition
+}

@@ -1,0 +1,48 @@
+namespace AlroLin.Business
+{
+	/// <summary>
+	///  This class represents a table and provides access to all of the records contained within.
+	/// </summary>
+	[System.Serializable()]
+	public class TrainingQuizQuestionTable
+		: BaseTrainingQuizQuestionTable, System.Runtime.Serialization.ISerializable, BaseClasses.ISingleton
+	{
+		#region Constructors
+
+		/// <summary>
+		/// Only a helper type is written to the stream in place of the table, so none of the
+		/// table's state is serialized.
+		/// </summary>
+		void System.Runtime.Serialization.ISerializable.GetObjectData(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+		{
+			info.SetType(typeof(TrainingQuizQuestionTable_SerializationHelper));
+		}
+
+		[System.Serializable()]
+		private class TrainingQuizQuestionTable_SerializationHelper : System.Runtime.Serialization.IObjectReference
+		{
+			/// <summary>
+			/// On deserialization the helper is replaced by the existing singleton, so a round trip
+			/// never creates a second TrainingQuizQuestionTable.
+			/// </summary>
+			public virtual object GetRealObject(System.Runtime.Serialization.StreamingContext context)
+			{
+				return TrainingQuizQuestionTable.Instance;
+			}
+		}
+
+		/// <summary>
+		/// This constructor will create a new instance of the <see cref="TrainingQuizQuestionTable" /> class.
+		/// </summary>
+		private TrainingQuizQuestionTable()
+		{
+		}
+
+		/// <summary>
+		/// This static property provides a single instance of the <see cref="TrainingQuizQuestionTable"/> class.
+		/// </summary>
+		public readonly static TrainingQuizQuestionTable Instance = new TrainingQuizQuestionTable();
+
+		#endregion
+	}
+}

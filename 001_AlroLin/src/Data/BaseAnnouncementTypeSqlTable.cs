@@ -1,0 +1,24 @@
+using BaseClasses;
+using BaseClasses.Data.SqlProvider;
+
+namespace AlroLin.Data
+{
+/// <summary>
+/// The generated superclass for the <see cref="AnnouncementTypeSqlTable"></see> class.
+/// Provides access to the schema information and record data of a Microsoft SQL Server database table or view.
+/// </summary>
+/// <remarks>
+/// The generated subclass can be found at <see cref="AnnouncementTypeSqlTable"></see>.
+/// </remarks>
+public class BaseAnnouncementTypeSqlTable : BaseClasses.Data.SqlProvider.StoredProceduresSQLServerAdapter
+{
+	#region Class Constructors
+
+/// <summary>
+/// Default Constructor
+/// </summary>
+public BaseAnnouncementTypeSqlTable() : base() {}
+
+#endregion // END Class Constructor
+}
+}

@@ -1,0 +1,17 @@
+using System.Data.Common;
+using System.Data.SqlClient;
+using System.Web;
+using System.Web.UI;
+
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+namespace AlroLin.Data
+{
+	// A business object that is built around a SQL Server Stored Procedures data adapter.
+	public class EmployeePositionTreeSqlTable : StoredProceduresSQLServerAdapter
+	{
+		public EmployeePositionTreeSqlTable()  : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace AlroLin.Data
+{
+	/// <summary>
+	/// Keep custom code here rather than in the base adapter class.
+	/// </summary>
+	public class SalesOfferSqlTable : BaseSalesOfferSqlTable
+	{
+		public SalesOfferSqlTable() : base()
+		{
+		}
+	}
+}

@@ -1,0 +1,22 @@
+using BaseClasses;
+using BaseClasses.Web;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+using BaseClasses.Utils;
+
+using AlroLin.Business;
+using AlroLin.Data;
+
+namespace AlroLin.Data
+{	
+	/// <summary>
+	/// Concrete adapter with no extra behaviour; everything comes from BaseTORVOTRAExaminationResultSqlTable.
+	/// </summary>
+	public class TORVOTRAExaminationResultSqlTable : BaseTORVOTRAExaminationResultSqlTable
+	{
+	
+		public TORVOTRAExaminationResultSqlTable()
+		{
+		}
+	}
+}

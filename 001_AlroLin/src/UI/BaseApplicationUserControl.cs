@@ -1,0 +1,34 @@
+#region "Imports"
+
+using System;
+using System.Web.UI;
+
+#endregion
+
+namespace AlroLin.UI
+{
+// Base class for the application's user controls.
+public class BaseApplicationUserControl : System.Web.UI.UserControl
+{
+        /// <summary>
+        /// Returns the global resource keyVal of the resource class appName; a missing resource
+        /// yields an empty string.
+        /// </summary>
+        public string GetResourceValue(string keyVal, string appName)
+        {
+            try
+            {
+                object resp = this.GetGlobalResourceObject(appName, keyVal);
+                if (resp != null)
+                {
+                    return resp.ToString();
+                }
+                return "";
+            }
+            catch (Exception)
+            {
+                return "";
+            }
+        }
+}
+}

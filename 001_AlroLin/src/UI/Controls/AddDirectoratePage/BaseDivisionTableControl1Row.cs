@@ -1,0 +1,403 @@
+using System;
+using System.Data.Common;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using BaseClasses;
+using System.ComponentModel;
+using BaseClasses.Web.UI.WebControls;
+using BaseClasses.Data;
+using BaseClasses.Data.SqlProvider;
+using BaseClasses.Utils;
+using AlroLin.Business;
+using AlroLin.UI;
+using AlroLin.UI.Controls.AddDirectoratePage;
+
+namespace AlroLin.UI.Controls.AddDirectoratePage
+{
+// Base class for the DivisionTableControl1Row control on the AddDirectoratePage page.
+// Do not modify this class. Instead override any method in DivisionTableControl1Row.
+public class BaseDivisionTableControl1Row : AlroLin.UI.BaseApplicationRecordControl
+{
+        public BaseDivisionTableControl1Row()
+{
+        // Handlers are wired in the constructor, so they are in place before the page lifecycle
+        // runs. Control_Init then attaches the edit button's click.
+        this.Init += new EventHandler(Control_Init);
+        this.Load += new EventHandler(Control_Load);
+        this.PreRender  += new EventHandler(Control_PreRender);
+}
+        // To customize, override this method in DivisionTableControl1Row.
+        protected virtual void Control_Init(object sender, EventArgs e)
+	{
+		// Register the event handlers.
+		this.DivisionRecordRowEditButton.Click += new ImageClickEventHandler(this.DivisionRecordRowEditButton_Click);
+	}
+
+        // To customize, override this method in DivisionTableControl1Row.
+        protected virtual void Control_Load(object sender, EventArgs e)
+	{
+	}
+	
+	// Read data from database. To customize, override this method in DivisionTableControl1Row.
+	public virtual void LoadData()
+	{
+		// A null or empty id means the row was never saved, so a blank DivisionRecord is bound
+		// instead.
+		if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+			this.DataSource = BaseDivisionTable.GetRecord(this.RecordUniqueId, true);
+		else
+			this.DataSource = new DivisionRecord();
+	}
+
+        //Populate the UI controls. 
+        // To customize, override this method in DivisionTableControl1Row.
+        public override void DataBind()
+        {
+		base.DataBind();
+
+		if (this.DataSource == null)
+			return;
+
+		// The checksum is taken only when none is held yet. On a postback it keeps the value
+		// restored from view state, which is the record as the user first saw it. That lets
+		// SaveData detect edits made by another user in between.
+		if (this.DataSource.GetCheckSumValue() != null)
+		{
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
+		}
+
+		// For each field, check to see if a value is specified.  If a value is specified,
+		// then format the value for display.  If no value is specified, use the default value (formatted).
+
+		if (this.DataSource.IsCreated || this.DataSource.DivisionNameSpecified)
+			this.DivisionName1.Text = this.DataSource.Format(BaseDivisionTable.DivisionName);
+		else
+			this.DivisionName1.Text = BaseDivisionTable.DivisionName.Format(BaseDivisionTable.DivisionName.DefaultValue);
+
+		// Some initial values need to be recorded to help figure out how this record should
+		// be treated when it's saved.
+		
+		this.IsNewRecord = true;
+		// Only a record that already exists in the database gets a key. It is stored as XML so
+		// that later postbacks can reload the record and Delete can rebuild the key.
+		if (this.DataSource.IsCreated) {
+			this.IsNewRecord = false;
+			this.RecordUniqueId = this.DataSource.GetID().ToXmlString();
+		}
+        }
+
+	// To customize, override this method in DivisionTableControl1Row.
+	public virtual void SaveData()
+	{
+		// 1. Load the existing record from the database. Since we save the entire record, this ensures 
+		// that fields that are not displayed also properly initialized.
+		this.LoadData();
+
+		// The record must not have been changed by another user since it was displayed.
+		if (this.DataSource.GetCheckSumValue() != null && this.CheckSum != null && this.CheckSum != this.DataSource.GetCheckSumValue().Value)
+			throw new Exception(this.Page.GetResourceValue("Err:RecChangedByOtherUser", "AlroLin"));
+
+		// The division belongs to the directorate shown in the parent record control.
+		DirectorateRecordControl parentControl = (DirectorateRecordControl)this.Page.FindControlRecursively("DirectorateRecordControl");
+		// The directorate control may not have loaded its record yet in this request. Without a
+		// directorate record, the save throws instead of storing a division with no parent.
+		if (parentControl != null && parentControl.DataSource == null)
+			parentControl.LoadData();
+		if (parentControl == null || parentControl.DataSource == null)
+			throw new Exception(this.Page.GetResourceValue("Err:NoParentRecId", "AlroLin"));
+		// The directorate key is set before Validate and GetUIData, so validation already sees which
+		// directorate the division belongs to.
+		this.DataSource.DirectorateID = parentControl.DataSource.ID0;
+		
+		// 2. Validate the data.  Override in DivisionTableControl1Row to add custom validation.
+		this.Validate();
+
+		// 3. Set the values in the record with data from UI controls.  Override in DivisionTableControl1Row to set additional fields.
+		this.GetUIData();
+
+		// 4. Save in the database.
+		// We should not save the record if the data did not change. This
+		// will save a database hit and avoid triggering any database triggers.
+		if (this.DataSource.IsAnyValueChanged)
+		{
+			// Save record to database but do not commit.
+			// Auto generated ids are available after saving for use by child (dependent) records.
+			this.DataSource.Save();
+			((DivisionTableControl1)MiscUtils.GetParentControlObject(this, "DivisionTableControl1")).DataChanged = true;
+			((DivisionTableControl1)MiscUtils.GetParentControlObject(this, "DivisionTableControl1")).ResetData = true;
+		}
+            
+		this.IsNewRecord = false;
+
+		
+		// 5. Set the data changed flags so that the container
+		// can reset itself if needed.
+		this.DataChanged = true;
+		this.ResetData = true;
+		// Clearing the checksum lets the next DataBind capture the saved record's new checksum.
+		// Otherwise a second save would compare against the stale one and fail.
+		this.CheckSum = "";
+	}
+
+	public virtual void GetUIData()
+	{
+		this.DataSource.Parse(this.DivisionName1.Text, BaseDivisionTable.DivisionName);
+	}
+
+	// To customize, override this method in DivisionTableControl1Row.
+	public virtual WhereClause CreateWhereClause()
+	{
+		return null;
+	}
+
+	// To customize, override this method in DivisionTableControl1Row.
+	public virtual void Validate()
+	{
+	}
+	
+	// To customize, override this method in DivisionTableControl1Row.
+	public virtual void Delete()
+	{
+            	// A new row has no stored key and nothing in the database, so deleting it does
+            	// nothing.
+            	if (this.IsNewRecord)
+            		return;
+
+            	KeyValue pk = KeyValue.XmlToKey(this.RecordUniqueId);
+            	BaseDivisionTable.DeleteRecord(pk);
+            	((DivisionTableControl1)MiscUtils.GetParentControlObject(this, "DivisionTableControl1")).DataChanged = true;
+		((DivisionTableControl1)MiscUtils.GetParentControlObject(this, "DivisionTableControl1")).ResetData = true;
+
+	}
+
+
+
+  // To customize, override this method in DivisionTableControl1Row.
+  private void Control_PreRender(object sender, System.EventArgs e)
+  {
+        try
+        {
+           DbUtils.StartTransaction();
+
+           // After an error the reload is skipped, so the values the user typed stay on screen.
+           if (!this.Page.ErrorOnPage)
+           {
+            // The row reloads only when asked to, after a save or delete, or on a refresh.
+            // Otherwise postback values are left alone.
+            if (this.Page.IsPageRefresh || this.DataChanged || this.ResetData)
+            {
+               this.LoadData();
+               this.DataBind();
+            }
+           }
+        }
+        catch (Exception ex)
+        {
+            // Any failure during reload is shown to the user as a script alert and is not
+            // rethrown.
+            MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
+        }
+        finally
+        {
+            // The transaction is ended here even when loading fails, so every StartTransaction has
+            // a matching end.
+            DbUtils.EndTransaction();
+        }
+  }
+
+
+
+
+  protected override void LoadViewState(object savedState)
+  {
+            base.LoadViewState(savedState);
+            string isNewRecord = (string)ViewState["IsNewRecord"];
+            // When view state holds nothing, IsNewRecord keeps its default of true. Saved values
+            // are "True" or "False", which is what Boolean.Parse accepts.
+            if (isNewRecord != null && isNewRecord.Length > 0)
+                this.IsNewRecord = Boolean.Parse(isNewRecord);
+            string myCheckSum = (string)ViewState["CheckSum"];
+            if (myCheckSum != null && myCheckSum.Length > 0)
+                this.CheckSum = myCheckSum;
+  }
+
+  protected override Object SaveViewState()
+  {
+            ViewState["IsNewRecord"] = this.IsNewRecord.ToString();
+            ViewState["CheckSum"] = this.CheckSum;
+            return base.SaveViewState();
+  }
+
+
+
+  // event handler for ImageButton
+  virtual public void DivisionRecordRowEditButton_Click(object sender, System.Web.UI.ImageClickEventArgs args)
+  {
+         
+         
+         // {PK} is replaced with this row's key by ModifyRedirectUrl. That call throws if the row
+         // has no record.
+         string url = "../Division/EditDivisionPage.aspx?Division={PK}";
+
+         
+        bool shouldRedirect = true;
+        try
+        {
+        DbUtils.StartTransaction();
+        
+        
+          url = ModifyRedirectUrl(url, "");
+         url = this.Page.ModifyRedirectUrl(url, "");
+        this.Page.CommitTransaction(sender);
+        }
+        catch (Exception ex)
+        {
+            this.Page.RollBackTransaction(sender);
+            shouldRedirect = false;
+                                this.Page.ErrorOnPage = true;
+
+                    throw ex;
+        }
+        finally
+        {
+            DbUtils.EndTransaction();
+        }
+        // The redirect stays outside the try because Response.Redirect ends the request by
+        // aborting the thread. Inside the try, that abort would reach the catch and roll back a
+        // transaction that already committed.
+        if (shouldRedirect)
+        {
+          this.Page.ShouldSaveControlsToSession = true;
+          this.Page.Response.Redirect(url);
+        }
+  }
+
+
+
+	public virtual bool IsNewRecord {
+		get {
+			return this._IsNewRecord;
+		}
+		set {
+			this._IsNewRecord = value;
+		}
+	}
+	/// <summary>
+	/// A row counts as new until DataBind finds a record that already exists.
+	/// </summary>
+	private bool _IsNewRecord = true;
+
+	public virtual bool DataChanged {
+		get {
+			return this._DataChanged;
+		}
+		set {
+			this._DataChanged = value;
+		}
+	}
+	private bool _DataChanged = false;
+
+	public virtual bool ResetData {
+		get {
+			return this._ResetData;
+		}
+		set {
+			this._ResetData = value;
+		}
+	}
+	private bool _ResetData = false;
+
+	/// <summary>
+	/// The id lives in view state so it survives postbacks. DataSource does not, and is rebuilt by
+	/// LoadData.
+	/// </summary>
+	public string RecordUniqueId {
+		get {
+			return (string)this.ViewState["BaseDivisionTableControl1Row_Rec"];
+		}
+		set {
+			this.ViewState["BaseDivisionTableControl1Row_Rec"] = value;
+		}
+	}
+	
+	public DivisionRecord DataSource {
+		get {
+			return (DivisionRecord)this._DataSource;
+		}
+		set {
+			this._DataSource = value;
+		}
+	}
+	private DivisionRecord _DataSource = null;
+
+	public virtual string CheckSum {
+		get {
+			return this._checkSum;
+		}
+		set {
+			this._checkSum = value;
+		}
+	}
+	private string _checkSum = null;
+
+/// <summary>
+/// Each access searches the child controls by ID again. The result is null if the template has no
+/// such control.
+/// </summary>
+public TextBox DivisionName1 {
+		get {
+			return (TextBox)MiscUtils.FindControlRecursively(this, "DivisionName1");
+		}
+	}
+
+public ImageButton DivisionRecordRowEditButton {
+		get {
+			return (ImageButton)MiscUtils.FindControlRecursively(this, "DivisionRecordRowEditButton");
+		}
+	}
+
+public CheckBox DivisionRecordRowSelection1 {
+		get {
+			return (CheckBox)MiscUtils.FindControlRecursively(this, "DivisionRecordRowSelection1");
+		}
+	}
+
+
+	/// <summary>
+	/// Modify the Url with the given arg.
+	/// </summary>
+	public override string ModifyRedirectUrl(string url, string arg)
+	{
+		DivisionRecord rec = GetRecord();
+		// A missing record is an error only when the URL has a placeholder to fill.
+		if (rec == null && url.IndexOf("{") >= 0)
+			// Cannot do this
+			  throw new Exception(this.Page.GetResourceValue("Err:RecDataSrcNotInitialized", "AlroLin"));
+
+		return ModifyRedirectUrl(url, arg, rec);
+	}
+
+	public DivisionRecord GetRecord()
+	{
+
+		if (this.DataSource != null)
+			return this.DataSource;
+
+		if (this.RecordUniqueId != null)
+			return BaseDivisionTable.GetRecord(this.RecordUniqueId, true);
+		  
+		throw new Exception(this.Page.GetResourceValue("Err:RetrieveRec", "AlroLin"));
+	}
+
+	public new BaseApplicationPage Page
+	{
+		get {
+			return ((BaseApplicationPage)base.Page);
+		}
+	}
+
+
+}
+
+}
