@@ -33,6 +33,11 @@ nohup dotnet "$ROOT/stubs/SqlServer/bin/Debug/net10.0/SqlServerStandIn.dll" "$DB
     "$ROOT"/Database/*.sql > "$RUN/sqlserver.log" 2>&1 &
 echo $! > "$RUN/sqlserver.pid"
 wait_port "$DB_PORT"
+cat > "$RUN/connections.config" <<CONFIG
+<appSettings>
+  <add key="DatabaseDocument1" value="Data Source=127.0.0.1,$DB_PORT;Initial Catalog=AlroLin;User ID=sa;Password=alrolin;" />
+</appSettings>
+CONFIG
 
 nohup fastcgi-mono-server4 /applications=/:"$ROOT/site" /socket=tcp:127.0.0.1:"$FASTCGI_PORT" \
     > "$RUN/fastcgi.log" 2>&1 &

@@ -10,6 +10,12 @@ namespace AlroLin.UI
 // Base class for the application's user controls.
 public class BaseApplicationUserControl : System.Web.UI.UserControl
 {
+        // The page's SystemUtils, as the generated user controls use it.
+        public BaseClasses.Utils.SystemUtils SystemUtils
+        {
+            get { return ((BaseClasses.Web.UI.BasePage)this.Page).SystemUtils; }
+        }
+
         /// <summary>
         /// Returns the global resource keyVal of the resource class appName; a missing resource
         /// yields an empty string.
