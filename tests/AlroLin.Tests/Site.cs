@@ -92,6 +92,13 @@ namespace AlroLin.Tests
             baseUrl = site.BaseUrl;
         }
 
+        /// <summary>Signs in on the sign-in page as a user does (the seeded administrator by default).</summary>
+        public Browser SignIn(string user = "ADMIN", string password = "admin")
+        {
+            Get("/Security/SignInX.aspx");
+            return Click("OKButton", "UserName", user, "Password", password);
+        }
+
         /// <summary>Opens a page by its path (e.g. "/Branch/ShowBranchTablePage.aspx").</summary>
         public Browser Get(string path)
         {
