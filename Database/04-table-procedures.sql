@@ -1411,8 +1411,9 @@ CREATE PROCEDURE [dbo].[pAlroLinDepartmentAdd]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- A department added without a branch belongs to the branch of the user who adds it.
     INSERT INTO [dbo].[Department] ([DepartmentNo], [DepartmentName], [Explanations], [BranchID], [UserName], [InsertedTime], [UpdatedTime])
-    VALUES (@p_DepartmentNo, @p_DepartmentName, @p_Explanations, @p_BranchID, @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime);
+    VALUES (@p_DepartmentNo, @p_DepartmentName, @p_Explanations, ISNULL(@p_BranchID, (SELECT [BranchID] FROM [dbo].[User] WHERE [UserName] = @p_UserName)), @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime);
     SET @p_ID_out = SCOPE_IDENTITY();
 END
 GO
@@ -3267,8 +3268,9 @@ CREATE PROCEDURE [dbo].[pAlroLinDocumentTypeAdd]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- A document type added without a branch belongs to the branch of the user who adds it.
     INSERT INTO [dbo].[DocumentType] ([DocumentType], [BranchID], [UserName], [InsertedTime], [UpdatedTime])
-    VALUES (@p_DocumentType, @p_BranchID, @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime);
+    VALUES (@p_DocumentType, ISNULL(@p_BranchID, (SELECT [BranchID] FROM [dbo].[User] WHERE [UserName] = @p_UserName)), @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime);
     SET @p_ID_out = SCOPE_IDENTITY();
 END
 GO
@@ -3535,8 +3537,9 @@ CREATE PROCEDURE [dbo].[pAlroLinEmployeeAdd]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- An employee added without a branch belongs to the branch of the user who adds it.
     INSERT INTO [dbo].[Employee] ([EmployeeNo], [FullName], [JobID], [JobTitle], [HireStartDate], [HireEndDate], [SocialSecurityNo], [DriverLicenseNo], [HealthCareNo], [GroupCode], [WageType], [Notes], [MaritalStatus], [Gender], [BloodType], [BirthDate], [Hobbys], [Apartment], [City], [State], [Country], [Zip], [OfficePhone], [PhoneExt], [HomePhone], [CellPhone], [EMail], [PersonalWebPage], [EmergencyContactName], [EmergencyPhone1], [EmergencyPhone2], [EmergencyNote], [Explanation1], [Explanation2], [MedicalInformation], [OtherInformation], [JobCode], [PhysicianID], [InsuranceCompanyID], [PatientCategoryID], [EducationLevel], [ExperianceLevel], [AllergieInformation], [VaccinationInformation], [FatherAlive], [FatherAliveNote], [MotherAlive], [MotherAliveNote], [SisterAlive], [SisterAliveNote], [BrotherAlive], [BrotherAliveNote], [NoOfChildren], [NoOfBrotherSister], [AlchoolUse], [AlchoolUseYears], [AlchoolUseNote], [Smoking], [SmokingYears], [SmokingNotes], [DrugUse], [DrugUseYears], [DrugUseNotes], [CoffeineUse], [CoffeineUseNotes], [FattyFoods], [FattyFoodsNotes], [Stress], [StressNotes], [Activity], [ActivityNotes], [OtherHabits], [OtherHabits2], [HabitNotes], [Weight], [Height], [MassIndex], [Handicaped], [HandicapedExplanation], [Condemned], [CondemnedExplanation], [EverHadInjury], [EverHadSurgery], [EverHadAlcoholTreatment], [EverBeenHospitalized], [Handedness], [BranchID], [UserName], [InsertedTime], [UpdatedTime], [Photography], [CommitteeMember], [EmployeeRepresentative], [SupportStaff], [EnvironmentallyResponsible], [Street], [DepartmentID], [EmployerID], [TransferredDays], [TransferDate])
-    VALUES (@p_EmployeeNo, @p_FullName, @p_JobID, @p_JobTitle, @p_HireStartDate, @p_HireEndDate, @p_SocialSecurityNo, @p_DriverLicenseNo, @p_HealthCareNo, @p_GroupCode, @p_WageType, @p_Notes, @p_MaritalStatus, @p_Gender, @p_BloodType, @p_BirthDate, @p_Hobbys, @p_Apartment, @p_City, @p_State, @p_Country, @p_Zip, @p_OfficePhone, @p_PhoneExt, @p_HomePhone, @p_CellPhone, @p_EMail, @p_PersonalWebPage, @p_EmergencyContactName, @p_EmergencyPhone1, @p_EmergencyPhone2, @p_EmergencyNote, @p_Explanation1, @p_Explanation2, @p_MedicalInformation, @p_OtherInformation, @p_JobCode, @p_PhysicianID, @p_InsuranceCompanyID, @p_PatientCategoryID, @p_EducationLevel, @p_ExperianceLevel, @p_AllergieInformation, @p_VaccinationInformation, @p_FatherAlive, @p_FatherAliveNote, @p_MotherAlive, @p_MotherAliveNote, @p_SisterAlive, @p_SisterAliveNote, @p_BrotherAlive, @p_BrotherAliveNote, @p_NoOfChildren, @p_NoOfBrotherSister, @p_AlchoolUse, @p_AlchoolUseYears, @p_AlchoolUseNote, @p_Smoking, @p_SmokingYears, @p_SmokingNotes, @p_DrugUse, @p_DrugUseYears, @p_DrugUseNotes, @p_CoffeineUse, @p_CoffeineUseNotes, @p_FattyFoods, @p_FattyFoodsNotes, @p_Stress, @p_StressNotes, @p_Activity, @p_ActivityNotes, @p_OtherHabits, @p_OtherHabits2, @p_HabitNotes, @p_Weight, @p_Height, @p_MassIndex, @p_Handicaped, @p_HandicapedExplanation, @p_Condemned, @p_CondemnedExplanation, @p_EverHadInjury, @p_EverHadSurgery, @p_EverHadAlcoholTreatment, @p_EverBeenHospitalized, @p_Handedness, @p_BranchID, @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime, @p_Photography, @p_CommitteeMember, @p_EmployeeRepresentative, @p_SupportStaff, @p_EnvironmentallyResponsible, @p_Street, @p_DepartmentID, @p_EmployerID, @p_TransferredDays, @p_TransferDate);
+    VALUES (@p_EmployeeNo, @p_FullName, @p_JobID, @p_JobTitle, @p_HireStartDate, @p_HireEndDate, @p_SocialSecurityNo, @p_DriverLicenseNo, @p_HealthCareNo, @p_GroupCode, @p_WageType, @p_Notes, @p_MaritalStatus, @p_Gender, @p_BloodType, @p_BirthDate, @p_Hobbys, @p_Apartment, @p_City, @p_State, @p_Country, @p_Zip, @p_OfficePhone, @p_PhoneExt, @p_HomePhone, @p_CellPhone, @p_EMail, @p_PersonalWebPage, @p_EmergencyContactName, @p_EmergencyPhone1, @p_EmergencyPhone2, @p_EmergencyNote, @p_Explanation1, @p_Explanation2, @p_MedicalInformation, @p_OtherInformation, @p_JobCode, @p_PhysicianID, @p_InsuranceCompanyID, @p_PatientCategoryID, @p_EducationLevel, @p_ExperianceLevel, @p_AllergieInformation, @p_VaccinationInformation, @p_FatherAlive, @p_FatherAliveNote, @p_MotherAlive, @p_MotherAliveNote, @p_SisterAlive, @p_SisterAliveNote, @p_BrotherAlive, @p_BrotherAliveNote, @p_NoOfChildren, @p_NoOfBrotherSister, @p_AlchoolUse, @p_AlchoolUseYears, @p_AlchoolUseNote, @p_Smoking, @p_SmokingYears, @p_SmokingNotes, @p_DrugUse, @p_DrugUseYears, @p_DrugUseNotes, @p_CoffeineUse, @p_CoffeineUseNotes, @p_FattyFoods, @p_FattyFoodsNotes, @p_Stress, @p_StressNotes, @p_Activity, @p_ActivityNotes, @p_OtherHabits, @p_OtherHabits2, @p_HabitNotes, @p_Weight, @p_Height, @p_MassIndex, @p_Handicaped, @p_HandicapedExplanation, @p_Condemned, @p_CondemnedExplanation, @p_EverHadInjury, @p_EverHadSurgery, @p_EverHadAlcoholTreatment, @p_EverBeenHospitalized, @p_Handedness, ISNULL(@p_BranchID, (SELECT [BranchID] FROM [dbo].[User] WHERE [UserName] = @p_UserName)), @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime, @p_Photography, @p_CommitteeMember, @p_EmployeeRepresentative, @p_SupportStaff, @p_EnvironmentallyResponsible, @p_Street, @p_DepartmentID, @p_EmployerID, @p_TransferredDays, @p_TransferDate);
     SET @p_ID_out = SCOPE_IDENTITY();
 END
 GO
@@ -5955,8 +5958,9 @@ CREATE PROCEDURE [dbo].[pAlroLinProjectAdd]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- A project added without a branch belongs to the branch of the user who adds it.
     INSERT INTO [dbo].[Project] ([ProjectCode], [ProjectTitle], [ProjectManager], [ProjectAssistant], [StartDate], [EndDate], [BranchID], [UserName], [InsertedTime], [UpdatedTime], [CustomerID], [ProductID], [Notes], [CategoryID])
-    VALUES (@p_ProjectCode, @p_ProjectTitle, @p_ProjectManager, @p_ProjectAssistant, @p_StartDate, @p_EndDate, @p_BranchID, @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime, @p_CustomerID, @p_ProductID, @p_Notes, @p_CategoryID);
+    VALUES (@p_ProjectCode, @p_ProjectTitle, @p_ProjectManager, @p_ProjectAssistant, @p_StartDate, @p_EndDate, ISNULL(@p_BranchID, (SELECT [BranchID] FROM [dbo].[User] WHERE [UserName] = @p_UserName)), @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime, @p_CustomerID, @p_ProductID, @p_Notes, @p_CategoryID);
     SET @p_ID_out = SCOPE_IDENTITY();
 END
 GO
@@ -6532,8 +6536,9 @@ CREATE PROCEDURE [dbo].[pAlroLinRecruitingJobAdd]
 AS
 BEGIN
     SET NOCOUNT ON;
+    -- A job added without a branch belongs to the branch of the user who adds it.
     INSERT INTO [dbo].[RecruitingJob] ([JobCode], [JobName], [JobQualifications], [JobDescription], [Hours], [Salary], [TORVOTRADusty], [OSHANoisy], [TORVOTRAHeat], [TORVOTRAVibration], [TORVOTRAWorkAtHeight], [TORVOTRAChemical], [OSHANRadiation], [OSHAIRadiation], [TORVOTRAOther], [JobTypeID], [BranchID], [UserName], [InsertedTime], [UpdatedTime], [UpperPositionJobID])
-    VALUES (@p_JobCode, @p_JobName, @p_JobQualifications, @p_JobDescription, @p_Hours, @p_Salary, @p_TORVOTRADusty, @p_OSHANoisy, @p_TORVOTRAHeat, @p_TORVOTRAVibration, @p_TORVOTRAWorkAtHeight, @p_TORVOTRAChemical, @p_OSHANRadiation, @p_OSHAIRadiation, @p_TORVOTRAOther, @p_JobTypeID, @p_BranchID, @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime, @p_UpperPositionJobID);
+    VALUES (@p_JobCode, @p_JobName, @p_JobQualifications, @p_JobDescription, @p_Hours, @p_Salary, @p_TORVOTRADusty, @p_OSHANoisy, @p_TORVOTRAHeat, @p_TORVOTRAVibration, @p_TORVOTRAWorkAtHeight, @p_TORVOTRAChemical, @p_OSHANRadiation, @p_OSHAIRadiation, @p_TORVOTRAOther, @p_JobTypeID, ISNULL(@p_BranchID, (SELECT [BranchID] FROM [dbo].[User] WHERE [UserName] = @p_UserName)), @p_UserName, ISNULL(@p_InsertedTime, (getdate())), @p_UpdatedTime, @p_UpperPositionJobID);
     SET @p_ID_out = SCOPE_IDENTITY();
 END
 GO

@@ -5,7 +5,6 @@ using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
-using I18N = AlroLin.Resources;
 
 
 

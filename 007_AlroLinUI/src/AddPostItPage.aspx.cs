@@ -13,7 +13,7 @@ using BaseClasses.Utils;
 
 namespace AlroLin.UI
 {
-public class AddPostItPage : BaseApplicationPage, IRequiresSessionState
+public partial class AddPostItPage : BaseApplicationPage, IRequiresSessionState
 {
         protected HtmlHead Head1;
         protected BaseClasses.Web.UI.WebControls.ScrollCoordinates ScrollCoordinates;

@@ -10,7 +10,6 @@ using System.Web.UI.HtmlControls;
 using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using AlroLin.UI.Controls.ViewPostItPage;
-using AlroLin.BusinessLogicLayer;
 using BaseClasses.Utils;
 
 

@@ -46,7 +46,7 @@ namespace AlroLin.UI
 
     public void LoadData()
     {  
-      string m_UserID = Page.SystemUtils.GetUserID();
+      string m_UserID = ((BaseClasses.Web.UI.BasePage)Page).SystemUtils.GetUserID();
       string connString = System.Web.Configuration.WebConfigurationManager.AppSettings["DatabaseDocument1"];
 
       System.Data.SqlClient.SqlConnection conn = new System.Data.SqlClient.SqlConnection(connString);

@@ -10,6 +10,6 @@ namespace AlroLin.UI {
         /// <summary>
         ///Button control.
         ///</summary>
-        protected global::System.Web.UI.WebControls.Button Button;
+        public global::System.Web.UI.WebControls.Button Button;
     }
 }

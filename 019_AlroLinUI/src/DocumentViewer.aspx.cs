@@ -13,7 +13,6 @@ using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 
-using AlroLin.BusinessLogicLayer;
 
 namespace AlroLin.UI
 {

@@ -17,8 +17,6 @@ using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 
-using AlroLin.BusinessLogicLayer;
-using AlroLin.DataAccessLayer;
 using AlroLin.UI;
 
 #endregion

@@ -2,7 +2,7 @@ namespace Resources
 {
   [System.Diagnostics.DebuggerNonUserCodeAttribute()]
   [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Resources.Tools.StronglyTypedResourceBuilder", "2.0.0.0")]
-  public class AlroLin
+  internal class AlroLin
   {
 
     private static System.Resources.ResourceManager resourceMan;

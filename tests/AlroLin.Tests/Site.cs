@@ -56,7 +56,7 @@ namespace AlroLin.Tests
 
         private static void Run(string command)
         {
-            string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../.."));
+            string root = Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(SiteFixture).Assembly.Location), "../../.."));
             ProcessStartInfo info = new ProcessStartInfo("bash", root + "/" + command);
             info.UseShellExecute = false;
             info.RedirectStandardOutput = true;
@@ -102,7 +102,7 @@ namespace AlroLin.Tests
         /// <summary>Opens a page by its path (e.g. "/Branch/ShowBranchTablePage.aspx").</summary>
         public Browser Get(string path)
         {
-            return Send("GET", path.StartsWith("http") ? path : baseUrl + path, null);
+            return Send("GET", path.StartsWith("http") ? path : baseUrl + path, null, null);
         }
 
         /// <summary>
@@ -111,23 +111,58 @@ namespace AlroLin.Tests
         /// </summary>
         public Browser Post(params string[] fieldsAndValues)
         {
+            return PostForm(null, null, null, fieldsAndValues);
+        }
+
+        /// <summary>Chooses a file for a file input and clicks a button, as a browser uploads it.</summary>
+        public Browser Upload(string fileField, string fileName, string content, string buttonName)
+        {
+            return PostForm(FullName(fileField), fileName, content, ButtonFields(buttonName, new string[0]));
+        }
+
+        private Browser PostForm(string fileField, string fileName, string content, string[] fieldsAndValues)
+        {
             Dictionary<string, string> form = FormFields();
             for (int i = 0; i < fieldsAndValues.Length; i += 2)
             {
                 form[FullName(fieldsAndValues[i])] = fieldsAndValues[i + 1];
+            }
+            Match action = Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase);
+            string target = action.Success ? new Uri(new Uri(Url), WebUtility.HtmlDecode(action.Groups[1].Value)).ToString() : Url;
+            if (Regex.IsMatch(Html, "<form[^>]*enctype=\"multipart/form-data\"", RegexOptions.IgnoreCase))
+            {
+                // As a browser sends such a form: every field a part, each file input a file (empty unless chosen).
+                string boundary = "----form" + Guid.NewGuid().ToString("N");
+                StringBuilder parts = new StringBuilder();
+                foreach (KeyValuePair<string, string> field in form)
+                {
+                    parts.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + field.Key + "\"\r\n\r\n" + field.Value + "\r\n");
+                }
+                foreach (Match file in Regex.Matches(Html, "<input[^>]*type=\"file\"[^>]*>", RegexOptions.IgnoreCase))
+                {
+                    string name = WebUtility.HtmlDecode(Attribute(file.Value, "name"));
+                    bool chosen = name == fileField;
+                    parts.Append("--" + boundary + "\r\nContent-Disposition: form-data; name=\"" + name + "\"; filename=\"" + (chosen ? fileName : "")
+                        + "\"\r\nContent-Type: application/octet-stream\r\n\r\n" + (chosen ? content : "") + "\r\n");
+                }
+                parts.Append("--" + boundary + "--\r\n");
+                return Send("POST", target, parts.ToString(), "multipart/form-data; boundary=" + boundary);
             }
             StringBuilder body = new StringBuilder();
             foreach (KeyValuePair<string, string> field in form)
             {
                 body.Append(body.Length == 0 ? "" : "&").Append(Uri.EscapeDataString(field.Key)).Append('=').Append(Uri.EscapeDataString(field.Value ?? ""));
             }
-            Match action = Regex.Match(Html, "<form[^>]*action=\"([^\"]*)\"", RegexOptions.IgnoreCase);
-            string target = action.Success ? new Uri(new Uri(Url), WebUtility.HtmlDecode(action.Groups[1].Value)).ToString() : Url;
-            return Send("POST", target, body.ToString());
+            return Send("POST", target, body.ToString(), "application/x-www-form-urlencoded");
         }
 
         /// <summary>Clicks a button: posts the form with the button's name.</summary>
         public Browser Click(string buttonName, params string[] fieldsAndValues)
+        {
+            return Post(ButtonFields(buttonName, fieldsAndValues));
+        }
+
+        private string[] ButtonFields(string buttonName, string[] fieldsAndValues)
         {
             string name = FullName(buttonName);
             List<string> fields = new List<string>(fieldsAndValues);
@@ -139,7 +174,7 @@ namespace AlroLin.Tests
             {
                 fields.AddRange(new[] { name, "x" });
             }
-            return Post(fields.ToArray());
+            return fields.ToArray();
         }
 
         private Dictionary<string, string> FormFields()
@@ -165,7 +200,8 @@ namespace AlroLin.Tests
             }
             foreach (Match area in Regex.Matches(Html, "<textarea[^>]*name=\"([^\"]+)\"[^>]*>(.*?)</textarea>", RegexOptions.IgnoreCase | RegexOptions.Singleline))
             {
-                form[WebUtility.HtmlDecode(area.Groups[1].Value)] = WebUtility.HtmlDecode(area.Groups[2].Value);
+                // The line break that follows the opening tag is not part of the value.
+                form[WebUtility.HtmlDecode(area.Groups[1].Value)] = WebUtility.HtmlDecode(Regex.Replace(area.Groups[2].Value, "^\r?\n", ""));
             }
             form["__EVENTTARGET"] = "";
             form["__EVENTARGUMENT"] = "";
@@ -192,8 +228,9 @@ namespace AlroLin.Tests
             return m.Success ? m.Groups[1].Value : null;
         }
 
-        private Browser Send(string method, string url, string body)
+        private Browser Send(string method, string url, string body, string contentType)
         {
+            string referer = Url;
             for (int hops = 0; hops < 10; hops++)
             {
                 HttpWebRequest request = (HttpWebRequest)WebRequest.Create(url);
@@ -201,10 +238,14 @@ namespace AlroLin.Tests
                 request.CookieContainer = cookies;
                 request.AllowAutoRedirect = false;
                 request.Timeout = 120000;
+                if (referer != null)
+                {
+                    request.Referer = referer;
+                }
                 if (body != null)
                 {
                     byte[] bytes = Encoding.UTF8.GetBytes(body);
-                    request.ContentType = "application/x-www-form-urlencoded";
+                    request.ContentType = contentType;
                     using (Stream stream = request.GetRequestStream())
                     {
                         stream.Write(bytes, 0, bytes.Length);
@@ -226,7 +267,13 @@ namespace AlroLin.Tests
                     Html = reader.ReadToEnd();
                     Url = url;
                     string location = response.Headers["Location"];
-                    if (Status >= 300 && Status < 400 && location != null)
+                    // The base library redirects some requests in script, as a browser follows.
+                    Match script = Regex.Match(Html, "^<html><body onload=\"javascript:location.href='([^']*)'\">");
+                    if (script.Success)
+                    {
+                        location = Regex.Unescape(WebUtility.HtmlDecode(script.Groups[1].Value));
+                    }
+                    if ((Status >= 300 && Status < 400 || script.Success) && location != null)
                     {
                         url = new Uri(new Uri(url), location).ToString();
                         method = "GET";

@@ -105,6 +105,7 @@ namespace AlroLin.Business
 		"<columnNotNull>N</columnNotNull>" +
 		"<columnVisibleWidth></columnVisibleWidth>" +
 		"<columnTableAliasName></columnTableAliasName>" +
+		"<foreignKey><columnFKName>FK_Document_DocumentTree</columnFKName><columnFKTable>AlroLin.Business.DocumentTreeFormattedTable, App_Code</columnFKTable><columnFKOwner>dbo</columnFKOwner><columnFKColumn>ID</columnFKColumn><columnFKColumnDisplay>Category</columnFKColumnDisplay><foreignKeyType>Explicit</foreignKeyType></foreignKey>" +
 		"</Column>" +
 		"<Column InternalName=\"4\" Priority=\"5\" ColumnNum=\"4\">" +
 		"<columnName>DocumentTypeID</columnName>" +

@@ -350,7 +350,7 @@ public class user_adduserpage_aspx : AlroLin.UI.AddUserPage, System.Web.IHttpHan
     public void RoleIDFvLlsHyperLink_DataBinding(object sender, EventArgs e)
     {
         AlroLin.FvLlsHyperLink link = (AlroLin.FvLlsHyperLink)sender;
-        ((HyperLink)link).Text = Convert.ToString(this.GetResourceValue("LLS:Text", "AlroLin"), CultureInfo.CurrentCulture);
+        ((System.Web.UI.WebControls.HyperLink)link).Text = Convert.ToString(this.GetResourceValue("LLS:Text", "AlroLin"), CultureInfo.CurrentCulture);
     }
 
     private Literal BuildBranchIDLabel()
@@ -391,7 +391,7 @@ public class user_adduserpage_aspx : AlroLin.UI.AddUserPage, System.Web.IHttpHan
     public void BranchIDFvLlsHyperLink_DataBinding(object sender, EventArgs e)
     {
         AlroLin.FvLlsHyperLink link = (AlroLin.FvLlsHyperLink)sender;
-        ((HyperLink)link).Text = Convert.ToString(this.GetResourceValue("LLS:Text", "AlroLin"), CultureInfo.CurrentCulture);
+        ((System.Web.UI.WebControls.HyperLink)link).Text = Convert.ToString(this.GetResourceValue("LLS:Text", "AlroLin"), CultureInfo.CurrentCulture);
     }
 
     private System.Web.UI.WebControls.Image BuildImage3()

@@ -80,7 +80,6 @@ namespace ASP {
     #line hidden
     
     #line 16 "D:\Projects\BelraVo.net\Security\SignInX.aspx"
-    using BaseClasses.Data.OleDb;
     
     #line default
     #line hidden
@@ -494,7 +493,6 @@ namespace AlroLin.UI {
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
     using System.IO;
-    using BaseClasses.Data.OleDb;
     using System.Data.OleDb;
     
     

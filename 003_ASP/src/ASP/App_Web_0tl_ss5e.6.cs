@@ -77,7 +77,6 @@ namespace ASP {
     #line hidden
     
     #line 16 "D:\Projects\BelraVo.net\Security\checklogin.aspx"
-    using BaseClasses.Data.OleDb;
     
     #line default
     #line hidden
@@ -647,7 +646,6 @@ namespace AlroLin.UI {
     using System.Web.UI.WebControls;
     using System.Web.UI.WebControls.WebParts;
     using System.Web.UI.HtmlControls;
-    using BaseClasses.Data.OleDb;
     using System.Data.OleDb;
     
     

@@ -12,7 +12,6 @@ namespace ASP
     using BaseClasses.Data;
     using AlroLin.UI;
     using AlroLin.UI.Controls.EditEmployeeTablePage;
-    using AlroLin.UI.Security;
 
 
     /// <summary>

@@ -73,7 +73,6 @@ namespace ASP {
     #line hidden
     
     #line 20 "/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx"
-    using Anthem;
 
     #line default
     #line hidden
@@ -93,7 +92,6 @@ namespace ASP {
     #line hidden
     
     #line 24 "/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx"
-    using AlroLin.ExpressionEntities;
 
     #line default
     #line hidden

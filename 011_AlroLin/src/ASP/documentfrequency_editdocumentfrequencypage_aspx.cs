@@ -16,7 +16,6 @@ namespace ASP {
     using BaseClasses.Utils;
     using BaseClasses.Web.UI;
     using BaseClasses.Web.UI.WebControls;
-    using AlroLin.Conversion;
     using AlroLin.Data;
     using AlroLin.UI;
     using AlroLin.UI.Controls.EditDocumentFrequencyPage;

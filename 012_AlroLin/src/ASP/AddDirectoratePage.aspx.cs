@@ -32,7 +32,7 @@ namespace ASP
 #line hidden
     
 
-	public class directorate_adddirectoratepage_aspx : AlroLin.UI.AddDirectoratePage, System.Web.IHttpHandler
+	public class directorate_adddirectoratepage_aspx : AlroLin.UI.AddDirectoratePage, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler
 	{
         private static bool __initialized;
 

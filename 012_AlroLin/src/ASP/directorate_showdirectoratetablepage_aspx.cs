@@ -15,7 +15,7 @@ namespace ASP {
 #line hidden
 
     [System.Diagnostics.DebuggerNonUserCodeAttribute()]
-    public class directorate_showdirectoratetablepage_aspx : AlroLin.UI.ShowDirectorateTablePage, System.Web.IHttpHandler {
+    public class directorate_showdirectoratetablepage_aspx : AlroLin.UI.ShowDirectorateTablePage, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
 
         // Indication whether this page was previously hit
         private static bool __initialized;

@@ -2181,7 +2181,8 @@ this.Body1 = __ctrl;
 #line hidden
 
 #line 13 "C:\Program Files (x86)\Google\Drive\Projects\Occupational Health and Safety\Project\AddProjectPage.aspx"
-            __ctrl.Attributes["style"] = "background: #F8F8F8;\r\n\tbackground-image: -webkit-radial-gradient(center, circle cover, #FFFFFF, #F8F8F8);\r\n\tbackground-image: -moz-radial-gradient(center, circle cover, #FFFFFF, #F8F8F8);\r\n\tbackground-image: -o-radial-gradient(center, circle cover, #FFFFFF, #F8F8F8);\r\n\tbackground-image: radial-gradient(center, circle cover, #FFFFFF, #F8F8F8);";
+            // Mono's style parser rejects a property set twice, so only the last background-image stays.
+            __ctrl.Attributes["style"] = "background: #F8F8F8;\r\n\tbackground-image: radial-gradient(center, circle cover, #FFFFFF, #F8F8F8);";
 
 #line default
 #line hidden

@@ -65,7 +65,7 @@ namespace ASP
     /// It inherits from the code behind class, where you can add your own 
     /// properties, event handlers and functionality.
     /// </remarks>
-    public class document_adddocumentpagedm_aspx : AlroLin.UI.AddDocumentPageDM, System.Web.IHttpHandler
+    public class document_adddocumentpagedm_aspx : AlroLin.UI.AddDocumentPageDM, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler
     {
         /// <summary>
         /// Indicates whether the static fields have been initialized.

@@ -16,7 +16,7 @@ namespace ASP {
     /// Page class for ~/Document/AddDocumentPage.aspx. It builds the add-document form's control
     /// tree and renders it. All page logic is inherited from AlroLin.UI.AddDocumentPage.
     /// </summary>
-    public class document_adddocumentpage_aspx : AlroLin.UI.AddDocumentPage, IHttpHandler {
+    public class document_adddocumentpage_aspx : AlroLin.UI.AddDocumentPage, System.Web.SessionState.IRequiresSessionState, IHttpHandler {
         
         #region Fields
         

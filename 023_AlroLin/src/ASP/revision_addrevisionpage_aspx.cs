@@ -8,7 +8,7 @@ namespace ASP {
     using System.Globalization;
     
     
-    public class revision_addrevisionpage_aspx : AlroLin.UI.AddRevisionPage, System.Web.IHttpHandler {
+    public class revision_addrevisionpage_aspx : AlroLin.UI.AddRevisionPage, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
         

@@ -11,7 +11,6 @@ namespace ASP
 	using BaseClasses.Utils;
 	using BaseClasses.Web.UI;
 	using BaseClasses.Web.UI.WebControls;
-	using BaseClasses.Globalization;
 
 	public class documenttree_adddocumenttreepage_aspx : AlroLin.UI.AddDocumentTreePage, System.Web.IHttpHandler
 	{

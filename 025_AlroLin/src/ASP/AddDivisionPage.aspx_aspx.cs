@@ -8,7 +8,7 @@ namespace ASP {
     using System.Web.UI.WebControls;
     
     
-    public class division_adddivisionpage_aspx : AlroLin.UI.AddDivisionPage, System.Web.IHttpHandler {
+    public class division_adddivisionpage_aspx : AlroLin.UI.AddDivisionPage, System.Web.SessionState.IRequiresSessionState, System.Web.IHttpHandler {
         
         private static bool __initialized;
         

@@ -326,12 +326,15 @@ namespace BaseClasses.Data
 
 		#region "Internal values"
 
+		/// <summary>
+		/// The value held for col; a column that holds nothing yet reads as a null value.
+		/// </summary>
 		public ColumnValue GetInternalValue(BaseColumn col)
 		{
 			int i = this.IndexOf(col);
-			if (this._RecordValue == null || i >= this._RecordValue.ColumnValues.Length)
+			if (this._RecordValue == null || i >= this._RecordValue.ColumnValues.Length || this._RecordValue.ColumnValues[i] == null)
 			{
-				return null;
+				return new ColumnValue(null);
 			}
 			return this._RecordValue.ColumnValues[i];
 		}

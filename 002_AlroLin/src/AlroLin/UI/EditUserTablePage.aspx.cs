@@ -6,12 +6,10 @@ using BaseClasses;
 using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Security.Providers;
 using BaseClasses.Web.UI.WebControls;
 
 using AlroLin;
 using AlroLin.Data;
-using AlroLin.Data.SqlProvider;
 using AlroLin.UI;
 using AlroLin.UI.Controls.EditUserTablePage;
 

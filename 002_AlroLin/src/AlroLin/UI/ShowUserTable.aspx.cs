@@ -5,7 +5,6 @@ using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Configuration;
 using System;
 using BaseClasses.Data;
-using BaseClasses.Security;
 using BaseClasses.Utils;
 using System.Web.SessionState;
 

@@ -1,6 +1,6 @@
 namespace AlroLin.UI
 {
-public class ShowOrganizationTablePage
+public partial class ShowOrganizationTablePage
         : BaseApplicationPage
         , System.Web.SessionState.IRequiresSessionState
   {

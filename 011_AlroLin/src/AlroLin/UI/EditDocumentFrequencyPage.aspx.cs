@@ -13,7 +13,6 @@ using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
 using BaseClasses.Utils;
 
-using AlroLin.BusinessLogicLayer;
 using AlroLin.UI.Controls.EditDocumentFrequencyPage;
 
 #endregion
@@ -87,7 +86,7 @@ public class EditDocumentFrequencyPage : BaseApplicationPage, System.Web.Session
 		
         public static object[] GetRecordFieldValue_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
 		{
-			string html = Utils.NetUtils.EncodeStringForHtmlDisplay(BaseClasses.Utils.MiscUtils.GetFieldData(tableName, recordID, columnName));
+			string html = NetUtils.EncodeStringForHtmlDisplay(BaseClasses.Utils.MiscUtils.GetFieldData(tableName, recordID, columnName));
 			return new object[] {title, html, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar};
 		}
 

@@ -15,7 +15,6 @@ using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using AlroLin.UI.Controls.EditDirectoratePage;
 
-using AlroLin.BusinessLogicLayer;
 
 namespace AlroLin.UI {
 #region "Section 1: Place your customizations here."

@@ -8,10 +8,8 @@ using System.Web.UI.HtmlControls;
 using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Utils;
-using BaseClasses.Pages;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data.SqlProvider;
-using AlroLin.BusinessLogic;
 using AlroLin.UI.Controls.ShowDirectorateTablePage;
 
 				

@@ -12,7 +12,6 @@ using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
 using BaseClasses.Data;
-using BaseClasses.Security.Permissions;
 using AlroLin.Business;
 
 namespace AlroLin.UI

@@ -6,6 +6,7 @@ namespace AlroLin.UI
   using System;
   using System.Web;
   using BaseClasses;
+  using Utils = BaseClasses.Utils;
 
   #endregion
 

@@ -1,11 +1,8 @@
 #region "Using statements"    
 
 using BaseClasses.Data;
-using AlroLin.SiteUI;
 
 using AlroLin;
-using AlroLin.BusinessLogicLayer;
-using AlroLin.DataAccessLayer;
 
 
 using BaseClasses.Web.UI.WebControls;

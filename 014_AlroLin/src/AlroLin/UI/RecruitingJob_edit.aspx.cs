@@ -7,14 +7,12 @@ using BaseClasses.Web.UI.WebControls;
 using AlroLin;
 using AlroLin.Business;
 using AlroLin.Data;
-using AlroLin.Data.Common;
 using System.Data.Common;
 using System.Web.UI;
 using System.Web;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using System.Web.SessionState;
-using AlroLin.DataAccess;
 using AlroLin.UI.Controls.EditRecruitingJobPage;
 
 namespace AlroLin.UI

@@ -8,13 +8,8 @@ using System.Web.UI.WebControls;
 using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Data;
-using Velocity;
-using Velocity.Data;
-using AlroLin.BusinessLogic;
 using DbUtils = BaseClasses.Utils.DbUtils;
-using ColumnList = Velocity.Data.ColumnList;
 
-using AppLogic = AlroLin.UI.ApplicationLogic;
 
 #endregion
 

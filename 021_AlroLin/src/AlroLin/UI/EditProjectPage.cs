@@ -206,7 +206,7 @@ public void LoadData_Base()
   }
   catch (Exception ex)
   {
-    Utils.MiscUtils.RegisterJScriptAlert(this, "Page_Load_Error_Message", ex.Message);
+    MiscUtils.RegisterJScriptAlert(this, "Page_Load_Error_Message", ex.Message);
   }
   finally
   {

@@ -9,7 +9,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
 using System.Web.UI.HtmlControls;
 
-using AlroLin.BusinessLogicLayer;
 using BaseClasses;
 using BaseClasses.Utils;
 using BaseClasses.Data;
@@ -70,7 +69,7 @@ public class EditProjectTablePage
         }
 
         protected virtual void Page_Load(object sender, EventArgs e) {
-            this.Authorize((string[])this.GetAuthorizedRoles());
+            this.Authorize(this.GetAuthorizedRoles());
             if (!this.IsPostBack) {
                 ValidationSummary1.HeaderText = this.GetResourceValue("ValidationSummaryHeaderText", "AlroLin");
                 LoadData();

@@ -7,7 +7,6 @@ using BaseClasses.Web.UI.WebControls;
 using AlroLin;
 using AlroLin.UI;
 using AlroLin.UI.Controls.AddProjectPage;
-using AlroLin.BusinessLogicLayer;
 
 namespace AlroLin.UI
 {

@@ -6,7 +6,6 @@ using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
 
-using AlroLin.BusinessLogicLayer;
 using AlroLin.UI.Controls.EditRevisionPage;
 
 #endregion

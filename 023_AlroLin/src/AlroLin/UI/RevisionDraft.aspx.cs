@@ -97,7 +97,7 @@ namespace AlroLin.UI
 
           protected System.Web.Profile.DefaultProfile Profile
           {
-              get { return ((System.Web.Profile.DefaultProfile)((System.Web.UI.Page)this).Context.Profile); }
+              get { return ((System.Web.Profile.DefaultProfile)this.Context.Profile); }
           }
           protected ASP.global_asax ApplicationInstance
           {

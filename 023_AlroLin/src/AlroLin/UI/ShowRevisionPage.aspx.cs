@@ -19,7 +19,6 @@ using BaseClasses.Data;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
 
-using AlroLin.BusinessLogicLayer;
 using AlroLin.UI;
 using AlroLin.UI.Controls.ShowRevisionPage;
 

@@ -6,10 +6,7 @@ using System.Web.SessionState;
 using System.Web.UI;
 using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
-using AlroLin.DataAccess;
 
-using AlroLin.Validation;
-using AlroLin.Logic;
 using AlroLin.Data;
 
 using AlroLin;

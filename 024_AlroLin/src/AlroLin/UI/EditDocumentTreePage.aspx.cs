@@ -10,11 +10,10 @@ using BaseClasses;
 using BaseClasses.Web.UI;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
-using AlroLin.BusinessLogicLayer;
 
 namespace AlroLin.UI
 {
-public class EditDocumentTreePage
+public partial class EditDocumentTreePage
         : BaseApplicationPage, System.Web.SessionState.IRequiresSessionState
 {
       protected System.Web.UI.HtmlControls.HtmlHead Head1;

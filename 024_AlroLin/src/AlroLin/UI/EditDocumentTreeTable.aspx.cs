@@ -13,8 +13,6 @@ using BaseClasses;
 using BaseClasses.Data;
 using BaseClasses.Utils;
 
-using AlroLin.BusinessLogicLayer;
-using AlroLin.DataAccessLayer;
 using AlroLin.UI.Controls.EditDocumentTreeTablePage;
 
 #endregion

@@ -10,7 +10,7 @@ namespace AlroLin.UI
 {
   #region Section 1: Place your customizations here.
 
-  public partial class ShowDocumentTreeTablePage : BaseClasses.Web.UI.WebControls.BasePage
+  public partial class ShowDocumentTreeTablePage : BaseApplicationPage
   {
   }
   #endregion

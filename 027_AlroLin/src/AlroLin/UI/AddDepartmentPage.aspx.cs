@@ -14,10 +14,8 @@ using BaseClasses.Data;
 using BaseClasses.Data.SqlProvider;
 using BaseClasses.Web.UI;
 using BaseClasses.Web.UI.WebControls;
-using BaseClasses.Resources.Configuration;
 
 using AlroLin.UI;
-using AlroLin.BusinessLogicLayer;
 
 #endregion
 

@@ -7,7 +7,6 @@ using AlroLin.Data;
 using AlroLin.Business;
 
 using BaseClasses.Resources;
-using AlroLin.Resources;
 using AlroLin.UI.Controls.EditDepartmentPage;
 
 namespace AlroLin.UI
@@ -55,7 +54,7 @@ public void LoadData()
     
       protected virtual void Page_Load(object sender, System.EventArgs e)
   {
-    this.Authorize((System.String[])this.GetAuthorizedRoles());
+    this.Authorize(this.GetAuthorizedRoles());
                if (!this.IsPostBack)
     {
       this.ValidationSummary1.HeaderText = this.GetResourceValue("ValidationSummaryHeaderText", "AlroLin");

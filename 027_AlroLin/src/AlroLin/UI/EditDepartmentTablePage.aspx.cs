@@ -11,7 +11,6 @@ using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
 using BaseClasses.Data;
-using AlroLin.BusinessLogicLayer;
 
 namespace AlroLin.UI
 {

@@ -6,17 +6,13 @@ using System.Web.UI;
 using System.Web.Security;
 using System.Web.Profile;
 
-using MetaBuilders.WebControls;
-
 using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
 using BaseClasses.Data;
 using BaseClasses.Configuration;
-using BaseClasses.Security;
 using BaseClasses.Resources;
 using BaseClasses.Data.SqlProvider;
-using BaseClasses.Site;
 using BaseClasses.Web.UI;
 
 using AlroLin.UI.Controls.EditEmployeePage;
@@ -32,7 +28,7 @@ namespace AlroLin.UI
 
 
 
-public class EditEmployeePage : BaseApplicationPage, System.Web.SessionState.IRequiresSessionState
+public partial class EditEmployeePage : BaseApplicationPage, System.Web.SessionState.IRequiresSessionState
 {
 
 	#region "Event Handlers"

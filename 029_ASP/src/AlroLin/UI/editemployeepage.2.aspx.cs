@@ -14,11 +14,11 @@ using BaseClasses;
 using BaseClasses.Web.UI.WebControls;
 using BaseClasses.Utils;
 
-using AlroLin.BusinessLogicLayer;
+using AlroLin.UI;
 
 #endregion
 
-namespace AlroLin.UI
+namespace ASP
 {
 // 'Edit' Page
   // This is the page that is used to edit an existing record of:
@@ -26,8 +26,8 @@ namespace AlroLin.UI
   /// <summary>
   /// Summary description for EditEmployee.
   /// </summary>
-  public partial class EditEmployeePage
-      : AlroLin.UI.BaseApplicationPage
+  public partial class employee_editemployeepage_aspx
+      : AlroLin.UI.EditEmployeePage
   {
    //*****************************************************************
     // This section defines all the Controls on the form      

@@ -778,7 +778,7 @@ namespace BaseClasses.Data.SqlProvider
 						if (columnChanged == false && dbValToUse == null)
 						{
 							ColumnValue tempColValue = new ColumnValue(null);
-							if (column.FormatValue(tempColValue).Length > 0)
+							if (!string.IsNullOrEmpty(column.FormatValue(tempColValue)))
 							{
 								dbValToUse = column.ToDatabaseValue(tempColValue);
 							}

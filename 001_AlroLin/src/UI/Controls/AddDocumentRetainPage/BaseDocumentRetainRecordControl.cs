@@ -278,11 +278,6 @@ public virtual void CancelImageButton_Click(object sender, System.Web.UI.ImageCl
 try {
 	DbUtils.StartTransaction();
 
-
-	if (!this.Page.IsPageRefresh) {
-		this.SaveData();
-	}
-	
 	this.Page.CommitTransaction(sender);
 }
 catch (Exception ex) {

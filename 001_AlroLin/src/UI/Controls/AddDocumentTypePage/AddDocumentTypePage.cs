@@ -148,9 +148,9 @@ namespace AlroLin.UI.Controls.AddDocumentTypePage
 
         public virtual void GetUIData()
         {
-			// The branch literal is HTML-decoded before parsing, since Literal text is rendered
-			// markup.
-			this.DataSource.Parse(System.Web.HttpUtility.HtmlDecode(this.BranchID.Text), DocumentTypeTable.BranchID);
+			// The literal holds the signed-in user's name (HTML-decoded, since Literal text is
+			// rendered markup); the record's branch is then the user's branch.
+			this.DataSource.Parse(System.Web.HttpUtility.HtmlDecode(this.BranchID.Text), DocumentTypeTable.UserName0);
 			this.DataSource.Parse(this.DocumentTypeFieldValue.Text, DocumentTypeTable.DocumentType);
 
 		}  // GetUIData

@@ -145,5 +145,20 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
             return wc;
         }
 
+        /// <summary>
+        /// A form posted back without the browser running the field validators is held to them
+        /// here: the first failing validator stops the save with its message.
+        /// </summary>
+        public override void Validate()
+        {
+            foreach (System.Web.UI.IValidator validator in Page.Validators)
+            {
+                if (!validator.IsValid)
+                {
+                    throw new Exception(validator.ErrorMessage);
+                }
+            }
+        }
+
 }
 }

@@ -111,7 +111,7 @@ public class ProjectRecordControl : BaseProjectRecordControl
             finally
             {
                 // Built after SaveData has run, from the saved record's ID0.
-                url = "../Project/EditProjectTablePage.aspx?Project="  + this.DataSource.ID0;
+                url = "../Project/EditProjectPage.aspx?Project="  + this.DataSource.ID0;
                 DbUtils.EndTransaction();
             }
 

@@ -131,6 +131,20 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
         return new WhereClause(branch1);
     }
     
+    /// <summary>
+    /// A form posted back without the browser running the field validators is held to them here:
+    /// the first failing validator stops the save with its message.
+    /// </summary>
+    public override void Validate()
+    {
+        foreach (IValidator validator in Page.Validators)
+        {
+            if (!validator.IsValid)
+            {
+                throw new Exception(validator.ErrorMessage);
+            }
+        }
+    }
     
     public override void PrintImageButton_Click(object sender, ImageClickEventArgs args)
     {

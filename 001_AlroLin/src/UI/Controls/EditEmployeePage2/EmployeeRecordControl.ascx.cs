@@ -214,6 +214,20 @@ namespace AlroLin.UI.Controls.EditEmployeePage2
             return new WhereClause(whereStr);
     }
 
+        /// <summary>
+        /// A form posted back without the browser running the field validators is held to them
+        /// here: the first failing validator stops the save with its message.
+        /// </summary>
+        public override void Validate()
+        {
+            foreach (IValidator validator in Page.Validators)
+            {
+                if (!validator.IsValid)
+                {
+                    throw new Exception(validator.ErrorMessage);
+                }
+            }
+        }
 
     } // End of class
 

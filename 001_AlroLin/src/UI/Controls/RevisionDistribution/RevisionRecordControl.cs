@@ -709,6 +709,21 @@ public class RevisionRecordControl : BaseRevisionRecordControl
         
         public override void Button1_Click(object sender, System.EventArgs args)
 	  {
+                // The read is recorded before the download, which ends the response.
+                String strLoginUserName = this.Page.SystemUtils.GetUserID();
+                String strConnectionString = System.Web.Configuration.WebConfigurationManager.AppSettings["DatabaseDocument1"];
+                System.Data.SqlClient.SqlConnection mySQLConnection =
+                    new System.Data.SqlClient.SqlConnection(strConnectionString);
+                System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
+                myCommand.CommandText = "sp_REVISION_READ";
+                myCommand.CommandType = System.Data.CommandType.StoredProcedure;
+                myCommand.Connection = mySQLConnection;
+                myCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_RevisionID", this.ID1.Text));
+                myCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_UserID", strLoginUserName));
+
+                mySQLConnection.Open();
+                int iReturnValue = (int)myCommand.ExecuteScalar();
+                mySQLConnection.Close();
                 RevisionRecord revision;
                 try
                 {
@@ -738,20 +753,6 @@ public class RevisionRecordControl : BaseRevisionRecordControl
                     DbUtils.EndTransaction();
                 }
 
-                String strLoginUserName = this.Page.SystemUtils.GetUserID();
-                String strConnectionString = System.Web.Configuration.WebConfigurationManager.AppSettings["DatabaseDocument1"];
-                System.Data.SqlClient.SqlConnection mySQLConnection =
-                    new System.Data.SqlClient.SqlConnection(strConnectionString);
-                System.Data.SqlClient.SqlCommand myCommand = new System.Data.SqlClient.SqlCommand();
-                myCommand.CommandText = "sp_REVISION_READ";
-                myCommand.CommandType = System.Data.CommandType.StoredProcedure;
-                myCommand.Connection = mySQLConnection;
-                myCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_RevisionID", this.ID1.Text));
-                myCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_UserID", strLoginUserName));
-
-                mySQLConnection.Open();
-                int iReturnValue = (int)myCommand.ExecuteScalar();
-                mySQLConnection.Close();
 	   }
 
 

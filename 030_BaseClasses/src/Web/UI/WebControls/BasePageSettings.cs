@@ -28,7 +28,8 @@ namespace BaseClasses.Web.UI.WebControls
 
 		/// <summary>
 		/// Apply the settings to the page: a page that requires a log-in is moved to SSL when the
-		/// configured web server uses https.
+		/// configured web server uses https, and a user without one of its roles is sent to sign in
+		/// (or to the forbidden page when signed in).
 		/// </summary>
 		public virtual void InitPageSettings()
 		{
@@ -36,6 +37,10 @@ namespace BaseClasses.Web.UI.WebControls
 			if (page != null)
 			{
 				page.EnforceSSL(this.LoginRequired);
+				if (!string.IsNullOrEmpty(this.LoginRequired))
+				{
+					page.Authorize(this.LoginRequired);
+				}
 			}
 		}
 	}

@@ -1,0 +1,46 @@
+namespace AlroLin.UI
+{
+#region "Includes"
+
+using System;
+using BaseClasses.Utils;
+
+#endregion
+
+// Code behind of the ShowDocumentRetainTablePage page.
+public class ShowDocumentRetainTablePage : BaseApplicationPage, System.Web.SessionState.IRequiresSessionState
+{
+        protected AlroLin.UI.Controls.ShowDocumentRetainTablePage.DocumentRetainTableControl DocumentRetainTableControl;
+        protected System.Web.UI.WebControls.ValidationSummary ValidationSummary1;
+
+        public ShowDocumentRetainTablePage()
+        {
+            this.Load += new System.EventHandler(this.Page_Load);
+        }
+
+        protected virtual void Page_Load(object sender, System.EventArgs e) {
+            this.Authorize(this.GetAuthorizedRoles());
+            if (!this.IsPostBack) {
+                this.ValidationSummary1.HeaderText = this.GetResourceValue("ValidationSummaryHeaderText", "AlroLin");
+                this.LoadData();
+            }
+        }
+
+        public void LoadData() {
+            try {
+                if (!this.IsPostBack) {
+                    DbUtils.StartTransaction();
+                    this.DocumentRetainTableControl.LoadData();
+                    this.DocumentRetainTableControl.DataBind();
+                }
+            } catch (Exception ex) {
+                MiscUtils.RegisterJScriptAlert(this, "Page_Load_Error_Message", ex.Message);
+            } finally {
+                if (!this.IsPostBack) {
+                    DbUtils.EndTransaction();
+                }
+            }
+        }
+}
+
+}

@@ -1,0 +1,100 @@
+<%@ Page Language="C#" EnableEventValidation="false" AutoEventWireup="false" Inherits="AlroLin.UI.AddDocumentPageDM2" %>
+<%@ Register Tagprefix="AlroLin" Namespace="AlroLin.UI.Controls.AddDocumentPageDM2" Assembly="App_Code" %>
+<%@ Register Tagprefix="AlroLin" Namespace="AlroLin" Assembly="App_Code" %>
+<%@ Register Tagprefix="Shared" Namespace="ASP" Assembly="App_Code" %>
+<%@ Register Tagprefix="BaseClasses" Namespace="BaseClasses.Web.UI.WebControls" Assembly="BaseClasses" %>
+<!DOCTYPE html PUBLIC "-//W3C//DTD XHTML 1.0 Transitional//EN" "http://www.w3.org/TR/xhtml1/DTD/xhtml1-transitional.dtd">
+<html xmlns="http://www.w3.org/1999/xhtml">
+<head id="Head1" runat="server"><title></title></head>
+<body id="Body1" runat="server">
+<form id="Form1" runat="server">
+	<BaseClasses:ScrollCoordinates runat="server" id="ScrollCoordinates" />
+	<BaseClasses:BasePageSettings runat="server" id="PageSettings" />
+	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
+	<AlroLin:RevisionRecordControl runat="server" id="RevisionRecordControl">
+		<Shared:shared_themebutton_ascx runat="server" id="Button2" />
+		<asp:ImageButton runat="server" id="CancelImageButton" />
+		<asp:TextBox runat="server" id="DateOfChange" />
+		<asp:Literal runat="server" id="DateOfChangeLabel" />
+		<asp:DropDownList runat="server" id="DocumentID" />
+		<asp:CheckBox runat="server" id="Draft" />
+		<asp:Literal runat="server" id="DraftLabel" />
+		<asp:CheckBox runat="server" id="Expired" />
+		<asp:Literal runat="server" id="ExpiredLabel" />
+		<asp:Literal runat="server" id="FilePath" />
+		<asp:Label runat="server" id="FilterLabel" />
+		<asp:Literal runat="server" id="ID1" />
+		<asp:Image runat="server" id="Image10" />
+		<asp:Image runat="server" id="Image5" />
+		<asp:Image runat="server" id="Image6" />
+		<asp:Image runat="server" id="Image9" />
+		<asp:Literal runat="server" id="Label2" />
+		<asp:TextBox runat="server" id="RevisionDetail" />
+		<asp:Literal runat="server" id="RevisionDetailLabel" />
+		<asp:Image runat="server" id="RevisionDialogIcon" />
+		<asp:Literal runat="server" id="RevisionDialogTitle" />
+		<asp:TextBox runat="server" id="RevisionNo1" />
+		<asp:Literal runat="server" id="RevisionNo1Label" />
+		<asp:ImageButton runat="server" id="SaveImageButton" />
+		<asp:TextBox runat="server" id="SummaryOfChange" />
+		<asp:Literal runat="server" id="SummaryOfChangeLabel" />
+		<asp:Literal runat="server" id="UserName1" />
+		<asp:UpdateProgress runat="server" id="DistributionTableControlUpdateProgress" AssociatedUpdatePanelID="DistributionTableControlUpdatePanel"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
+		<asp:UpdatePanel runat="server" id="DistributionTableControlUpdatePanel" UpdateMode="Conditional">
+		<ContentTemplate>
+			<AlroLin:DistributionTableControl runat="server" id="DistributionTableControl">
+				<Shared:shared_themebutton_ascx runat="server" id="DistributionAddButton" />
+				<Shared:shared_themebutton_ascx runat="server" id="DistributionDeleteButton" />
+				<Shared:shared_pagination_ascx runat="server" id="DistributionPagination" />
+				<Shared:shared_themebutton_ascx runat="server" id="DistributionSaveButton" />
+				<asp:CheckBox runat="server" id="DistributionToggleAll" />
+				<asp:Image runat="server" id="Image3" />
+				<asp:LinkButton runat="server" id="NoteLabel1" />
+				<asp:LinkButton runat="server" id="ReadDateLabel1" />
+				<asp:LinkButton runat="server" id="RecipientLabel" />
+				<asp:Repeater runat="server" id="DistributionTableControlRepeater">
+				<ItemTemplate>
+					<AlroLin:DistributionTableControlRow runat="server" id="DistributionTableControlRow">
+						<asp:CheckBox runat="server" id="DistributionRecordRowSelection" />
+						<asp:TextBox runat="server" id="Note" />
+						<asp:TextBox runat="server" id="ReadDate" />
+						<asp:DropDownList runat="server" id="Recipient" />
+					</AlroLin:DistributionTableControlRow>
+				</ItemTemplate>
+				</asp:Repeater>
+			</AlroLin:DistributionTableControl>
+		</ContentTemplate>
+		</asp:UpdatePanel>
+		<asp:UpdateProgress runat="server" id="ApprovalTableControlUpdateProgress" AssociatedUpdatePanelID="ApprovalTableControlUpdatePanel"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
+		<asp:UpdatePanel runat="server" id="ApprovalTableControlUpdatePanel" UpdateMode="Conditional">
+		<ContentTemplate>
+			<AlroLin:ApprovalTableControl runat="server" id="ApprovalTableControl">
+				<Shared:shared_themebutton_ascx runat="server" id="ApprovalAddButton" />
+				<Shared:shared_themebutton_ascx runat="server" id="ApprovalDeleteButton" />
+				<Shared:shared_pagination_ascx runat="server" id="ApprovalPagination" />
+				<Shared:shared_themebutton_ascx runat="server" id="ApprovalSaveButton" />
+				<asp:CheckBox runat="server" id="ApprovalToggleAll" />
+				<asp:LinkButton runat="server" id="ApproveDateLabel1" />
+				<asp:LinkButton runat="server" id="ApprovedLabel" />
+				<asp:LinkButton runat="server" id="ApproverNameLabel1" />
+				<asp:Image runat="server" id="Image8" />
+				<asp:LinkButton runat="server" id="PriorityLabel" />
+				<asp:Repeater runat="server" id="ApprovalTableControlRepeater">
+				<ItemTemplate>
+					<AlroLin:ApprovalTableControlRow runat="server" id="ApprovalTableControlRow">
+						<asp:CheckBox runat="server" id="ApprovalRecordRowSelection" />
+						<asp:TextBox runat="server" id="ApproveDate" />
+						<asp:CheckBox runat="server" id="Approved" />
+						<asp:DropDownList runat="server" id="ApproverName" />
+						<asp:TextBox runat="server" id="Priority" />
+					</AlroLin:ApprovalTableControlRow>
+				</ItemTemplate>
+				</asp:Repeater>
+			</AlroLin:ApprovalTableControl>
+		</ContentTemplate>
+		</asp:UpdatePanel>
+	</AlroLin:RevisionRecordControl>
+	<asp:ValidationSummary runat="server" id="ValidationSummary1" ShowMessageBox="True" ShowSummary="False" />
+</form>
+</body>
+</html>

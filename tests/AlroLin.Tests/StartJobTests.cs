@@ -1,0 +1,80 @@
+using System.Text.RegularExpressions;
+using Xunit;
+
+namespace AlroLin.Tests
+{
+    /// <summary>The start of the program: the home pages, signing in, and the large list selector.</summary>
+    [Collection("site")]
+    public class StartJobTests
+    {
+        private readonly SiteFixture site;
+
+        public StartJobTests(SiteFixture site)
+        {
+            this.site = site;
+        }
+
+        [Fact]
+        public void RootLeadsAnonymousUserToTheSignInPage()
+        {
+            Browser browser = new Browser(site).Get("/");
+
+            Assert.EndsWith("/Security/SignInX.aspx", browser.Url);
+            Assert.Contains("$UserName\"", browser.Html);
+            Assert.Contains("type=\"password\"", browser.Html);
+            Assert.Contains("name=\"OKButton\"", browser.Html);
+        }
+
+        [Fact]
+        public void SigningInAsAdminReachesTheHomePageOfLinks()
+        {
+            Browser browser = new Browser(site).SignIn();
+
+            Assert.EndsWith("/HTMLW/DashboardTab.html", browser.Url);
+            Assert.Contains("href=\"../Branch/ShowBranchTablePage.aspx\"", browser.Html);
+            Assert.Contains("href=\"../Document/MyDocumentList.aspx\"", browser.Html);
+
+            browser.Get("/");
+            Assert.EndsWith("/HTMLW/DashboardTab.html", browser.Url);
+        }
+
+        [Fact]
+        public void WrongPasswordShowsTheErrorAndSignsNobodyIn()
+        {
+            Browser browser = new Browser(site).SignIn("ADMIN", "not-the-password");
+
+            Assert.EndsWith("/Security/SignInX.aspx", browser.Url);
+            Assert.Contains("alert(\"Invalid user name or password.\")", browser.Html);
+            Assert.Contains("value=\"ADMIN\"", browser.Html);
+
+            browser.Get("/");
+            Assert.EndsWith("/Security/SignInX.aspx", browser.Url);
+        }
+
+        [Fact]
+        public void EmptyUserNameAsksForIt()
+        {
+            Browser browser = new Browser(site).SignIn("", "admin");
+
+            Assert.EndsWith("/Security/SignInX.aspx", browser.Url);
+            Assert.Contains("alert(\"Enter the user name.\")", browser.Html);
+        }
+
+        [Fact]
+        public void LargeListSelectorPagesAndSearches()
+        {
+            // The seeded administrator's roles, listed by user name, ten to a page.
+            Browser browser = new Browser(site).SignIn()
+                .Get("/Shared/LargeListSelector.aspx?Table=Authority&Field=RoleID&DisplayField=UserName&Target=RoleID");
+            Assert.Contains("<span id=\"Pagination__CurrentPage\">1</span>", browser.Html);
+            Assert.Equal(10, Regex.Matches(browser.Html, ">ADMIN</span>").Count);
+
+            browser.Click("_NextPage");
+            Assert.Contains("<span id=\"Pagination__CurrentPage\">2</span>", browser.Html);
+
+            browser.Click("SearchButton$Button", "Contains", "nobody-by-this-name");
+            Assert.Contains("<span id=\"Pagination__TotalItems\">0</span>", browser.Html);
+            Assert.DoesNotContain(">ADMIN</span>", browser.Html);
+        }
+    }
+}
