@@ -43,6 +43,9 @@ public class RevisionRecordControl : BaseRevisionRecordControl
     
       Page.Response.Flush();
       Page.Response.BinaryWrite(fileData);
+      // Mono's End does not always stop the page: the file is sent and anything after it is not.
+      Page.Response.Flush();
+      Page.Response.SuppressContent = true;
       Page.Response.End();
     }
 

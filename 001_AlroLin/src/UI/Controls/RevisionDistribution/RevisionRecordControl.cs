@@ -738,6 +738,9 @@ public class RevisionRecordControl : BaseRevisionRecordControl
                         Page.Response.AppendHeader("Content-Disposition", contentDisposition);
                         Page.Response.Flush();
                         Page.Response.BinaryWrite(data);
+                        // Mono's End does not always stop the page: the file is sent and anything after it is not.
+                        Page.Response.Flush();
+                        Page.Response.SuppressContent = true;
                         Page.Response.End();
 
                    }

@@ -759,6 +759,9 @@ public class RevisionRecordControl : BaseRevisionRecordControl
 					
 					// write the stored binary data to the response
 					Page.Response.BinaryWrite(fileData);
+					// Mono's End does not always stop the page: the file is sent and anything after it is not.
+					Page.Response.Flush();
+					Page.Response.SuppressContent = true;
 					Page.Response.End();
 				}
             }

@@ -54,6 +54,9 @@ public class RevisionRecordControl : BaseRevisionRecordControl
                 this.Page.Response.AppendHeader("Content-Disposition", Header);
                 this.Page.Response.Flush();
                 this.Page.Response.BinaryWrite(data);
+                // Mono's End does not always stop the page: the file is sent and anything after it is not.
+                this.Page.Response.Flush();
+                this.Page.Response.SuppressContent = true;
                 this.Page.Response.End();
             }
             
