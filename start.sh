@@ -43,7 +43,7 @@ nohup fastcgi-mono-server4 /applications=/:"$ROOT/site" /socket=tcp:127.0.0.1:"$
     > "$RUN/fastcgi.log" 2>&1 &
 echo $! > "$RUN/fastcgi.pid"
 
-sed -e "s|@ROOT@|$ROOT|g" -e "s|@RUN@|$RUN|g" -e "s|@SITE_PORT@|$SITE_PORT|g" \
+sed -e "s|@USER@|$(id -un) $(id -gn)|g" -e "s|@ROOT@|$ROOT|g" -e "s|@RUN@|$RUN|g" -e "s|@SITE_PORT@|$SITE_PORT|g" \
     -e "s|@FASTCGI_PORT@|$FASTCGI_PORT|g" "$ROOT/config/nginx.conf" > "$RUN/nginx.conf"
 nginx -c "$RUN/nginx.conf" -p "$RUN"
 
