@@ -47,6 +47,7 @@ namespace AlroLin.Tests
 
             browser.Get("/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx").Click("DocumentFrequencyNewButton$Button");
             Assert.EndsWith("/DocumentFrequency/AddDocumentFrequencyPage.aspx", browser.Url);
+            Assert.Matches("name=\"Note\"[^>]*>\r?\n?</textarea>", browser.Html);
             browser.Click("SaveImageButton", "Frequency", frequency, "Note", "Every Monday");
             Assert.EndsWith("/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx", browser.Url);
 
@@ -56,8 +57,11 @@ namespace AlroLin.Tests
             Assert.Contains("/DocumentFrequency/EditDocumentFrequencyPage.aspx?DocumentFrequency=", browser.Url);
             browser.Click("SaveImageButton", "Frequency", frequency + "x");
 
+            // Saved twice as the page shows it, the note stays as typed.
             Search(browser, "/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx", "DocumentFrequency", frequency);
-            Assert.Contains(">" + frequency + "x</td>", browser.Html);
+            browser.Click("DocumentFrequencyRecordRowEditButton").Click("SaveImageButton");
+            Search(browser, "/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx", "DocumentFrequency", frequency);
+            Assert.Matches("<td class=\"ttc\" >" + frequency + "x</td>\\s*<td class=\"ttc\" >Every Monday</td>", browser.Html);
             browser.Click("DocumentFrequencyDeleteButton$Button", "DocumentFrequencyRecordRowSelection", "on");
             Search(browser, "/DocumentFrequency/ShowDocumentFrequencyTablePage.aspx", "DocumentFrequency", frequency);
             Assert.DoesNotContain(">" + frequency + "x</td>", browser.Html);

@@ -183,6 +183,9 @@ namespace AlroLin.Tests
             Assert.Contains("/Department/EditDepartmentPage.aspx?Department=", browser.Url);
             Assert.Matches("name=\"DepartmentName\"[^>]*>\\s*" + name + "</textarea>", browser.Html);
             browser.Click("SaveImageButton", "DepartmentName", name + "x", "Explanations", "Painting");
+            // Saved again as the page shows it, the texts stay as typed.
+            Search(browser, "/Department/ShowDepartmentTablePage.aspx", "Department", name + "x");
+            browser.Click("DepartmentRecordRowEditButton").Click("SaveImageButton");
 
             Search(browser, "/Department/ShowDepartmentTablePage.aspx", "Department", name + "x");
             Assert.Matches(">" + name + "x</td>\\s*<td[^>]*>Painting</td>", browser.Html);

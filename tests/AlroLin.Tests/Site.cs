@@ -86,6 +86,7 @@ namespace AlroLin.Tests
         public string Url;
         public string Html;
         public int Status;
+        public string ContentType;
 
         public Browser(SiteFixture site)
         {
@@ -237,6 +238,7 @@ namespace AlroLin.Tests
                 request.Method = method;
                 request.CookieContainer = cookies;
                 request.AllowAutoRedirect = false;
+                request.UserAgent = "Mozilla/5.0 (X11; Linux) Chrome";
                 request.Timeout = 120000;
                 if (referer != null)
                 {
@@ -264,6 +266,7 @@ namespace AlroLin.Tests
                 using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                 {
                     Status = (int)response.StatusCode;
+                    ContentType = response.ContentType;
                     Html = reader.ReadToEnd();
                     Url = url;
                     string location = response.Headers["Location"];

@@ -20,6 +20,7 @@ namespace AlroLin.Tests
             Browser browser = new Browser(site).Get("/");
 
             Assert.EndsWith("/Security/SignInX.aspx", browser.Url);
+            Assert.Equal("text/html; charset=utf-8", browser.ContentType);
             Assert.Contains("$UserName\"", browser.Html);
             Assert.Contains("type=\"password\"", browser.Html);
             Assert.Contains("name=\"OKButton\"", browser.Html);
@@ -31,6 +32,7 @@ namespace AlroLin.Tests
             Browser browser = new Browser(site).SignIn();
 
             Assert.EndsWith("/HTMLW/DashboardTab.html", browser.Url);
+            Assert.Equal("text/html; charset=utf-8", browser.ContentType);
             Assert.Contains("href=\"../Branch/ShowBranchTablePage.aspx\"", browser.Html);
             Assert.Contains("href=\"../Document/MyDocumentList.aspx\"", browser.Html);
 
