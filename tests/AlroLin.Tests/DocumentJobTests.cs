@@ -22,19 +22,30 @@ namespace AlroLin.Tests
         }
 
         // Adds a document category on its add page and returns its ID, read from the document add page's list.
-        private string AddCategory(Browser browser)
+        private string AddCategory(Browser browser, string category = null)
         {
-            string category = Unique("Cat");
+            category = category ?? Unique("Cat");
             browser.Get("/DocumentTree/AddDocumentTreePage.aspx").Click("SaveImageButton", "Category", category);
-            browser.Get("/Document/AddDocumentPage.aspx");
-            return Regex.Match(browser.Html, "<option value=\"(\\d+)\">" + category + "</option>").Groups[1].Value;
+            return Option(browser.Get("/Document/AddDocumentPage.aspx"), category);
         }
 
         // Adds a document on the add page; the browser is left on the user's document list.
-        private void AddDocument(Browser browser, string category, string title)
+        private void AddDocument(Browser browser, string category, string title, string department = "", string project = "")
         {
             browser.Get("/Document/AddDocumentPage.aspx").Click("SaveImageButton", "DocumentNo", Unique("D"),
-                "DocumentTitle", title, "CategoryID", category, "DocumentNote", "Scope and terms");
+                "DocumentTitle", title, "CategoryID", category, "DocumentNote", "Scope and terms", "DepartmentID", department, "ProjectID", project);
+        }
+
+        // The value of the option shown as text in the current page.
+        private static string Option(Browser browser, string text)
+        {
+            return Regex.Match(browser.Html, "<option value=\"(\\d+)\">" + text + "</option>").Groups[1].Value;
+        }
+
+        // The texts offered by a filter list of the current page.
+        private static string Filter(Browser browser, string name)
+        {
+            return Regex.Match(browser.Html, "<select name=\"" + name + "\".*?</select>", RegexOptions.Singleline).Value;
         }
 
         // Opens the document from the user's list, then its revision from the document's revision grid;
@@ -48,11 +59,11 @@ namespace AlroLin.Tests
         }
 
         // Adds a document through the two document management pages, with the signed-in user as
-        // approver and recipient; returns the revision ID.
+        // approver and recipient, leaving its number to be given; returns the revision ID.
         private string AddManagedDocument(Browser browser, string category, string title)
         {
             browser.Get("/Document/AddDocumentPageDM.aspx?Category=" + category)
-                .Click("SaveImageButton", "DocumentNo", Unique("DM"), "DocumentTitle", title);
+                .Click("SaveImageButton", "DocumentNo", "", "DocumentTitle", title);
             Assert.Contains("/Revision/AddDocumentPageDM2.aspx?Document=", browser.Url);
             browser.Click("ApprovalAddButton$Button").Click("DistributionAddButton$Button");
             browser.Click("SaveImageButton", "RevisionNo1", "1", "SummaryOfChange", "First issue",
@@ -65,10 +76,24 @@ namespace AlroLin.Tests
         {
             Browser browser = new Browser(site).SignIn();
             string title = Unique("Manual");
-            string category = AddCategory(browser);
+            string name = Unique("Cat"), department = Unique("Dep"), project = Unique("Prj");
+            string category = AddCategory(browser, name);
+            browser.Get("/Department/AddDepartmentPage.aspx").Click("SaveImageButton", "DepartmentName", department);
+            browser.Get("/Project/AddProjectPage.aspx").Click("SaveImageButton", "ProjectCode", Unique("P"), "ProjectTitle", project,
+                "ProjectManager", "Ayla", "StartDate", "1/2/2027", "EndDate", "3/4/2027");
+            browser.Get("/Document/AddDocumentPage.aspx");
 
-            AddDocument(browser, category, title);
+            AddDocument(browser, category, title, Option(browser, department), Option(browser, project));
             Assert.EndsWith("/Document/MyDocumentList.aspx", browser.Url);
+            // The document takes the user's branch, so the lists' filters, kept to the user's branches, offer it.
+            Assert.Contains(">" + name + "</option>", Filter(browser, "CategoryIDFilter"));
+            browser.Get("/vDocumentList/ShowVDocumentListTablePage.aspx");
+            Assert.Contains(">" + name + "</option>", Filter(browser, "CategoryFilter"));
+            Assert.Contains(">ADMIN</option>", Filter(browser, "AuthorNameFilter"));
+            Assert.Contains(">Main Branch</option>", Filter(browser, "BranchNameFilter"));
+            Assert.Contains(">" + department + "</option>", Filter(browser, "DepartmentNameFilter"));
+            Assert.Contains(">" + project + "</option>", Filter(browser, "ProjectTitleFilter"));
+            browser.Get("/Document/MyDocumentList.aspx");
             browser.Click("DocumentSearchButton$Button", "DocumentSearchArea", title);
             Assert.Single(Regex.Matches(browser.Html, "name=\"[^\"]*DocumentRecordRowSelection\""));
             Assert.Contains(">" + title + "</td>", browser.Html);
@@ -112,6 +137,9 @@ namespace AlroLin.Tests
             Browser browser = new Browser(site).SignIn();
             string title = Unique("Procedure");
             string revision = AddManagedDocument(browser, AddCategory(browser), title);
+            // The document left without a number is given one, and opens on its edit page.
+            browser.Get("/Document/MyDocumentList.aspx").Click("DocumentSearchButton$Button", "DocumentSearchArea", title).Click("DocumentRecordRowEditButton");
+            Assert.Matches("<input type=\"text\" value=\"\\d+\" name=\"DocumentNo\"", browser.Html);
 
             browser.Get("/Revision/ShowRevisionPageDM.aspx?Revision=" + revision);
             Assert.Contains("value=\"First issue\"", browser.Html);
@@ -210,8 +238,9 @@ namespace AlroLin.Tests
             string revision = OpenRevision(browser, title);
 
             browser.Get("/RevisionMessage/AddRevisionMessagePage.aspx?Revision=" + revision).Click("SaveButton$Button", "MessageText", message);
-            browser.Get("/RevisionMessage/ShowRevisionMessageTablePage.aspx");
-            Assert.Contains(">" + message + "</td>", browser.Html);
+            // The message is the signed-in user's, and is found by searching for that user.
+            browser.Get("/RevisionMessage/ShowRevisionMessageTablePage.aspx").Click("RevisionMessageSearchButton$Button", "RevisionMessageSearchArea", "ADMIN");
+            Assert.Matches(">" + message + "</td>\\s*<td class=\"ttc\" >ADMIN</td>", browser.Html);
             string before = browser.Html.Substring(0, browser.Html.IndexOf(message));
             string row = Regex.Match(before, "name=\"([^\"]*)\\$RevisionMessageRecordRowEditButton\"", RegexOptions.RightToLeft).Groups[1].Value;
 

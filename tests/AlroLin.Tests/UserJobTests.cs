@@ -55,6 +55,9 @@ namespace AlroLin.Tests
             Browser browser = AddUser(name, "pw", "Added User");
 
             Assert.EndsWith("/User/ShowUserTablePage.aspx", browser.Url);
+            // The export of the users found gives each value under its own heading.
+            string[] csv = Search(browser, name).Click("UserExportButton1$Button").Html.Split(new[] { "\r\n" }, StringSplitOptions.None);
+            Assert.Equal("\"Added User\"", csv[1].Split(',')[Array.IndexOf(csv[0].Split(','), "\"FullName\"")]);
             Search(browser, name);
             Assert.Contains("<td class=\"ttc\" >" + name + "</td>", browser.Html);
             Assert.Single(Regex.Matches(browser.Html, "name=\"[^\"]*UserRecordRowSelection1\""));

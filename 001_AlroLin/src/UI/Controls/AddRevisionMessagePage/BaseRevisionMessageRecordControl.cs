@@ -231,6 +231,7 @@ using BaseClasses;
     {
       DataSource.Parse(this.MessageText.Text, RevisionMessageTable.MessageText);
       DataSource.Parse(MiscUtils.GetValueSelectedPageRequest(RevisionID), RevisionMessageTable.RevisionID);
+      DataSource.Parse(this.Page.SystemUtils.GetUserID(), RevisionMessageTable.UserName0);
     }
 
     public virtual WhereClause CreateWhereClause()
