@@ -60,13 +60,33 @@ namespace AlroLin.Tests
         }
 
         [Fact]
-        public void ChatPagesListSearchAndShowMessages()
+        public void ChatMessageAddedThroughNewIsListedShownAndEdited()
         {
             Browser browser = new Browser(site).SignIn();
+            string text = Unique("Hello ");
 
             browser.Get("/Chat/ShowChatTablePage.aspx");
             Assert.Equal(200, browser.Status);
             Assert.Contains(">Message Text</a>", browser.Html);
+
+            browser.Click("ChatNewButton$Button");
+            Assert.EndsWith("/Chat/AddChatPage.aspx", browser.Url);
+            browser.Click("ImageButton", "MessageTo", "ADMIN", "MessageText", text);
+            browser.Get("/Chat/ShowChatTablePage.aspx");
+            Assert.Contains(">" + text + "</td>", browser.Html);
+            browser.Get("/Chat/ShowChatPage.aspx");
+            Assert.Contains("<b>ADMIN</b>", browser.Html);
+            Assert.Contains("<p>" + text + "</p>", browser.Html);
+
+            browser.Get("/Chat/ShowChatTablePage.aspx");
+            string before = browser.Html.Substring(0, browser.Html.IndexOf(">" + text + "</td>"));
+            string row = Regex.Match(before, "name=\"([^\"]*)\\$ChatRecordRowEditButton\"", RegexOptions.RightToLeft).Groups[1].Value;
+            browser.Click(row + "$ChatRecordRowEditButton");
+            Assert.Contains("/Chat/EditChatPage.aspx?Chat=", browser.Url);
+            Assert.Contains(text + "</textarea>", browser.Html);
+            browser.Click("ImageButton", "MessageText", text + " edited");
+            browser.Get("/Chat/ShowChatTablePage.aspx");
+            Assert.Contains(">" + text + " edited</td>", browser.Html);
             Assert.Matches("<select name=\"MessageTo1Filter\"[^>]*>\\s*<option value=\"--ANY--\">[^<]*</option>\\s*(<option[^>]*>[^<]*</option>\\s*)*<option value=\"ADMIN\">ADMIN</option>", browser.Html);
 
             browser.Click("ChatSearchButton$Button", "ChatSearchArea", Unique("nobody"));

@@ -142,8 +142,10 @@ namespace AlroLin.Tests
 
             browser.Get("/Revision/RevisionApproval.aspx?Revision=" + revision).Click("ApproveImageButton");
             Assert.EndsWith("/Revision/ApprovalOk.aspx", browser.Url);
+            Assert.Contains("approved: back to <a href=\"../Document/MyDocumentList.aspx\">", browser.Html);
             browser.Get("/Revision/RevisionDraft.aspx?Revision=" + revision).Click("ReleaseImageButton");
             Assert.EndsWith("/Revision/ReleaseOk.aspx", browser.Url);
+            Assert.Contains("released: back to <a href=\"../Document/MyDocumentList.aspx\">", browser.Html);
             browser.Get("/Revision/EditRevisionPage.aspx?Revision=" + revision);
             Assert.Contains("name=\"Draft\" />", browser.Html);
 

@@ -1,4 +1,6 @@
 using System;
+using System.Net;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace AlroLin.Tests
@@ -38,6 +40,14 @@ namespace AlroLin.Tests
             return Search(browser, name).Click("EmployeeRecordRowEditButton");
         }
 
+        /// <summary>What the employee photo's image on the current page shows.</summary>
+        private static string Photo(Browser browser)
+        {
+            Match photo = Regex.Match(browser.Html, "<img[^>]*src=\"(../Shared/ExportFieldValue.aspx\\?Table=Employee&amp;Field=Photography&amp;[^\"]*)\"");
+            Assert.True(photo.Success, browser.Html);
+            return browser.Get(new Uri(new Uri(browser.Url), WebUtility.HtmlDecode(photo.Groups[1].Value)).ToString()).Html;
+        }
+
         [Fact]
         public void EmployeeAddedShowsInTheListAndIsFoundBySearch()
         {
@@ -62,12 +72,18 @@ namespace AlroLin.Tests
             OpenEditPage(browser, name);
             Assert.Contains("/Employee/EditEmployeePage.aspx?Employee=", browser.Url);
             string show = browser.Url.Replace("EditEmployeePage.aspx", "ShowEmployeePage.aspx");
+            string edit = browser.Url;
             browser.Click("SaveImageButton", "FullName", name + " Kaya", "City", "Izmir", "NoOfChildren", "2");
 
             Search(browser, name + " Kaya");
             Assert.Contains("<span id=\"EmployeeTotalItems\">1</span>", browser.Html);
             browser.Get(show);
             Assert.Contains("value=\"" + name + " Kaya\"", browser.Html);
+
+            // The uploaded photo shows in the list and on the edit page.
+            browser.Get(edit).Upload("Photography", "photo.gif", "GIF89a " + name, "SaveImageButton");
+            Assert.StartsWith("GIF89a " + name, Photo(Search(browser, name + " Kaya")));
+            Assert.StartsWith("GIF89a " + name, Photo(browser.Get(edit)));
         }
 
         [Fact]

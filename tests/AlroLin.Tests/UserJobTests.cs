@@ -175,6 +175,9 @@ namespace AlroLin.Tests
             Assert.DoesNotContain("UserTableControl1Repeater", browser.Html);
             browser.Get("/User/EditUserPage.aspx?User=ADMIN");
             Assert.DoesNotContain("name=\"SaveImageButton\"", browser.Html);
+            browser.Get("/Department/EditDepartmentPage.aspx?Department=1");
+            Assert.Contains("/Shared/Forbidden.aspx?nextPage=", browser.Url);
+            Assert.Contains("<a href=\"../Security/SignOut.aspx\">", browser.Html);
         }
     }
 }

@@ -1,0 +1,47 @@
+namespace AlroLin.UI
+{
+  /// <summary>
+  /// The page that the Edit button of ShowChatTablePage opens (../Chat/EditChatPage.aspx?Chat={PK}):
+  /// one chat message in ChatRecordControl, saved by its ImageButton.
+  /// </summary>
+  public class EditChatPage
+    : BaseApplicationPage, System.Web.SessionState.IRequiresSessionState
+  {
+    protected AlroLin.UI.Controls.EditChatPage.ChatRecordControl ChatRecordControl;
+    protected System.Web.UI.WebControls.ValidationSummary ValidationSummary1;
+
+    public EditChatPage()
+    {
+      this.IsUpdatesSessionNavigationHistory = false;
+      this.Load += new System.EventHandler(this.Page_Load);
+    }
+
+    protected virtual void Page_Load(object sender, System.EventArgs e)
+    {
+      this.Authorize(this.GetAuthorizedRoles());
+      if (!this.IsPostBack)
+      {
+        this.ValidationSummary1.HeaderText = GetResourceValue("ValidationSummaryHeaderText", "AlroLin");
+        this.LoadData();
+      }
+    }
+
+    public void LoadData()
+    {
+      try
+      {
+        BaseClasses.Utils.DbUtils.StartTransaction();
+        this.ChatRecordControl.LoadData();
+        this.ChatRecordControl.DataBind();
+      }
+      catch (System.Exception ex)
+      {
+        BaseClasses.Utils.MiscUtils.RegisterJScriptAlert(this, "Page_Load_Error_Message", ex.Message);
+      }
+      finally
+      {
+        BaseClasses.Utils.DbUtils.EndTransaction();
+      }
+    }
+  }
+}
