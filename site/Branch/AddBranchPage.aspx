@@ -13,22 +13,22 @@
 		<Control:BranchRecordControl runat="server" ID="BranchRecordControl">
 			<asp:Image runat="server" ID="BranchDialogIcon" />
 			<asp:Literal runat="server" ID="BranchDialogTitle" />
-			<asp:Literal runat="server" ID="BranchNameLabel" />
+			<asp:Literal runat="server" ID="BranchNameLabel" Text="Branch Name" />
 			<asp:TextBox runat="server" ID="BranchName" />
 			<asp:RequiredFieldValidator runat="server" ID="BranchNameRequiredFieldValidator" ControlToValidate="BranchName" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "Branch Name") %>' />
 			<baseclasses:TextBoxMaxLengthValidator runat="server" ID="BranchNameTextBoxMaxLengthValidator" ControlToValidate="BranchName" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Branch Name") %>' />
-			<asp:Literal runat="server" ID="DivisionIDLabel" />
+			<asp:Literal runat="server" ID="DivisionIDLabel" Text="Parent Division" />
 			<asp:DropDownList runat="server" ID="DivisionID" />
 			<asp:RequiredFieldValidator runat="server" ID="DivisionIDRequiredFieldValidator" ControlToValidate="DivisionID" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "Division ID") %>' />
 			<Control:UserBranchTableControl runat="server" ID="UserBranchTableControl">
-				<Control:ThemeButton runat="server" ID="UserBranchAddButton" />
-				<Control:ThemeButton runat="server" ID="UserBranchDeleteButton" />
+				<Control:ThemeButton runat="server" ID="UserBranchAddButton" Button-Text='<%# GetResourceValue("Btn:Add", "AlroLin") %>' />
+				<Control:ThemeButton runat="server" ID="UserBranchDeleteButton" Button-Text='<%# GetResourceValue("Btn:Delete", "AlroLin") %>' />
 				<Control:Pagination runat="server" ID="UserBranchPagination" />
 				<asp:Image runat="server" ID="Image3" />
 				<table>
 				<tr>
 					<th><asp:CheckBox runat="server" ID="UserBranchToggleAll" /></th>
-					<th><asp:LinkButton runat="server" ID="UserNameLabel1" CausesValidation="False" /></th>
+					<th><asp:LinkButton runat="server" ID="UserNameLabel1" Text="User Name" CausesValidation="False" /></th>
 				</tr>
 				<asp:Repeater runat="server" ID="UserBranchTableControlRepeater">
 					<ItemTemplate>
@@ -43,8 +43,8 @@
 				</table>
 			</Control:UserBranchTableControl>
 			<asp:Image runat="server" ID="Image2" />
-			<asp:ImageButton runat="server" ID="SaveImageButton" />
-			<asp:ImageButton runat="server" ID="CancelImageButton" CausesValidation="False" />
+			<asp:ImageButton runat="server" ID="SaveImageButton" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
+			<asp:ImageButton runat="server" ID="CancelImageButton" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' CausesValidation="False" />
 		</Control:BranchRecordControl>
 		<asp:ValidationSummary runat="server" ID="ValidationSummary1" ShowMessageBox="True" ShowSummary="False"></asp:ValidationSummary>
 	</form>

@@ -13,26 +13,26 @@
 		<Control:DivisionRecordControl runat="server" ID="DivisionRecordControl">
 			<asp:Image runat="server" ID="DivisionDialogIcon" />
 			<asp:Literal runat="server" ID="DivisionDialogTitle" />
-			<asp:Literal runat="server" ID="DivisionNameLabel" />
+			<asp:Literal runat="server" ID="DivisionNameLabel" Text="Division Name" />
 			<asp:TextBox runat="server" ID="DivisionName" />
-			<asp:Literal runat="server" ID="DirectorateIDLabel" />
+			<asp:Literal runat="server" ID="DirectorateIDLabel" Text="Parent Directorate" />
 			<asp:DropDownList runat="server" ID="DirectorateID" />
 			<Control:BranchTableControl runat="server" ID="BranchTableControl">
-				<Control:ThemeButton runat="server" ID="BranchAddButton" />
-				<Control:ThemeButton runat="server" ID="BranchDeleteButton" />
-				<Control:ThemeButton runat="server" ID="BranchSaveButton" />
+				<Control:ThemeButton runat="server" ID="BranchAddButton" Button-Text='<%# GetResourceValue("Btn:Add", "AlroLin") %>' />
+				<Control:ThemeButton runat="server" ID="BranchDeleteButton" Button-Text='<%# GetResourceValue("Btn:Delete", "AlroLin") %>' />
+				<Control:ThemeButton runat="server" ID="BranchSaveButton" Button-Text='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
 				<Control:Pagination runat="server" ID="BranchPagination" />
 				<asp:Image runat="server" ID="Image5" />
 				<table>
 				<tr>
 					<th><asp:CheckBox runat="server" ID="BranchToggleAll" /></th>
-					<th><asp:LinkButton runat="server" ID="BranchNameLabel1" CausesValidation="False" /></th>
+					<th><asp:LinkButton runat="server" ID="BranchNameLabel1" Text="Branch Name" CausesValidation="False" /></th>
 				</tr>
 				<asp:Repeater runat="server" ID="BranchTableControlRepeater">
 					<ItemTemplate>
 						<Control:BranchTableControlRow runat="server" ID="BranchTableControlRow">
 				<tr>
-					<td><asp:ImageButton runat="server" ID="BranchRecordRowEditButton" CausesValidation="False" /></td>
+					<td><asp:ImageButton runat="server" ID="BranchRecordRowEditButton" AlternateText='<%# GetResourceValue("Txt:EditRecord", "AlroLin") %>' CausesValidation="False" /></td>
 					<td><asp:CheckBox runat="server" ID="BranchRecordRowSelection" /></td>
 					<td><asp:TextBox runat="server" ID="BranchName" /></td>
 				</tr>
@@ -42,8 +42,8 @@
 				</table>
 			</Control:BranchTableControl>
 			<asp:Image runat="server" ID="Image3" />
-			<asp:ImageButton runat="server" ID="SaveImageButton" />
-			<asp:ImageButton runat="server" ID="CancelImageButton" CausesValidation="False" />
+			<asp:ImageButton runat="server" ID="SaveImageButton" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
+			<asp:ImageButton runat="server" ID="CancelImageButton" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' CausesValidation="False" />
 		</Control:DivisionRecordControl>
 		<asp:ValidationSummary runat="server" ID="ValidationSummary1" ShowMessageBox="True" ShowSummary="False"></asp:ValidationSummary>
 	</form>

@@ -13,28 +13,28 @@
 	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
 	<AlroLin:DocumentRecordControl runat="server" id="DocumentRecordControl">
 		<asp:Literal runat="server" id="AuthorName" />
-		<asp:Literal runat="server" id="AuthorNameLabel" />
-		<asp:ImageButton runat="server" id="CancelImageButton" />
+		<asp:Literal runat="server" id="AuthorNameLabel" Text="Sahibi/Yazarı" />
+		<asp:ImageButton runat="server" id="CancelImageButton" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' />
 		<asp:DropDownList runat="server" id="CategoryID" />
-		<asp:Literal runat="server" id="CategoryIDLabel" />
+		<asp:Literal runat="server" id="CategoryIDLabel" Text="Category" />
 		<asp:DropDownList runat="server" id="DepartmentID" />
-		<asp:Literal runat="server" id="DepartmentIDLabel" />
+		<asp:Literal runat="server" id="DepartmentIDLabel" Text="Bölüm" />
 		<asp:Image runat="server" id="DocumentDialogIcon" />
-		<asp:Literal runat="server" id="DocumentDialogTitle" />
+		<asp:Literal runat="server" id="DocumentDialogTitle" Text="DOKÜMAN BAŞLIĞI EKLE" />
 		<asp:TextBox runat="server" id="DocumentNo" />
-		<asp:Literal runat="server" id="DocumentNoLabel" />
+		<asp:Literal runat="server" id="DocumentNoLabel" Text="Doküman No" />
 		<asp:TextBox runat="server" id="DocumentNote" />
-		<asp:Literal runat="server" id="DocumentNoteLabel" />
+		<asp:Literal runat="server" id="DocumentNoteLabel" Text="Document Note" />
 		<asp:TextBox runat="server" id="DocumentTitle" />
-		<asp:Literal runat="server" id="DocumentTitleLabel" />
+		<asp:Literal runat="server" id="DocumentTitleLabel" Text="Document Title" />
 		<asp:Image runat="server" id="Image" />
 		<asp:Image runat="server" id="Image1" />
 		<asp:Image runat="server" id="Image2" />
 		<asp:Image runat="server" id="Image3" />
 		<asp:Image runat="server" id="Image4" />
 		<asp:DropDownList runat="server" id="ProjectID" />
-		<asp:Literal runat="server" id="ProjectIDLabel" />
-		<asp:ImageButton runat="server" id="SaveImageButton" />
+		<asp:Literal runat="server" id="ProjectIDLabel" Text="İlgili Proje" />
+		<asp:ImageButton runat="server" id="SaveImageButton" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
 		<asp:Literal runat="server" id="UserName1" />
 	</AlroLin:DocumentRecordControl>
 	<asp:ValidationSummary runat="server" id="ValidationSummary1" ShowMessageBox="True" ShowSummary="False" />

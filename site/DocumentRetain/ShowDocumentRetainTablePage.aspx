@@ -41,7 +41,7 @@
     <ItemTemplate>
     <MB:DocumentRetainTableControlRow ID="DocumentRetainTableControlRow" runat="server">
     <tr>
-        <td><asp:ImageButton ID="DocumentRetainRecordRowEditButton" runat="server" CausesValidation="False" ImageUrl="../Images/icon_edit.gif" /></td>
+        <td><asp:ImageButton ID="DocumentRetainRecordRowEditButton" AlternateText='<%# GetResourceValue("Txt:EditRecord", "AlroLin") %>' runat="server" CausesValidation="False" ImageUrl="../Images/icon_edit.gif" /></td>
         <td><asp:CheckBox ID="DocumentRetainRecordRowSelection" runat="server" /></td>
         <td><asp:Literal ID="Retain" runat="server" /></td>
         <td><asp:Literal ID="Note" runat="server" /></td>

@@ -19,8 +19,8 @@
     </tr>
     <tr>
         <td><asp:Image ID="Image3" runat="server" ImageUrl="../images/separator_long.png" /></td>
-        <td><asp:ImageButton ID="SaveImageButton" runat="server" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" />
-            <asp:ImageButton ID="CancelImageButton" runat="server" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/cancel.png" /></td>
+        <td><asp:ImageButton ID="SaveImageButton" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' runat="server" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" />
+            <asp:ImageButton ID="CancelImageButton" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' runat="server" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/cancel.png" /></td>
     </tr>
     </table>
     </MB:DocumentTypeRecordControl>

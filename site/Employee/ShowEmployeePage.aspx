@@ -12,16 +12,16 @@
 <AlroLin:EmployeeRecordControl ID="EmployeeRecordControl" runat="server">
 <table>
 <tr><td><asp:Image ID="Image1" runat="server" /></td><td><asp:Image ID="Image" runat="server" /></td><td><asp:Image ID="Image2" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="EmployeeNoLabel" runat="server" /></td><td><asp:TextBox ID="EmployeeNo" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="FullNameLabel" runat="server" /></td><td><asp:TextBox ID="FullName" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="JobCodeLabel" runat="server" /></td><td><asp:DropDownList ID="JobCode" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="DepartmentCodeLabel" runat="server" /></td><td><asp:DropDownList ID="DepartmentCode" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="EmployerCodeLabel" runat="server" /></td><td><asp:DropDownList ID="EmployerCode" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="BranchIDLabel" runat="server" /></td><td><asp:Literal ID="BranchID" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="HireStartDateLabel" runat="server" /></td><td><asp:TextBox ID="HireStartDate" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="NotesLabel" runat="server" /></td><td><asp:TextBox ID="Notes" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="BirthDateLabel" runat="server" /></td><td><asp:TextBox ID="BirthDate" runat="server" /></td></tr>
-<tr><td><asp:Literal ID="EMailLabel" runat="server" /></td><td><asp:TextBox ID="EMail" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="EmployeeNoLabel" Text="Employee No" runat="server" /></td><td><asp:TextBox ID="EmployeeNo" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="FullNameLabel" Text="Employee Name" runat="server" /></td><td><asp:TextBox ID="FullName" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="JobCodeLabel" Text="İş/Görev Adı" runat="server" /></td><td><asp:DropDownList ID="JobCode" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="DepartmentCodeLabel" Text="Bölümü" runat="server" /></td><td><asp:DropDownList ID="DepartmentCode" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="EmployerCodeLabel" Text="İşveren" runat="server" /></td><td><asp:DropDownList ID="EmployerCode" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="BranchIDLabel" Text="Şübe (Branch)" runat="server" /></td><td><asp:Literal ID="BranchID" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="HireStartDateLabel" Text="İşe Giriş/Çıkış Tarihi" runat="server" /></td><td><asp:TextBox ID="HireStartDate" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="NotesLabel" Text="Notes" runat="server" /></td><td><asp:TextBox ID="Notes" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="BirthDateLabel" Text="Birth Date" runat="server" /></td><td><asp:TextBox ID="BirthDate" runat="server" /></td></tr>
+<tr><td><asp:Literal ID="EMailLabel" Text="E-Posta" runat="server" /></td><td><asp:TextBox ID="EMail" runat="server" /></td></tr>
 </table>
 </AlroLin:EmployeeRecordControl>
 <asp:ValidationSummary ID="ValidationSummary1" runat="server" />

@@ -17,33 +17,33 @@
 		<AlroLin:ProjectRecordControl runat="server" id="ProjectRecordControl">
 		<table class="dv" cellpadding="0" cellspacing="0" border="0">
 			<tr><td class="dh"><asp:Image runat="server" id="ProjectDialogIcon" ImageUrl="../Images/icon_edit.gif" AlternateText="" /></td><td class="dht"><asp:Literal runat="server" id="ProjectDialogTitle" /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="ProjectCodeLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="ProjectCodeLabel" Text="Project Code" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectCode" MaxLength="30" Columns="30" CssClass="field_input" />
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectCodeTextBoxMaxLengthValidator" ControlToValidate="ProjectCode" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="ProjectTitleLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="ProjectTitleLabel" Text="Project Title" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectTitle" MaxLength="150" Columns="100" Rows="2" TextMode="MultiLine" CssClass="field_input" />
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectTitleTextBoxMaxLengthValidator" ControlToValidate="ProjectTitle" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Label runat="server" id="Label" /></td>
+			<tr><td class="fls"><asp:Label runat="server" id="Label" Text="Kategori" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="Category" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="CategoryFvLlsHyperLink" ControlToUpdate="Category" Table="ProjectTree" Field="ProjectTree_.ID" DisplayField="ProjectTree_.Category" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="ProjectManagerLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="ProjectManagerLabel" Text="Project Manager" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectManager" MaxLength="60" Columns="50" CssClass="field_input" />
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectManagerTextBoxMaxLengthValidator" ControlToValidate="ProjectManager" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="ProjectAssistantLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="ProjectAssistantLabel" Text="Sorumlular" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectAssistant" MaxLength="60" Columns="100" Rows="4" TextMode="MultiLine" CssClass="field_input" />
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectAssistantTextBoxMaxLengthValidator" ControlToValidate="ProjectAssistant" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="StartDateLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="StartDateLabel" Text="Start Date" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="StartDate" MaxLength="20" Columns="20" CssClass="field_input" />
 				<Lookup:FvDsHyperLink runat="server" id="StartDateFvDsHyperLink" ControlToUpdate="StartDate" Format="g" Text='<%# GetResourceValue("DS:Text", "AlroLin") %>' />
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="StartDateTextBoxMaxLengthValidator" ControlToValidate="StartDate" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="EndDateLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="EndDateLabel" Text="End Date" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="EndDate" MaxLength="20" Columns="20" CssClass="field_input" />
 				<Lookup:FvDsHyperLink runat="server" id="EndDateFvDsHyperLink" ControlToUpdate="EndDate" Format="g" Text='<%# GetResourceValue("DS:Text", "AlroLin") %>' />
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="EndDateTextBoxMaxLengthValidator" ControlToValidate="EndDate" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="CustomerCodeLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="CustomerCodeLabel" Text="Müşteri" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="CustomerCode" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="CustomerCodeFvLlsHyperLink" ControlToUpdate="CustomerCode" Table="Customer" Field="Customer_.ID" DisplayField="Customer_.CustomerTitle" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
-			<tr><td class="fls"><asp:Literal runat="server" id="ProductCodeLabel" /></td>
+			<tr><td class="fls"><asp:Literal runat="server" id="ProductCodeLabel" Text="Ürün" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="ProductCode" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="ProductCodeFvLlsHyperLink" ControlToUpdate="ProductCode" Table="Product" Field="Product_.ID" DisplayField="Product_.ProductName" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
 			<tr><td colspan="2">
@@ -63,16 +63,16 @@
 							<tr>
 								<th class="thc"><asp:Image runat="server" id="Image5" ImageUrl="../Images/space.gif" AlternateText="" /></th>
 								<th class="thc"><asp:CheckBox runat="server" id="ProjectMilestoneToggleAll" onclick="toggleAllCheckboxes(this);" /></th>
-								<th class="thc"><asp:LinkButton runat="server" id="ItemCodeLabel1" CausesValidation="False" /></th>
-								<th class="thc"><asp:LinkButton runat="server" id="ItemDescriptionLabel1" CausesValidation="False" /></th>
-								<th class="thc"><asp:LinkButton runat="server" id="StartDateLabel1" CausesValidation="False" /></th>
-								<th class="thc"><asp:LinkButton runat="server" id="EndDateLabel1" CausesValidation="False" /></th>
+								<th class="thc"><asp:LinkButton runat="server" id="ItemCodeLabel1" Text="Item No" CausesValidation="False" /></th>
+								<th class="thc"><asp:LinkButton runat="server" id="ItemDescriptionLabel1" Text="Proje Adımı Tanımı" CausesValidation="False" /></th>
+								<th class="thc"><asp:LinkButton runat="server" id="StartDateLabel1" Text="Başlangıç" CausesValidation="False" /></th>
+								<th class="thc"><asp:LinkButton runat="server" id="EndDateLabel1" Text="Bitiş" CausesValidation="False" /></th>
 							</tr>
 							<asp:Repeater runat="server" id="ProjectMilestoneTableControlRepeater">
 								<ItemTemplate>
 									<AlroLin:ProjectMilestoneTableControlRow runat="server" id="ProjectMilestoneTableControlRow">
 									<tr>
-										<td class="tic"><asp:ImageButton runat="server" id="ProjectMilestoneRecordRowEditButton" CausesValidation="False" CommandName="Redirect" ImageUrl="../Images/icon_edit.gif" AlternateText="" /></td>
+										<td class="tic"><asp:ImageButton runat="server" id="ProjectMilestoneRecordRowEditButton" CausesValidation="False" CommandName="Redirect" ImageUrl="../Images/icon_edit.gif" AlternateText='<%# GetResourceValue("Txt:EditRecord", "AlroLin") %>' /></td>
 										<td class="tic"><asp:CheckBox runat="server" id="ProjectMilestoneRecordRowSelection" /></td>
 										<td class="ttc"><asp:TextBox runat="server" id="ItemCode" Columns="5" CssClass="field_input" /></td>
 										<td class="ttc"><asp:TextBox runat="server" id="ItemDescription" MaxLength="150" Columns="60" CssClass="field_input" /></td>
@@ -92,8 +92,8 @@
 				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="NotesTextBoxMaxLengthValidator" ControlToValidate="Notes" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
 			<tr><td colspan="2"><asp:Image runat="server" id="Image3" ImageUrl="../images/separator_long.png" AlternateText="" /></td></tr>
 			<tr><td colspan="2">
-				<asp:ImageButton runat="server" id="SaveImageButton" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" AlternateText="" />
-				<asp:ImageButton runat="server" id="CancelImageButton" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/cancel.png" AlternateText="" />
+				<asp:ImageButton runat="server" id="SaveImageButton" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
+				<asp:ImageButton runat="server" id="CancelImageButton" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/cancel.png" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' />
 				<asp:Image runat="server" id="Image4" ImageUrl="../Images/space.gif" AlternateText="" />
 				<asp:ImageButton runat="server" id="PrintImageButton" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/print.png" AlternateText="" />
 			</td></tr>

@@ -38,26 +38,26 @@
 					<tr>
 						<th class="thc"><asp:Image runat="server" id="Image" ImageUrl="../Images/space.gif" AlternateText="" /></th>
 						<th class="thc"><asp:CheckBox runat="server" id="ProjectToggleAll" onclick="toggleAllCheckboxes(this);" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="ProjectCodeLabel" CausesValidation="False" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="ProjectTitleLabel" CausesValidation="False" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="ProjectManagerLabel" CausesValidation="False" /><br />
+						<th class="thc"><asp:LinkButton runat="server" id="ProjectCodeLabel" Text="Project Code" CausesValidation="False" /></th>
+						<th class="thc"><asp:LinkButton runat="server" id="ProjectTitleLabel" Text="Project Title" CausesValidation="False" /></th>
+						<th class="thc"><asp:LinkButton runat="server" id="ProjectManagerLabel" Text="Project Manager" CausesValidation="False" /><br />
 							<asp:DropDownList runat="server" id="ProjectManagerFilter" CssClass="Filter_Input" AutoPostBack="True" onkeypress="dropDownListTypeAhead(this,false)" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="StartDateLabel" CausesValidation="False" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="EndDateLabel" CausesValidation="False" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="CustomerIDLabel" CausesValidation="False" /><br />
+						<th class="thc"><asp:LinkButton runat="server" id="StartDateLabel" Text="Start Date" CausesValidation="False" /></th>
+						<th class="thc"><asp:LinkButton runat="server" id="EndDateLabel" Text="End Date" CausesValidation="False" /></th>
+						<th class="thc"><asp:LinkButton runat="server" id="CustomerIDLabel" Text="Customer ID" CausesValidation="False" /><br />
 							<asp:DropDownList runat="server" id="CustomerIDFilter" CssClass="Filter_Input" AutoPostBack="True" onkeypress="dropDownListTypeAhead(this,false)" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="ProductIDLabel" CausesValidation="False" /><br />
+						<th class="thc"><asp:LinkButton runat="server" id="ProductIDLabel" Text="Product ID" CausesValidation="False" /><br />
 							<asp:DropDownList runat="server" id="ProductIDFilter" CssClass="Filter_Input" AutoPostBack="True" onkeypress="dropDownListTypeAhead(this,false)" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="CategoryIDLabel" CausesValidation="False" /><br />
+						<th class="thc"><asp:LinkButton runat="server" id="CategoryIDLabel" Text="Category ID" CausesValidation="False" /><br />
 							<asp:DropDownList runat="server" id="CategoryIDFilter" CssClass="Filter_Input" AutoPostBack="True" onkeypress="dropDownListTypeAhead(this,false)" /></th>
-						<th class="thc"><asp:LinkButton runat="server" id="BranchIDLabel" CausesValidation="False" /><br />
+						<th class="thc"><asp:LinkButton runat="server" id="BranchIDLabel" Text="Branch ID" CausesValidation="False" /><br />
 							<asp:DropDownList runat="server" id="BranchIDFilter" CssClass="Filter_Input" AutoPostBack="True" onkeypress="dropDownListTypeAhead(this,false)" /></th>
 					</tr>
 					<asp:Repeater runat="server" id="ProjectTableControlRepeater">
 						<ItemTemplate>
 							<AlroLin:ProjectTableControlRow runat="server" id="ProjectTableControlRow">
 							<tr>
-								<td class="tic"><asp:ImageButton runat="server" id="ProjectRecordRowEditButton" CausesValidation="False" CommandName="Redirect" CssClass="button_link" ImageUrl="../Images/icon_edit.gif" AlternateText="" /></td>
+								<td class="tic"><asp:ImageButton runat="server" id="ProjectRecordRowEditButton" CausesValidation="False" CommandName="Redirect" CssClass="button_link" ImageUrl="../Images/icon_edit.gif" AlternateText='<%# GetResourceValue("Txt:EditRecord", "AlroLin") %>' /></td>
 								<td class="tic"><asp:CheckBox runat="server" id="ProjectRecordRowSelection" /></td>
 								<td class="ttc"><asp:Literal runat="server" id="ProjectCode" /></td>
 								<td class="ttc"><asp:Literal runat="server" id="ProjectTitle" /></td>

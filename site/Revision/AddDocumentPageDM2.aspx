@@ -12,46 +12,46 @@
 	<BaseClasses:BasePageSettings runat="server" id="PageSettings" />
 	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
 	<AlroLin:RevisionRecordControl runat="server" id="RevisionRecordControl">
-		<Shared:shared_themebutton_ascx runat="server" id="Button2" />
-		<asp:ImageButton runat="server" id="CancelImageButton" />
+		<Shared:shared_themebutton_ascx runat="server" id="Button2" Button-Text="Yükle" />
+		<asp:ImageButton runat="server" id="CancelImageButton" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' />
 		<asp:TextBox runat="server" id="DateOfChange" />
-		<asp:Literal runat="server" id="DateOfChangeLabel" />
+		<asp:Literal runat="server" id="DateOfChangeLabel" Text="Değişiklik Tarihi" />
 		<asp:DropDownList runat="server" id="DocumentID" />
 		<asp:CheckBox runat="server" id="Draft" />
-		<asp:Literal runat="server" id="DraftLabel" />
+		<asp:Literal runat="server" id="DraftLabel" Text="Draft" />
 		<asp:CheckBox runat="server" id="Expired" />
-		<asp:Literal runat="server" id="ExpiredLabel" />
+		<asp:Literal runat="server" id="ExpiredLabel" Text="Expired" />
 		<asp:Literal runat="server" id="FilePath" />
-		<asp:Label runat="server" id="FilterLabel" />
+		<asp:Label runat="server" id="FilterLabel" Text="Document ID" />
 		<asp:Literal runat="server" id="ID1" />
 		<asp:Image runat="server" id="Image10" />
 		<asp:Image runat="server" id="Image5" />
 		<asp:Image runat="server" id="Image6" />
 		<asp:Image runat="server" id="Image9" />
-		<asp:Literal runat="server" id="Label2" />
+		<asp:Literal runat="server" id="Label2" Text="File Name" />
 		<asp:TextBox runat="server" id="RevisionDetail" />
-		<asp:Literal runat="server" id="RevisionDetailLabel" />
+		<asp:Literal runat="server" id="RevisionDetailLabel" Text="Revision Detail" />
 		<asp:Image runat="server" id="RevisionDialogIcon" />
-		<asp:Literal runat="server" id="RevisionDialogTitle" />
+		<asp:Literal runat="server" id="RevisionDialogTitle" Text="REVİZYON EKLE" />
 		<asp:TextBox runat="server" id="RevisionNo1" />
-		<asp:Literal runat="server" id="RevisionNo1Label" />
-		<asp:ImageButton runat="server" id="SaveImageButton" />
+		<asp:Literal runat="server" id="RevisionNo1Label" Text="Revision No" />
+		<asp:ImageButton runat="server" id="SaveImageButton" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
 		<asp:TextBox runat="server" id="SummaryOfChange" />
-		<asp:Literal runat="server" id="SummaryOfChangeLabel" />
+		<asp:Literal runat="server" id="SummaryOfChangeLabel" Text="Summary of Change" />
 		<asp:Literal runat="server" id="UserName1" />
 		<asp:UpdateProgress runat="server" id="DistributionTableControlUpdateProgress" AssociatedUpdatePanelID="DistributionTableControlUpdatePanel"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
 		<asp:UpdatePanel runat="server" id="DistributionTableControlUpdatePanel" UpdateMode="Conditional">
 		<ContentTemplate>
 			<AlroLin:DistributionTableControl runat="server" id="DistributionTableControl">
-				<Shared:shared_themebutton_ascx runat="server" id="DistributionAddButton" />
-				<Shared:shared_themebutton_ascx runat="server" id="DistributionDeleteButton" />
+				<Shared:shared_themebutton_ascx runat="server" id="DistributionAddButton" Button-Text='<%# GetResourceValue("Btn:Add", "AlroLin") %>' />
+				<Shared:shared_themebutton_ascx runat="server" id="DistributionDeleteButton" Button-Text='<%# GetResourceValue("Btn:Delete", "AlroLin") %>' />
 				<Shared:shared_pagination_ascx runat="server" id="DistributionPagination" />
-				<Shared:shared_themebutton_ascx runat="server" id="DistributionSaveButton" />
+				<Shared:shared_themebutton_ascx runat="server" id="DistributionSaveButton" Button-Text='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
 				<asp:CheckBox runat="server" id="DistributionToggleAll" />
 				<asp:Image runat="server" id="Image3" />
-				<asp:LinkButton runat="server" id="NoteLabel1" />
-				<asp:LinkButton runat="server" id="ReadDateLabel1" />
-				<asp:LinkButton runat="server" id="RecipientLabel" />
+				<asp:LinkButton runat="server" id="NoteLabel1" Text="Açıklamalar" />
+				<asp:LinkButton runat="server" id="ReadDateLabel1" Text="Okuma Tarihi" />
+				<asp:LinkButton runat="server" id="RecipientLabel" Text="Alıcı Adı" />
 				<asp:Repeater runat="server" id="DistributionTableControlRepeater">
 				<ItemTemplate>
 					<AlroLin:DistributionTableControlRow runat="server" id="DistributionTableControlRow">
@@ -69,16 +69,16 @@
 		<asp:UpdatePanel runat="server" id="ApprovalTableControlUpdatePanel" UpdateMode="Conditional">
 		<ContentTemplate>
 			<AlroLin:ApprovalTableControl runat="server" id="ApprovalTableControl">
-				<Shared:shared_themebutton_ascx runat="server" id="ApprovalAddButton" />
-				<Shared:shared_themebutton_ascx runat="server" id="ApprovalDeleteButton" />
+				<Shared:shared_themebutton_ascx runat="server" id="ApprovalAddButton" Button-Text='<%# GetResourceValue("Btn:Add", "AlroLin") %>' />
+				<Shared:shared_themebutton_ascx runat="server" id="ApprovalDeleteButton" Button-Text='<%# GetResourceValue("Btn:Delete", "AlroLin") %>' />
 				<Shared:shared_pagination_ascx runat="server" id="ApprovalPagination" />
-				<Shared:shared_themebutton_ascx runat="server" id="ApprovalSaveButton" />
+				<Shared:shared_themebutton_ascx runat="server" id="ApprovalSaveButton" Button-Text='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
 				<asp:CheckBox runat="server" id="ApprovalToggleAll" />
-				<asp:LinkButton runat="server" id="ApproveDateLabel1" />
-				<asp:LinkButton runat="server" id="ApprovedLabel" />
-				<asp:LinkButton runat="server" id="ApproverNameLabel1" />
+				<asp:LinkButton runat="server" id="ApproveDateLabel1" Text="Approve Date" />
+				<asp:LinkButton runat="server" id="ApprovedLabel" Text="Approved" />
+				<asp:LinkButton runat="server" id="ApproverNameLabel1" Text="Approver Name" />
 				<asp:Image runat="server" id="Image8" />
-				<asp:LinkButton runat="server" id="PriorityLabel" />
+				<asp:LinkButton runat="server" id="PriorityLabel" Text="Priority" />
 				<asp:Repeater runat="server" id="ApprovalTableControlRepeater">
 				<ItemTemplate>
 					<AlroLin:ApprovalTableControlRow runat="server" id="ApprovalTableControlRow">

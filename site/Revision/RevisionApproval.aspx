@@ -13,24 +13,24 @@
 	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
 	<AlroLin:RevisionRecordControl runat="server" id="RevisionRecordControl">
 		<asp:ImageButton runat="server" id="ApproveImageButton" />
-		<Shared:shared_themebutton_ascx runat="server" id="Button1" />
+		<Shared:shared_themebutton_ascx runat="server" id="Button1" Button-Text="Download to View" />
 		<asp:TextBox runat="server" id="DateOfChange" />
-		<asp:Literal runat="server" id="DateOfChangeLabel" />
+		<asp:Literal runat="server" id="DateOfChangeLabel" Text="Date of Change" />
 		<asp:DropDownList runat="server" id="DocumentID" />
 		<asp:DropDownList runat="server" id="DocumentTitle" />
 		<asp:Literal runat="server" id="FilePath" />
 		<asp:Literal runat="server" id="ID1" />
 		<asp:Image runat="server" id="Image5" />
 		<asp:Image runat="server" id="Image7" />
-		<asp:Label runat="server" id="Label" />
-		<asp:Label runat="server" id="Label2" />
+		<asp:Label runat="server" id="Label" Text="Document Title" />
+		<asp:Label runat="server" id="Label2" Text="File Name" />
 		<asp:ImageButton runat="server" id="MessageImageButton" />
 		<asp:TextBox runat="server" id="RevisionDetail" />
-		<asp:Literal runat="server" id="RevisionDetailLabel" />
+		<asp:Literal runat="server" id="RevisionDetailLabel" Text="Revision Detail" />
 		<asp:TextBox runat="server" id="RevisionNo1" />
-		<asp:Literal runat="server" id="RevisionNo1Label" />
+		<asp:Literal runat="server" id="RevisionNo1Label" Text="Revision No" />
 		<asp:TextBox runat="server" id="SummaryOfChange" />
-		<asp:Literal runat="server" id="SummaryOfChangeLabel" />
+		<asp:Literal runat="server" id="SummaryOfChangeLabel" Text="Summary of Change" />
 	</AlroLin:RevisionRecordControl>
 	<asp:ValidationSummary runat="server" id="ValidationSummary1" ShowMessageBox="True" ShowSummary="False" />
 </form>

@@ -12,23 +12,23 @@
 	<BaseClasses:BasePageSettings runat="server" id="PageSettings" />
 	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
 	<AlroLin:RevisionRecordControl runat="server" id="RevisionRecordControl">
-		<asp:Literal runat="server" id="Label" />
+		<asp:Literal runat="server" id="Label" Text="Document Title" />
 		<asp:Label runat="server" id="DocumentTitle" />
-		<asp:Literal runat="server" id="RevisionNo1Label" />
+		<asp:Literal runat="server" id="RevisionNo1Label" Text="Revision No" />
 		<asp:Literal runat="server" id="RevisionNo1" />
 		<asp:Literal runat="server" id="ID1" />
-		<asp:Literal runat="server" id="DateOfChangeLabel" />
+		<asp:Literal runat="server" id="DateOfChangeLabel" Text="Date of Change" />
 		<asp:Literal runat="server" id="DateOfChange" />
 		<asp:DropDownList runat="server" id="DocumentID" />
 		<AlroLin:FvLlsHyperLink runat="server" id="DocumentIDFvLlsHyperLink" ControlToUpdate="DocumentID" />
-		<asp:Literal runat="server" id="SummaryOfChangeLabel" />
+		<asp:Literal runat="server" id="SummaryOfChangeLabel" Text="Summary of Change" />
 		<asp:Literal runat="server" id="SummaryOfChange" />
-		<asp:Label runat="server" id="Label1" />
+		<asp:Label runat="server" id="Label1" Text="File Name" />
 		<asp:Literal runat="server" id="FilePath" />
 		<input type="file" runat="server" id="inputFile" />
 		<asp:Image runat="server" id="Image" />
-		<asp:ImageButton runat="server" id="SaveImageButton" />
-		<asp:ImageButton runat="server" id="CancelImageButton" />
+		<asp:ImageButton runat="server" id="SaveImageButton" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
+		<asp:ImageButton runat="server" id="CancelImageButton" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' />
 	</AlroLin:RevisionRecordControl>
 	<asp:ValidationSummary runat="server" id="ValidationSummary1" ShowMessageBox="True" ShowSummary="False" />
 </form>

@@ -13,25 +13,25 @@
 	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
 	<AlroLin:RevisionRecordControl runat="server" id="RevisionRecordControl">
 		<asp:TextBox runat="server" id="DateOfChange" />
-		<asp:Literal runat="server" id="DateOfChangeLabel" />
+		<asp:Literal runat="server" id="DateOfChangeLabel" Text="Değişiklik Tarihi" />
 		<asp:DropDownList runat="server" id="DocumentID" />
-		<asp:Label runat="server" id="DocumentIDLabel" />
-		<Shared:shared_themebutton_ascx runat="server" id="DownloadButton" />
+		<asp:Label runat="server" id="DocumentIDLabel" Text="Document ID" />
+		<Shared:shared_themebutton_ascx runat="server" id="DownloadButton" Button-Text="Download to View" />
 		<asp:CheckBox runat="server" id="Draft" />
-		<asp:Literal runat="server" id="DraftLabel" />
+		<asp:Literal runat="server" id="DraftLabel" Text="Draft" />
 		<asp:CheckBox runat="server" id="Expired" />
-		<asp:Literal runat="server" id="ExpiredLabel" />
+		<asp:Literal runat="server" id="ExpiredLabel" Text="Expired" />
 		<asp:Literal runat="server" id="FilePath" />
 		<asp:Image runat="server" id="Image10" />
 		<asp:Image runat="server" id="Image7" />
 		<asp:Image runat="server" id="Image9" />
-		<asp:Literal runat="server" id="Label2" />
+		<asp:Literal runat="server" id="Label2" Text="File Name" />
 		<asp:TextBox runat="server" id="RevisionDetail" />
-		<asp:Literal runat="server" id="RevisionDetailLabel" />
+		<asp:Literal runat="server" id="RevisionDetailLabel" Text="Revision Detail" />
 		<asp:TextBox runat="server" id="RevisionNo1" />
-		<asp:Literal runat="server" id="RevisionNo1Label" />
+		<asp:Literal runat="server" id="RevisionNo1Label" Text="Revision No" />
 		<asp:TextBox runat="server" id="SummaryOfChange" />
-		<asp:Literal runat="server" id="SummaryOfChangeLabel" />
+		<asp:Literal runat="server" id="SummaryOfChangeLabel" Text="Summary of Change" />
 		<asp:UpdateProgress runat="server" id="DistributionTableControlUpdateProgress" AssociatedUpdatePanelID="DistributionTableControlUpdatePanel"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
 		<asp:UpdatePanel runat="server" id="DistributionTableControlUpdatePanel" UpdateMode="Conditional">
 		<ContentTemplate>
@@ -39,9 +39,9 @@
 				<Shared:shared_pagination_ascx runat="server" id="DistributionPagination" />
 				<asp:Image runat="server" id="Image" />
 				<asp:Image runat="server" id="Image3" />
-				<asp:LinkButton runat="server" id="NoteLabel1" />
-				<asp:LinkButton runat="server" id="ReadDateLabel1" />
-				<asp:LinkButton runat="server" id="RecipientLabel" />
+				<asp:LinkButton runat="server" id="NoteLabel1" Text="Açıklamalar" />
+				<asp:LinkButton runat="server" id="ReadDateLabel1" Text="Okuma Tarihi" />
+				<asp:LinkButton runat="server" id="RecipientLabel" Text="Alıcı Adı" />
 				<asp:Repeater runat="server" id="DistributionTableControlRepeater">
 				<ItemTemplate>
 					<AlroLin:DistributionTableControlRow runat="server" id="DistributionTableControlRow">
@@ -59,12 +59,12 @@
 		<ContentTemplate>
 			<AlroLin:ApprovalTableControl runat="server" id="ApprovalTableControl">
 				<Shared:shared_pagination_ascx runat="server" id="ApprovalPagination" />
-				<asp:LinkButton runat="server" id="ApproveDateLabel1" />
-				<asp:LinkButton runat="server" id="ApprovedLabel" />
-				<asp:LinkButton runat="server" id="ApproverNameLabel1" />
+				<asp:LinkButton runat="server" id="ApproveDateLabel1" Text="Approve Date" />
+				<asp:LinkButton runat="server" id="ApprovedLabel" Text="Approved" />
+				<asp:LinkButton runat="server" id="ApproverNameLabel1" Text="Approver Name" />
 				<asp:Image runat="server" id="Image1" />
 				<asp:Image runat="server" id="Image8" />
-				<asp:LinkButton runat="server" id="PriorityLabel" />
+				<asp:LinkButton runat="server" id="PriorityLabel" Text="Priority" />
 				<asp:Repeater runat="server" id="ApprovalTableControlRepeater">
 				<ItemTemplate>
 					<AlroLin:ApprovalTableControlRow runat="server" id="ApprovalTableControlRow">

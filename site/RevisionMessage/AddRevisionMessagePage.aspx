@@ -13,13 +13,13 @@
 	<asp:ScriptManager runat="server" id="scriptManager1" EnablePartialRendering="True" EnablePageMethods="True" />
 	<AlroLin:RevisionMessageRecordControl runat="server" id="RevisionMessageRecordControl">
 		<asp:TextBox runat="server" id="MessageText" />
-		<asp:Literal runat="server" id="MessageTextLabel" />
+		<asp:Literal runat="server" id="MessageTextLabel" Text="Message Text" />
 		<asp:DropDownList runat="server" id="RevisionID" />
-		<asp:Literal runat="server" id="RevisionIDLabel" />
+		<asp:Literal runat="server" id="RevisionIDLabel" Text="Revision ID" />
 		<asp:Literal runat="server" id="RevisionMessageDialogTitle" />
 	</AlroLin:RevisionMessageRecordControl>
-	<Shared:shared_themebutton_ascx runat="server" id="SaveButton" />
-	<Shared:shared_themebutton_ascx runat="server" id="CancelButton" />
+	<Shared:shared_themebutton_ascx runat="server" id="SaveButton" Button-Text='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
+	<Shared:shared_themebutton_ascx runat="server" id="CancelButton" Button-Text='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' />
 	<asp:ValidationSummary runat="server" id="ValidationSummary1" ShowMessageBox="True" ShowSummary="False" />
 </form>
 </body>

@@ -44,7 +44,7 @@
 		<tr><td><asp:Literal ID="NoteLabel" runat="server" Text="Note" /></td>
 			<td><asp:TextBox ID="Note" runat="server" TextMode="MultiLine" />
 				<BaseClasses:TextBoxMaxLengthValidator ID="NoteTextBoxMaxLengthValidator" runat="server" ControlToValidate="Note" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Note") %>' /></td></tr>
-		<tr><td><asp:Literal ID="Label" runat="server" /></td>
+		<tr><td><asp:Literal ID="Label" Text="UserUID" runat="server" /></td>
 			<td><asp:Literal ID="UserUID" runat="server" /></td></tr>
 	</table>
 	<asp:UpdateProgress ID="UserBranchTableControlUpdateProgress" runat="server" AssociatedUpdatePanelID="UserBranchTableControlUpdatePanel"><ProgressTemplate></ProgressTemplate></asp:UpdateProgress>
@@ -98,8 +98,8 @@
 		</ContentTemplate>
 	</asp:UpdatePanel>
 	<asp:Image ID="Image3" runat="server" AlternateText="" />
-	<asp:ImageButton ID="SaveImageButton" runat="server" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" AlternateText="" />
-	<asp:ImageButton ID="CancelImageButton" runat="server" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/cancel.png" AlternateText="" />
+	<asp:ImageButton ID="SaveImageButton" runat="server" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
+	<asp:ImageButton ID="CancelImageButton" runat="server" CausesValidation="False" CommandName="Redirect" ImageUrl="../images/cancel.png" AlternateText='<%# GetResourceValue("Btn:Cancel", "AlroLin") %>' />
 	</AlroLin:UserRecordControl>
 	<asp:ValidationSummary ID="ValidationSummary1" runat="server" ShowMessageBox="true" ShowSummary="false" />
 </form>

@@ -41,7 +41,7 @@
     <ItemTemplate>
     <MB:vDocumentListTableControlRow ID="vDocumentListTableControlRow" runat="server">
     <tr>
-        <td><asp:ImageButton ID="vDocumentListRecordRowEditButton" runat="server" CausesValidation="False" ImageUrl="../Images/icon_view.gif" /></td>
+        <td><asp:ImageButton ID="vDocumentListRecordRowEditButton" AlternateText='<%# GetResourceValue("Txt:EditRecord", "AlroLin") %>' runat="server" CausesValidation="False" ImageUrl="../Images/icon_view.gif" /></td>
         <td><asp:Literal ID="DocumentNo" runat="server" /></td>
         <td><asp:Literal ID="DocumentTitle" runat="server" /></td>
         <td><asp:Literal ID="DocumentNote" runat="server" /></td>

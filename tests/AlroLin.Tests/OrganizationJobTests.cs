@@ -171,6 +171,16 @@ namespace AlroLin.Tests
         }
 
         [Fact]
+        public void BranchAddPageNamesItsFieldsAndButtons()
+        {
+            Browser browser = new Browser(site).SignIn().Get("/Branch/AddBranchPage.aspx");
+            Assert.Matches("Branch Name\\s*<input[^>]*name=\"BranchName\"", browser.Html);
+            Assert.Matches("Parent Division\\s*<select[^>]*name=\"DivisionID\"", browser.Html);
+            Assert.Matches("<input[^>]*name=\"SaveImageButton\"[^>]*alt=\"Save\"", browser.Html);
+            Assert.Matches("<input[^>]*name=\"CancelImageButton\"[^>]*alt=\"Cancel\"", browser.Html);
+        }
+
+        [Fact]
         public void DepartmentAddedIsListedEditedAndDeleted()
         {
             string name = Unique("Dept");

@@ -73,6 +73,23 @@ namespace AlroLin.Tests
         }
 
         [Fact]
+        public void ProjectListSortsByAClickedHeader()
+        {
+            string manager = Unique("Mgr");
+            string first = Unique("A");
+            string second = Unique("B");
+            AddProject(Unique("P"), second, manager);
+            Browser browser = AddProject(Unique("P"), first, manager);
+
+            browser.Get("/Project/ShowProjectTablePage.aspx").Post("ProjectManagerFilter", manager);
+            Assert.Contains(">Project Title</a>", browser.Html);
+            browser.Post("__EVENTTARGET", "ProjectTitleLabel");
+            Assert.Matches(first + "</td>[\\s\\S]*" + second + "</td>", browser.Html);
+            browser.Post("__EVENTTARGET", "ProjectTitleLabel");
+            Assert.Matches(second + "</td>[\\s\\S]*" + first + "</td>", browser.Html);
+        }
+
+        [Fact]
         public void ProjectEditedWithAMilestoneKeepsBoth()
         {
             string title = Unique("Road");
