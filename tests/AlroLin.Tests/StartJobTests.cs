@@ -1,9 +1,12 @@
+using System;
+using System.Collections.Generic;
+using System.Net;
 using System.Text.RegularExpressions;
 using Xunit;
 
 namespace AlroLin.Tests
 {
-    /// <summary>The start of the program: the home pages, signing in, and the large list selector.</summary>
+    /// <summary>The start of the program: the home pages, signing in, the pages' scripts and the large list selector.</summary>
     [Collection("site")]
     public class StartJobTests
     {
@@ -58,6 +61,28 @@ namespace AlroLin.Tests
 
             Assert.EndsWith("/Security/SignInX.aspx", browser.Url);
             Assert.Contains("alert(\"Enter the user name.\")", browser.Html);
+        }
+
+        [Fact]
+        public void EveryScriptASignedInPageReferencesIsServed()
+        {
+            Browser browser = new Browser(site).SignIn();
+            foreach (string page in new[] { "/Document/MyDocumentList.aspx", "/Department/AddDepartmentPage.aspx" })
+            {
+                browser.Get(page);
+                List<string> scripts = new List<string>();
+                foreach (Match script in Regex.Matches(browser.Html, "<script[^>]*src=\"([^\"]+)\"", RegexOptions.IgnoreCase))
+                {
+                    scripts.Add(new Uri(new Uri(browser.Url), WebUtility.HtmlDecode(script.Groups[1].Value)).ToString());
+                }
+                Assert.Contains(site.BaseUrl + "/ApplicationWebForm.js", scripts);
+                Assert.Contains(site.BaseUrl + "/ApplicationWebUIValidation.js", scripts);
+                foreach (string script in scripts)
+                {
+                    browser.Get(script);
+                    Assert.True(browser.Status == 200, script + " of " + page + " answers " + browser.Status);
+                }
+            }
         }
 
         [Fact]
