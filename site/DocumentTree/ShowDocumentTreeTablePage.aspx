@@ -72,6 +72,7 @@ padb { padding-bottom: 1px}
 		
 		<%= SystemUtils.GenerateEnterKeyCaptureEndTag(FindControl("DocumentTreeTableControl$DocumentTreeSearchButton")) %>
 		</td>
+	</table>
 		<td class="filbc"></td>
 	</tr>
 	

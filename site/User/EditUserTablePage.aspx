@@ -19,6 +19,7 @@
 				<uc1:ThemeButton ID="UserSearchButton" runat="server" Button-CausesValidation="False" Button-Text='<%# GetResourceValue("Btn:SearchGoButtonText", "AlroLin") %>' />
 				<uc1:ThemeButton ID="UserAddButton" runat="server" Button-CausesValidation="False" Button-Text='<%# GetResourceValue("Btn:Add", "AlroLin") %>' />
 				<uc1:ThemeButton ID="UserDeleteButton" runat="server" Button-CausesValidation="False" Button-Text='<%# GetResourceValue("Btn:Delete", "AlroLin") %>' />
+				<uc1:ThemeButton ID="UserSaveButton" runat="server" Button-CausesValidation="True" Button-Text='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />
 				<uc1:Pagination ID="UserPagination" runat="server" />
 				<table>
 					<tr><th><asp:CheckBox ID="UserToggleAll" runat="server" onclick="toggleAllCheckboxes(this);" /></th>

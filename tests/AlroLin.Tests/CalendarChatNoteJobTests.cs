@@ -26,7 +26,16 @@ namespace AlroLin.Tests
             Browser browser = new Browser(site).SignIn();
             string title = Unique("Meeting");
 
-            browser.Get("/Calendar/AddCalendarPage.aspx").Click("ImageButton", "EventTitle", title,
+            // The date picker fills every part of the field's pattern, the time of day too.
+            browser.Get("/Calendar/AddCalendarPage.aspx");
+            string pattern = Regex.Match(browser.Html, "fvDsShow\\(&quot;EventStartDate&quot;, &quot;([^&]+)&quot;\\)").Groups[1].Value;
+            string[] filled = Regex.Match(browser.Html, "fvDs\\.pattern\\.replace\\(/([^/]*)/g").Groups[1].Value.Split('|');
+            Assert.Contains("HH", pattern);
+            foreach (Match part in Regex.Matches(pattern, "[A-Za-z]+"))
+            {
+                Assert.Contains(part.Value, filled);
+            }
+            browser.Click("ImageButton", "EventTitle", title,
                 "EventStartDate", "3/4/2027 9:00 AM", "EventEndDate", "3/4/2027 10:30 AM", "Description", "Budget");
             browser.Get("/Calendar/Calendar.aspx");
             Match entry = Regex.Match(browser.Html, "href=\"(EditCalendarPage.aspx\\?Calendar=\\d+)\">" + title + "</a></td><td>2027-03-04 09:00</td><td>2027-03-04 10:30</td><td>Budget<");

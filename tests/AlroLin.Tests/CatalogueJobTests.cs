@@ -177,6 +177,8 @@ namespace AlroLin.Tests
 
             browser.Get("/DocumentTree/ShowDocumentTreeTablePage.aspx");
             Assert.Contains(">" + child + "</td>", browser.Html);
+            // The hidden total table closes before the buttons and rows, which it would hide.
+            Assert.DoesNotMatch("(?s)<table[^>]*display:none[^>]*>(?:(?!</?table).)*<table", browser.Html);
             browser.Click(Regex.Match(browser.Html, "name=\"([^\"]*DocumentTreeRecordRowEditButton)\"[^>]*>(?:(?!</tr>).)*>" + child + "<", RegexOptions.Singleline).Groups[1].Value);
             Assert.Contains("/DocumentTree/EditDocumentTreePage.aspx?DocumentTree=", browser.Url);
             Assert.Contains("value=\"" + child + "\"", browser.Html);

@@ -126,6 +126,7 @@ namespace AlroLin.Tests
             Assert.Contains("/Employee/EditEmployeePPELogPage.aspx?Employee=", browser.Url);
             string log = browser.Url;
             Assert.Contains(name, browser.Html);
+            Assert.DoesNotMatch("(?s)<table[^>]*display:none[^>]*>(?:(?!</?table).)*<table", browser.Html);
             browser.Click("EmployeePPEAddButton$Button").Click("EmployeePPESaveButton$Button",
                 "EmployeePPETableControlRepeater$ctl00$SerialNo", serial, "EmployeePPETableControlRepeater$ctl00$DebitDate", "5/6/2021");
 

@@ -161,6 +161,8 @@ namespace AlroLin.Tests
             Search(browser, "/Branch/ShowBranchTablePage.aspx", "Branch", name).Click("BranchRecordRowEditButton");
             Assert.Contains("/Branch/EditBranchPage.aspx?Branch=", browser.Url);
             Assert.Matches("<option selected=\"selected\" value=\"ADMIN\">ADMIN</option>", browser.Html);
+            // The user rows sit in a table of their own inside the grid's update panel.
+            Assert.Matches("(?s)id=\"UserBranchTableControlUpdatePanel\">.*<table[^>]*>(?:(?!</table>).)*\\$UserName1\"", browser.Html);
             browser.Click("SaveImageButton", "BranchName", name + "x", "Coordinates", "41.0,29.0");
 
             Search(browser, "/Branch/ShowBranchTablePage.aspx", "Branch", name);

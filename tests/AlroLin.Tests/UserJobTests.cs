@@ -87,6 +87,13 @@ namespace AlroLin.Tests
             browser.Click("UserBranchDeleteButton$Button", "UserBranchRecordRowSelection", "on").Click("UserBranchSaveButton$Button");
             Assert.DoesNotContain("$BranchID1\"", browser.Get(editUrl).Html);
 
+            // A role is granted from the full list of roles.
+            string roles = "<select name=\"[^\"]*\\$RoleID1\".*?</select>";
+            browser.Click("AuthorityAddButton1$Button");
+            Assert.Contains("value=\"80\"", Regex.Match(browser.Html, roles, RegexOptions.Singleline).Value);
+            browser.Click("AuthoritySaveButton1$Button", "RoleID1", "80");
+            Assert.Contains("selected=\"selected\" value=\"80\"", Regex.Match(browser.Get(editUrl).Html, roles, RegexOptions.Singleline).Value);
+
             browser.Get("/User/ShowUserTablePage.aspx").Get(editUrl).Click("SaveImageButton", "FullName", "After", "Telephone", "555-0100");
             Assert.EndsWith("/User/ShowUserTablePage.aspx", browser.Url);
             browser.Get(editUrl);
@@ -145,6 +152,14 @@ namespace AlroLin.Tests
 
             browser.Click("UserSearchButton$Button", "UserSearchArea", name);
             Assert.Equal(name + "@example.net", Value(browser, browser.FullName("Email")));
+
+            // Cell edits and deletions are stored when the list is saved.
+            browser.Click("UserSaveButton$Button", browser.FullName("Email"), name + "@example.com");
+            browser.Click("UserSearchButton$Button", "UserSearchArea", name);
+            Assert.Equal(name + "@example.com", Value(browser, browser.FullName("Email")));
+            browser.Click("UserDeleteButton$Button", "UserRecordRowSelection", "on").Click("UserSaveButton$Button");
+            browser.Click("UserSearchButton$Button", "UserSearchArea", name);
+            Assert.DoesNotContain(name + "@", browser.Html);
         }
 
         [Fact]

@@ -49,14 +49,18 @@ public class FvDsHyperLink : BaseClasses.Web.UI.WebControls.HyperLink
             "  doc.open(); doc.write(h.join('')); doc.close();\r\n" +
             "}\r\n" +
             "function fvDsPick(y, m, d) {\r\n" +
-            "  fvDs.field.value = fvDs.pattern.replace(/yyyy|yy|MM|M|dd|d/g, function (t) {\r\n" +
+            "  fvDs.field.value = fvDs.pattern.replace(/yyyy|yy|MM|M|dd|d|HH|H|hh|h|mm|m|ss|s|tt|t/g, function (t) {\r\n" +
             "    switch (t) {\r\n" +
             "      case 'yyyy': return '' + y;\r\n" +
             "      case 'yy': return ('' + y).substring(2);\r\n" +
             "      case 'MM': return (m < 10 ? '0' : '') + m;\r\n" +
             "      case 'M': return '' + m;\r\n" +
             "      case 'dd': return (d < 10 ? '0' : '') + d;\r\n" +
-            "      default: return '' + d;\r\n" +
+            "      case 'd': return '' + d;\r\n" +
+            "      case 'hh': case 'h': return '12';\r\n" +
+            "      case 'tt': return fvDsAm;\r\n" +
+            "      case 't': return fvDsAm.substring(0, 1);\r\n" +
+            "      default: return t.length > 1 ? '00' : '0';\r\n" +
             "    }\r\n" +
             "  });\r\n" +
             "  fvDs.win.close();\r\n" +
@@ -110,6 +114,7 @@ public class FvDsHyperLink : BaseClasses.Web.UI.WebControls.HyperLink
                 names.Append(i == 0 ? "" : ", ").Append(AspxTextWriter.CreateJScriptStringLiteral(dtf.AbbreviatedDayNames[i]));
             }
             names.Append("];\r\nvar fvDsFirstDay = ").Append((int)dtf.FirstDayOfWeek).Append(";\r\n");
+            names.Append("var fvDsAm = ").Append(AspxTextWriter.CreateJScriptStringLiteral(dtf.AMDesignator)).Append(";\r\n");
             this.Page.ClientScript.RegisterClientScriptBlock(typeof(FvDsHyperLink), "FvDsCalendar", names.ToString() + CalendarScript, true);
         }
 

@@ -65,11 +65,11 @@ public class BaseAuthorityTableControl1Row  : BaseApplicationRecordControl
 			// The selection comes from the stored role if there is one, else the column default
 			// for records not yet created, else nothing.
 			if (this.DataSource.RoleIDSpecified)
-				PopulateRoleID1DropDownList(this.DataSource.RoleID.ToString(), 10);
+				PopulateRoleID1DropDownList(this.DataSource.RoleID.ToString(), 100);
 			else if (!this.DataSource.IsCreated)
-			    PopulateRoleID1DropDownList(BaseAuthorityTable.RoleID.DefaultValue, 10);
+			    PopulateRoleID1DropDownList(BaseAuthorityTable.RoleID.DefaultValue, 100);
 			else
-                PopulateRoleID1DropDownList(null, 10);
+                PopulateRoleID1DropDownList(null, 100);
 
 	        // Setup the "new record" flag for this record
             this.IsNewRecord = true;

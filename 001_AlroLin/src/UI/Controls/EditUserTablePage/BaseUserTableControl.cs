@@ -43,6 +43,7 @@ public class BaseUserTableControl : BaseApplicationTableControl
 			UserNameLabel.Click += new EventHandler(UserNameLabel_Click);
 			UserAddButton.Button.Click += new EventHandler(UserAddButton_Click);
 			UserDeleteButton.Button.Click += new EventHandler(UserDeleteButton_Click);
+			UserSaveButton.Button.Click += new EventHandler(UserSaveButton_Click);
 			UserSearchButton.Button.Click += new EventHandler(UserSearchButton_Click);
 			
             
@@ -697,6 +698,31 @@ public class BaseUserTableControl : BaseApplicationTableControl
         }
         
         
+        public virtual void UserSaveButton_Click(object sender, EventArgs args)
+        {
+            try
+            {
+                DbUtils.StartTransaction();
+
+                if (!Page.IsPageRefresh)
+                {
+                    this.SaveData();
+                }
+
+                Page.CommitTransaction(sender);
+            }
+            catch (Exception ex)
+            {
+                Page.RollBackTransaction(sender);
+	            Page.ErrorOnPage = true;
+                throw ex;
+            }
+            finally
+            {
+                DbUtils.EndTransaction();
+            }
+        }
+        
         public virtual void UserSearchButton_Click(object sender, EventArgs args)
         {
             try
@@ -839,6 +865,12 @@ public class BaseUserTableControl : BaseApplicationTableControl
 	    public IThemeButton UserDeleteButton {
             get {
 				return (IThemeButton)MiscUtils.FindControlRecursively(this, "UserDeleteButton");
+            }
+        }
+
+	    public IThemeButton UserSaveButton {
+            get {
+				return (IThemeButton)MiscUtils.FindControlRecursively(this, "UserSaveButton");
             }
         }
 
