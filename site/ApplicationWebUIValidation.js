@@ -4,14 +4,15 @@
 // Once the page has been read:
 // - The BaseClasses validators write their evaluation function and client validation function as
 //   attributes of their element, where WebUIValidation.js looks for properties: each validator of
-//   Page_Validators that has none gets them from its attributes.
+//   Page_Validators that has none gets them from its attributes, again after each partial postback
+//   for the validators an update panel brings.
 // - An image button runs the validators and posts the form back in its click script
 //   (WebForm_DoPostback), then the browser submits the form for the image button itself. Both
 //   ask ValidatorCommonOnSubmit, which sets the result back to valid at the first: the form would
 //   be posted twice, or once although the validators held it back. The post from within the
 //   click of an image button is held back, and the browser's own submit that follows, which
 //   carries the button's click as the server reads it, gets the validators' result.
-document.addEventListener("DOMContentLoaded", function () {
+function Fev_ReadValidatorAttributes() {
     var validators = window.Page_Validators || [];
     for (var i = 0; i < validators.length; i++) {
         var v = validators[i];
@@ -20,6 +21,11 @@ document.addEventListener("DOMContentLoaded", function () {
             v.clientvalidationfunction = v.getAttribute("clientvalidationfunction");
         }
     }
+}
+document.addEventListener("DOMContentLoaded", function () {
+    Fev_ReadValidatorAttributes();
+    if (window.Sys && Sys.WebForms && Sys.WebForms.PageRequestManager)
+        Sys.WebForms.PageRequestManager.getInstance().add_pageLoaded(Fev_ReadValidatorAttributes);
     window.ValidatorCommonOnSubmit = function () {
         var e = window.event;
         if (e && e.type == "click" && e.target.type == "image") return false;

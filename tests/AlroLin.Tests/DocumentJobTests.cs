@@ -274,6 +274,8 @@ namespace AlroLin.Tests
 
             browser.Get("/Revision/AddRevisionPage.aspx");
             Assert.Contains("<option selected=\"selected\" value=\"Admin\">", browser.Html);
+            // The distribution grid's Delete button and rows sit in no hidden table.
+            Assert.DoesNotMatch("(?s)<table[^>]*display:none(?:(?!</table>).)*(DistributionDeleteButton|\\$Recipient\")", browser.Html);
             browser.Click("SaveButton$Button", "RevisionNo", "1", "SummaryOfChange", summary);
             Assert.DoesNotContain("alert(", browser.Html);
         }
