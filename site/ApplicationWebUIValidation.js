@@ -6,6 +6,8 @@
 //   attributes of their element, where WebUIValidation.js looks for properties: each validator of
 //   Page_Validators that has none gets them from its attributes, again after each partial postback
 //   for the validators an update panel brings.
+// - ValidatorCommonOnSubmit is set, again after each partial postback, whose scripts set
+//   WebUIValidation.js's own again.
 // - An image button runs the validators and posts the form back in its click script
 //   (WebForm_DoPostback), then the browser submits the form for the image button itself. Both
 //   ask ValidatorCommonOnSubmit, which sets the result back to valid at the first: the form would
@@ -13,6 +15,7 @@
 //   click of an image button is held back, and the browser's own submit that follows, which
 //   carries the button's click as the server reads it, gets the validators' result.
 function Fev_ReadValidatorAttributes() {
+    window.ValidatorCommonOnSubmit = Fev_ValidatorCommonOnSubmit;
     var validators = window.Page_Validators || [];
     for (var i = 0; i < validators.length; i++) {
         var v = validators[i];
@@ -22,17 +25,17 @@ function Fev_ReadValidatorAttributes() {
         }
     }
 }
+function Fev_ValidatorCommonOnSubmit() {
+    var e = window.event;
+    if (e && e.type == "click" && e.target.type == "image") return false;
+    var valid = window.validation_result;
+    window.validation_result = true;
+    return valid;
+}
 document.addEventListener("DOMContentLoaded", function () {
     Fev_ReadValidatorAttributes();
     if (window.Sys && Sys.WebForms && Sys.WebForms.PageRequestManager)
         Sys.WebForms.PageRequestManager.getInstance().add_pageLoaded(Fev_ReadValidatorAttributes);
-    window.ValidatorCommonOnSubmit = function () {
-        var e = window.event;
-        if (e && e.type == "click" && e.target.type == "image") return false;
-        var valid = window.validation_result;
-        window.validation_result = true;
-        return valid;
-    };
 });
 
 // BaseValidator's evaluation function: the validator's client validation function decides, and

@@ -15,6 +15,7 @@
 			<asp:Literal runat="server" ID="DivisionDialogTitle" />
 			<asp:Literal runat="server" ID="DivisionNameLabel" Text="Division Name" />
 			<asp:TextBox runat="server" ID="DivisionName" />
+			<asp:RequiredFieldValidator runat="server" ID="DivisionNameRequiredFieldValidator" ControlToValidate="DivisionName" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "Division Name") %>' />
 			<asp:Literal runat="server" ID="DirectorateIDLabel" Text="Parent Directorate" />
 			<asp:DropDownList runat="server" ID="DirectorateID" />
 			<Control:BranchTableControl runat="server" ID="BranchTableControl">
@@ -34,7 +35,8 @@
 				<tr>
 					<td><asp:ImageButton runat="server" ID="BranchRecordRowEditButton" AlternateText='<%# GetResourceValue("Txt:EditRecord", "AlroLin") %>' CausesValidation="False" /></td>
 					<td><asp:CheckBox runat="server" ID="BranchRecordRowSelection" /></td>
-					<td><asp:TextBox runat="server" ID="BranchName" /></td>
+					<td><asp:TextBox runat="server" ID="BranchName" />
+						<asp:RequiredFieldValidator runat="server" ID="BranchNameRequiredFieldValidator" ControlToValidate="BranchName" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "Branch Name") %>' /></td>
 				</tr>
 						</Control:BranchTableControlRow>
 					</ItemTemplate>
