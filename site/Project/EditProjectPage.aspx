@@ -19,27 +19,27 @@
 			<tr><td class="dh"><asp:Image runat="server" id="ProjectDialogIcon" ImageUrl="../Images/icon_edit.gif" AlternateText="" /></td><td class="dht"><asp:Literal runat="server" id="ProjectDialogTitle" /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="ProjectCodeLabel" Text="Project Code" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectCode" MaxLength="30" Columns="30" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectCodeTextBoxMaxLengthValidator" ControlToValidate="ProjectCode" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectCodeTextBoxMaxLengthValidator" ControlToValidate="ProjectCode" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Project Code") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="ProjectTitleLabel" Text="Project Title" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectTitle" MaxLength="150" Columns="100" Rows="2" TextMode="MultiLine" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectTitleTextBoxMaxLengthValidator" ControlToValidate="ProjectTitle" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectTitleTextBoxMaxLengthValidator" ControlToValidate="ProjectTitle" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Project Title") %>' /></td></tr>
 			<tr><td class="fls"><asp:Label runat="server" id="Label" Text="Kategori" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="Category" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="CategoryFvLlsHyperLink" ControlToUpdate="Category" Table="ProjectTree" Field="ProjectTree_.ID" DisplayField="ProjectTree_.Category" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="ProjectManagerLabel" Text="Project Manager" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectManager" MaxLength="60" Columns="50" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectManagerTextBoxMaxLengthValidator" ControlToValidate="ProjectManager" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectManagerTextBoxMaxLengthValidator" ControlToValidate="ProjectManager" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Project Manager") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="ProjectAssistantLabel" Text="Sorumlular" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="ProjectAssistant" MaxLength="60" Columns="100" Rows="4" TextMode="MultiLine" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectAssistantTextBoxMaxLengthValidator" ControlToValidate="ProjectAssistant" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="ProjectAssistantTextBoxMaxLengthValidator" ControlToValidate="ProjectAssistant" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Sorumlular") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="StartDateLabel" Text="Start Date" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="StartDate" MaxLength="20" Columns="20" CssClass="field_input" />
 				<Lookup:FvDsHyperLink runat="server" id="StartDateFvDsHyperLink" ControlToUpdate="StartDate" Format="g" Text='<%# GetResourceValue("DS:Text", "AlroLin") %>' />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="StartDateTextBoxMaxLengthValidator" ControlToValidate="StartDate" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="StartDateTextBoxMaxLengthValidator" ControlToValidate="StartDate" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Start Date") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="EndDateLabel" Text="End Date" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="EndDate" MaxLength="20" Columns="20" CssClass="field_input" />
 				<Lookup:FvDsHyperLink runat="server" id="EndDateFvDsHyperLink" ControlToUpdate="EndDate" Format="g" Text='<%# GetResourceValue("DS:Text", "AlroLin") %>' />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="EndDateTextBoxMaxLengthValidator" ControlToValidate="EndDate" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="EndDateTextBoxMaxLengthValidator" ControlToValidate="EndDate" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "End Date") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="CustomerCodeLabel" Text="Müşteri" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="CustomerCode" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="CustomerCodeFvLlsHyperLink" ControlToUpdate="CustomerCode" Table="Customer" Field="Customer_.ID" DisplayField="Customer_.CustomerTitle" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
@@ -89,7 +89,7 @@
 			</td></tr>
 			<tr><td class="fls"></td>
 				<td class="dfv"><asp:TextBox runat="server" id="Notes" Columns="100" Rows="6" TextMode="MultiLine" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="NotesTextBoxMaxLengthValidator" ControlToValidate="Notes" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="NotesTextBoxMaxLengthValidator" ControlToValidate="Notes" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Notes") %>' /></td></tr>
 			<tr><td colspan="2"><asp:Image runat="server" id="Image3" ImageUrl="../images/separator_long.png" AlternateText="" /></td></tr>
 			<tr><td colspan="2">
 				<asp:ImageButton runat="server" id="SaveImageButton" CausesValidation="False" CommandName="UpdateData" ImageUrl="../images/save.png" AlternateText='<%# GetResourceValue("Btn:Save", "AlroLin") %>' />

@@ -19,21 +19,21 @@
 			<tr><td class="dh"><asp:Image runat="server" id="RecruitingJobDialogIcon" ImageUrl="../Images/icon_edit.gif" AlternateText="" /></td><td class="dht"><asp:Literal runat="server" id="RecruitingJobDialogTitle" /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="JobNameLabel" Text="İş/Görev Adı" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="JobName" MaxLength="150" Columns="70" Rows="2" CssClass="field_input" />
-				<asp:RequiredFieldValidator runat="server" id="JobNameRequiredFieldValidator" ControlToValidate="JobName" Enabled="True" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin") %>' />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="JobNameTextBoxMaxLengthValidator" ControlToValidate="JobName" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<asp:RequiredFieldValidator runat="server" id="JobNameRequiredFieldValidator" ControlToValidate="JobName" Enabled="True" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "İş/Görev Adı") %>' />
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="JobNameTextBoxMaxLengthValidator" ControlToValidate="JobName" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "İş/Görev Adı") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="JobCodeLabel" Text="SGK Meslek Tanımı" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="JobCode" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="JobCodeFvLlsHyperLink" ControlToUpdate="JobCode" Table="TORVOTRAJobList" Field="TORVOTRAJobList_.JobCode" DisplayField="TORVOTRAJobList_.JobName" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' />
-				<asp:RequiredFieldValidator runat="server" id="JobCodeRequiredFieldValidator" ControlToValidate="JobCode" Enabled="True" InitialValue="--PLEASE_SELECT--" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin") %>' /></td></tr>
+				<asp:RequiredFieldValidator runat="server" id="JobCodeRequiredFieldValidator" ControlToValidate="JobCode" Enabled="True" InitialValue="--PLEASE_SELECT--" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "SGK Meslek Tanımı") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="JobDescriptionLabel" Text="İşin Detaylı Tanımı" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="JobDescription" Columns="70" Rows="4" TextMode="MultiLine" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="JobDescriptionTextBoxMaxLengthValidator" ControlToValidate="JobDescription" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="JobDescriptionTextBoxMaxLengthValidator" ControlToValidate="JobDescription" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "İşin Detaylı Tanımı") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="UpperPositionJobIDLabel" Text="Bağlı Olduğu Üst Pozisyon" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="UpperPositionJobID" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="UpperPositionJobIDFvLlsHyperLink" ControlToUpdate="UpperPositionJobID" Table="RecruitingJob" Field="RecruitingJob_.ID" DisplayField="RecruitingJob_.JobName" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="JobQualificationsLabel" Text="İşin Gerektirdiği Yetkinlikler" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="JobQualifications" Columns="70" Rows="4" TextMode="MultiLine" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="JobQualificationsTextBoxMaxLengthValidator" ControlToValidate="JobQualifications" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="JobQualificationsTextBoxMaxLengthValidator" ControlToValidate="JobQualifications" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "İşin Gerektirdiği Yetkinlikler") %>' /></td></tr>
 			<tr><td><asp:Image runat="server" id="Image2" ImageUrl="../Images/space.gif" AlternateText="" /></td><td><asp:Image runat="server" id="Image14" ImageUrl="../Images/space.gif" AlternateText="" /></td></tr>
 			<tr><td colspan="2">
 				<asp:UpdateProgress runat="server" id="RecruitingJobQualificationTableControlUpdateProgress" AssociatedUpdatePanelID="RecruitingJobQualificationTableControlUpdatePanel">
@@ -209,13 +209,13 @@
 				<Lookup:FvLlsHyperLink runat="server" id="TORVOTRAVibrationFvLlsHyperLink" ControlToUpdate="TORVOTRAVibration" Table="RecruitingTORVOTRAConditionStatus" Field="RecruitingTORVOTRAConditionStatus_.ID" DisplayField="RecruitingTORVOTRAConditionStatus_.Description" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="TORVOTRAOtherLabel" Text="Diğer" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="TORVOTRAOther" MaxLength="250" Columns="70" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="TORVOTRAOtherTextBoxMaxLengthValidator" ControlToValidate="TORVOTRAOther" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="TORVOTRAOtherTextBoxMaxLengthValidator" ControlToValidate="TORVOTRAOther" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Diğer") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="TORVOTRAWorkAtHeightLabel" Text="Yüksekte Çalışma" /></td>
 				<td class="dfv"><asp:DropDownList runat="server" id="TORVOTRAWorkAtHeight" CssClass="field_input" onkeypress="dropDownListTypeAhead(this,false)" />
 				<Lookup:FvLlsHyperLink runat="server" id="TORVOTRAWorkAtHeightFvLlsHyperLink" ControlToUpdate="TORVOTRAWorkAtHeight" Table="RecruitingTORVOTRAConditionStatus" Field="RecruitingTORVOTRAConditionStatus_.ID" DisplayField="RecruitingTORVOTRAConditionStatus_.Description" Text='<%# GetResourceValue("LLS:Text", "AlroLin") %>' /></td></tr>
 			<tr><td class="fls"><asp:Literal runat="server" id="HoursLabel" Text="Çalışma Saatleri" /></td>
 				<td class="dfv"><asp:TextBox runat="server" id="Hours" MaxLength="50" Columns="50" CssClass="field_input" />
-				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="HoursTextBoxMaxLengthValidator" ControlToValidate="Hours" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin") %>' /></td></tr>
+				<BaseClasses:TextBoxMaxLengthValidator runat="server" id="HoursTextBoxMaxLengthValidator" ControlToValidate="Hours" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Çalışma Saatleri") %>' /></td></tr>
 			<tr><td colspan="2"><asp:Image runat="server" id="Image10" ImageUrl="../Images/space.gif" AlternateText="" /><asp:Image runat="server" id="Image11" ImageUrl="../Images/space.gif" AlternateText="" /><asp:Image runat="server" id="Image12" ImageUrl="../Images/space.gif" AlternateText="" /></td></tr>
 			<tr><td colspan="2"><asp:Image runat="server" id="Image3" ImageUrl="../images/separator_long.png" AlternateText="" /></td></tr>
 			<tr><td colspan="2">

@@ -51,6 +51,7 @@ namespace AlroLin.Tests
                 "StartDate", "1/2/2027", "EndDate", "3/4/2027");
             Assert.Contains("/Project/EditProjectPage.aspx?Project=", browser.Url);
             Assert.Contains("value=\"" + code + "\"", browser.Html);
+            Assert.DoesNotContain("{FieldName}", browser.Html);
 
             browser.Get("/Project/ShowProjectTablePage.aspx").Click("ProjectSearchButton$Button", "ProjectSearchArea", title);
             Assert.Matches("<td class=\"ttc\">" + code + "</td>\\s*<td class=\"ttc\">" + title + "</td>\\s*<td class=\"ttc\">Ayla</td>\\s*<td class=\"ttc\">01/02/2027</td>\\s*<td class=\"ttc\">03/04/2027</td>", browser.Html);
@@ -142,6 +143,7 @@ namespace AlroLin.Tests
             browser.Click("SaveImageButton", "JobName", name, "JobDescription", "Joins steel parts", "JobQualifications", "Certificate");
             Assert.Contains("/RecruitingJob/EditRecruitingJobPage.aspx?RecruitingJob=", browser.Url);
             Assert.Contains("value=\"" + name + "\"", browser.Html);
+            Assert.DoesNotContain("{FieldName}", browser.Html);
 
             browser.Get("/RecruitingJob/ShowRecruitingJobTablePage.aspx").Click("RecruitingJobSearchButton$Button", "RecruitingJobSearchArea", name);
             Assert.Contains("<td class=\"ttc\" >" + name + "</td>", browser.Html);
