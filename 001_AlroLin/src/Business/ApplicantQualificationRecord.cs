@@ -13,6 +13,7 @@ namespace AlroLin.Business
 /// Keyed record over the ApplicantQualification table; every accessor reads or writes one column
 /// through TableUtils, with typed getters and Specified flags for null checks.
 /// </summary>
+[Serializable]
 public class BaseApplicantQualificationRecord : PrimaryKeyRecord
 {	
 	
@@ -394,7 +395,7 @@ public class BaseApplicantQualificationRecord : PrimaryKeyRecord
 #region ApplicantQualificationRecord
 
 /// <summary>
-/// Only this derived class is marked serializable, so records can be stored or passed between
+/// This class and its base are marked serializable, so records can be stored or passed between
 /// requests.
 /// </summary>
 [Serializable]
