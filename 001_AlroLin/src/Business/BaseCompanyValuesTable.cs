@@ -413,9 +413,8 @@ public class BaseCompanyValuesTable: PrimaryKeyTable
 	/// </summary>
     public static string GetSum(BaseColumn col, WhereClause where, OrderBy orderBy, int pageIndex, int pageSize) {
 		SqlBuilderColumnSelection colsSel = new SqlBuilderColumnSelection(false, false);
-        // SUM_DISTINCT adds each distinct value only once. For example, values 5, 5 and 3 give 8,
-        // not 13.
-        colsSel.AddColumn(col, SqlBuilderColumnOperation.OperationType.SUM_DISTINCT);
+        // SUM adds every value, repeats included. For example, values 5, 5 and 3 give 13.
+        colsSel.AddColumn(col, SqlBuilderColumnOperation.OperationType.SUM);
 
 		string ret = CompanyValuesTable.Instance.GetColumnStatistics(colsSel, where.GetFilter(), orderBy, pageIndex, pageSize);
 		return ret;
