@@ -600,6 +600,10 @@ public class BaseDistributionTable : PrimaryKeyTable
     {
         // Looks up the unique name first; if neither name matches, null is returned.
         BaseClasses.Data.BaseColumn col = DistributionTable.Instance.TableDefinition.ColumnList.GetByUniqueName(uniqueColumnName);
+        if (col == null)
+        {
+            col = DistributionTable.Instance.TableDefinition.ColumnList.GetByInternalName(uniqueColumnName);
+        }
         return col;
     }
 
