@@ -570,13 +570,12 @@ public class BaseITAssetStatusTable : PrimaryKeyTable
 	/// </summary>
 	static public bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is judged only by whether GetRecord throws. If GetRecord returns null without
-		// throwing, the result here is still true.
+		// Existence is judged by whether GetRecord throws or returns null; either gives false.
 		bool bExists = true;
 		try
 		{
 			// The read is not mutable, so it may be served from the cache.
-			GetRecord(kv, false);
+			bExists = (GetRecord(kv, false) != null);
 		}
 		catch(Exception)
 		{
