@@ -25,6 +25,7 @@ using AlroLin.Data;
 	/// </remarks>
 	/// <seealso cref="QualityControlReceiptDefectTable"></seealso>
 	/// <seealso cref="QualityControlReceiptDefectRecord"></seealso>
+	[Serializable]
 	public class BaseQualityControlReceiptDefectRecord : PrimaryKeyRecord
 	{
 
