@@ -472,9 +472,9 @@ public class BaseTORVOTRAAccidentTypeTable : PrimaryKeyTable
             {
               string el = pkValsArray.GetValue(index).ToString();
 
-              // TEST tables key their elements by unique name, all others by internal name; the
+              // Virtual tables key their elements by unique name, all others by internal name; the
               // names used here must match how the record lookup reads the key.
-              if (TORVOTRAAccidentTypeTable.Instance.TableDefinition.TableType == TableDefinition.TableTypes.TEST)
+              if (TORVOTRAAccidentTypeTable.Instance.TableDefinition.TableType == TableDefinition.TableTypes.Virtual)
                 pkVal.AddElement(col.UniqueName, el);
               else
                 pkVal.AddElement(col.InternalName, el);
