@@ -172,9 +172,8 @@ namespace AlroLin.Business
     ///<returns>An array of TORVOTRAExaminationResultRecord objects.</returns>
     public static TORVOTRAExaminationResultRecord[] GetRecords(WhereClause where, OrderBy orderBy, int pageIndex, int pageSize)
     {
-      // This overload calls GetFilter on the WhereClause directly, so a WhereClause instance is
-      // required here.
-      ArrayList recList = TORVOTRAExaminationResultTable.Instance.GetRecordList(where.GetFilter(), orderBy, pageIndex, pageSize);
+      // A null WhereClause leaves the filter null, so every record is matched.
+      ArrayList recList = TORVOTRAExaminationResultTable.Instance.GetRecordList((where == null ? null : where.GetFilter()), orderBy, pageIndex, pageSize);
 
       return (TORVOTRAExaminationResultRecord[])(recList.ToArray(Type.GetType("AlroLin.Business.TORVOTRAExaminationResultRecord")));
     }
@@ -204,7 +203,7 @@ namespace AlroLin.Business
     ///<returns>An Int value.</returns>
     public static int GetRecordCount(WhereClause  where)
     {
-      return (int) TORVOTRAExaminationResultTable.Instance.GetRecordListCount(where.GetFilter(), null); 
+      return (int) TORVOTRAExaminationResultTable.Instance.GetRecordListCount((where == null ? null : where.GetFilter()), null); 
     }
 
     ///<summary>
@@ -266,7 +265,7 @@ namespace AlroLin.Business
       columns.AddColumn(col);
       // maxItems is passed as the batch size of the first page, so it caps how many values come
       // back.
-      return TORVOTRAExaminationResultTable.Instance.GetColumnValues(columns, where.GetFilter(), orderBy, BaseTable.MIN_PAGE_NUMBER,
+      return TORVOTRAExaminationResultTable.Instance.GetColumnValues(columns, (where == null ? null : where.GetFilter()), orderBy, BaseTable.MIN_PAGE_NUMBER,
         maxItems);
     }
 
@@ -355,8 +354,8 @@ namespace AlroLin.Business
     public static string Export(WhereClause where)
     {
       BaseFilter whereFilter = null;
-      // A null WhereClause exports every record; unlike the other WhereClause overloads, this one
-      // accepts null.
+      // A null WhereClause exports every record, as the other WhereClause overloads also accept
+      // null.
       if (where != null)
       {
         whereFilter = where.GetFilter();
@@ -375,7 +374,7 @@ namespace AlroLin.Business
   	  // The selection is built with a Sum operation, so the framework returns an aggregated value
   	  // as text rather than rows.
   	  columns.AddColumn(col, SqlBuilderColumnOperation.OperationType.Sum);
-      return TORVOTRAExaminationResultTable.Instance.GetColumnStatistics(columns, where.GetFilter(), orderBy, pageIndex, pageSize);
+      return TORVOTRAExaminationResultTable.Instance.GetColumnStatistics(columns, (where == null ? null : where.GetFilter()), orderBy, pageIndex, pageSize);
     }
 
     ///<summary>
@@ -388,7 +387,7 @@ namespace AlroLin.Business
   	  // The selection is built with a Count operation over the column and returns the total as
   	  // text.
   	  columns.AddColumn(col, SqlBuilderColumnOperation.OperationType.Count);
-      return TORVOTRAExaminationResultTable.Instance.GetColumnStatistics(columns, where.GetFilter(), orderBy, pageIndex, pageSize);
+      return TORVOTRAExaminationResultTable.Instance.GetColumnStatistics(columns, (where == null ? null : where.GetFilter()), orderBy, pageIndex, pageSize);
     }
 
     ///<summary>
