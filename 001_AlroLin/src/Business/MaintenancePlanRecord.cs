@@ -406,13 +406,13 @@ namespace AlroLin.Business
 		}
 
 		/// <summary>
-		/// The column is added with NoOperation rather than a sum; the statistic returned depends
-		/// on what GetColumnStatistics does with that selection.
+		/// The column is added with a Sum operation, so GetColumnStatistics returns the column
+		/// total for that selection.
 		/// </summary>
 		public static string GetSum(BaseColumn col, WhereClause where, OrderBy orderBy, int pageIndex, int pageSize)
 		{
 			SqlBuilderColumnSelection sel = new SqlBuilderColumnSelection(false, false);
-			sel.AddColumn(col, SqlBuilderColumnOperation.OperationType.NoOperation);
+			sel.AddColumn(col, SqlBuilderColumnOperation.OperationType.Sum);
 			return MaintenancePlanTable.Instance.GetColumnStatistics(sel, where.GetFilter(), orderBy, pageIndex, pageSize);
 		}
 
