@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// <summary>
 /// The class representing the SuggestionTree table.
 /// </summary>
+[Serializable]
 public class BaseSuggestionTreeRecord : PrimaryKeyRecord
 {
     /// <summary>
