@@ -19,6 +19,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="TORVOTRABiologicalFactorRecord"/>
 
+  [Serializable]
   public class BaseTORVOTRABiologicalFactorRecord : PrimaryKeyRecord
   {
 
