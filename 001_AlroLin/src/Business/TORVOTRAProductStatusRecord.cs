@@ -218,7 +218,7 @@ namespace AlroLin.Business
 		set {
 			// An unchanged value is not written back; the same rule holds for every property in
 			// this class.
-			if(this.ID == value)
+			if(this.IDSpecified && this.ID == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.IDColumn);
@@ -240,7 +240,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.ProductIDColumn).ToInt32();
 		}
 		set {
-			if(this.ProductID == value)
+			if(this.ProductIDSpecified && this.ProductID == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.ProductIDColumn);
@@ -259,7 +259,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.LastDocListIDColumn).ToInt32();
 		}
 		set {
-			if(this.LastDocListID == value)
+			if(this.LastDocListIDSpecified && this.LastDocListID == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.LastDocListIDColumn);
@@ -284,7 +284,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.LastDocumentIDColumn).ToInt32();
 		}
 		set {
-			if(this.LastDocumentID == value)
+			if(this.LastDocumentIDSpecified && this.LastDocumentID == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.LastDocumentIDColumn);
@@ -309,7 +309,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.LastDocumentDateColumn).ToDateTime();
 		}
 		set {
-			if(this.LastDocumentDate == value)
+			if(this.LastDocumentDateSpecified && this.LastDocumentDate == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.LastDocumentDateColumn);
@@ -334,7 +334,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.NextIDColumn).ToInt32();
 		}
 		set {
-			if(this.NextIDColumn == value)
+			if(this.NextIDColumnSpecified && this.NextIDColumn == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.NextIDColumn);
@@ -359,7 +359,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.NextDocumentIDColumn).ToInt32();
 		}
 		set {
-			if(this.NextDocumentID == value)
+			if(this.NextDocumentIDSpecified && this.NextDocumentID == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.NextDocumentIDColumn);
@@ -384,7 +384,7 @@ namespace AlroLin.Business
 			return GetValue(TableUtils.NextDocumentDateColumn).ToDateTime();
 		}
 		set {
-			if(this.NextDocumentDate == value)
+			if(this.NextDocumentDateSpecified && this.NextDocumentDate == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.NextDocumentDateColumn);
@@ -411,7 +411,7 @@ namespace AlroLin.Business
 		set {
 			// Decimal equality ignores scale, so 1.0 and 1.00 count as equal and the write is
 			// skipped.
-			if(this.Priority == value)
+			if(this.PrioritySpecified && this.Priority == value)
 				return;
 			ColumnValue cVal = new ColumnValue(value);
 			this.SetValue(cVal, TableUtils.PriorityColumn);
