@@ -170,9 +170,9 @@ public class BaseApplicationTableControl : System.Web.UI.Control
         {
             string t = url;
 
-            if (url != null && url.Length > 0)
+            if (arg != null && arg.Length > 0)
             {
-                string[] args = url.Split(new char[] { ',' });
+                string[] args = arg.Split(new char[] { ',' });
                 for (int i = 0; i < args.Length; i++)
                 {
                     t = t.Replace("{" + i.ToString() + "}", "{" + args[i] + "}");
