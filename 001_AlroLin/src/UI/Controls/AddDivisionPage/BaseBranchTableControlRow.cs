@@ -187,6 +187,8 @@ public class BaseBranchTableControlRow : AlroLin.UI.BaseApplicationRecordControl
             // Otherwise postback values are left alone.
             if (this.Page.IsPageRefresh || this.DataChanged || this.ResetData)
             {
+               // The reloaded values are shown, so their checksum replaces the one held.
+               this.CheckSum = "";
                this.LoadData();
                this.DataBind();
             }
