@@ -568,7 +568,7 @@ public class DivisionRecordControl : BaseDivisionRecordControl
 	public override void SaveImageButton_Click(object sender, System.Web.UI.ImageClickEventArgs args)
 	{
 	// The division and the branch table are saved in one transaction, so a failure in either rolls
-	// back both. Errors are rethrown here rather than shown as an alert.
+	// back both. Errors are shown as an alert rather than rethrown.
 	bool shouldRedirect = true;
 
 		try {
@@ -577,16 +577,16 @@ public class DivisionRecordControl : BaseDivisionRecordControl
 
 			if (!this.Page.IsPageRefresh) {
 				this.SaveData();
+				// Runs after the division save, in the same transaction.
+				this.BranchTableControl.SaveData();
 			}
-			// Runs after the division save, in the same transaction.
-			this.BranchTableControl.SaveData();
 			this.Page.CommitTransaction(sender);
 		}
 		catch (Exception ex) {
 			this.Page.RollBackTransaction(sender);
 			shouldRedirect = false;
 			this.Page.ErrorOnPage = true;
-			throw ex;
+			MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
 		}
 		finally	{
 			DbUtils.EndTransaction();
