@@ -82,6 +82,7 @@ namespace AlroLin.UI.Controls.AddDocumentPageDM2
       // The defaults are 10 rows per page and the first page (index 0).
       this.PageSize = System.Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
       this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+      this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
       // Removes the session copy so the values saved by SaveControlsToSession are not used again
       // on a later request.
