@@ -68,7 +68,7 @@ public class BaseDistributionTableControlRow : BaseApplicationRecordControl
     if (this.DataSource.GetCheckSumValue() != null)
     {
       // Only fill an empty CheckSum. This way the value from the first bind survives later
-      // re-binds until SaveData clears it.
+      // re-binds until SaveData or the PreRender reload clears it.
       if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
       {
         // Save the checksum in a ViewState variable
@@ -234,6 +234,7 @@ public class BaseDistributionTableControlRow : BaseApplicationRecordControl
       // the user's input is not overwritten.
       if(!this.Page.ErrorOnPage && (this.Page.IsPageRefresh || this.DataChanged || this.ResetData)) 
       {
+        this.CheckSum = "";
         this.LoadData();
         this.DataBind();
       }
