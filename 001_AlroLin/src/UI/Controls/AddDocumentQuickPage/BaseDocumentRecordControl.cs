@@ -407,8 +407,12 @@ public class BaseDocumentRecordControl : BaseApplicationRecordControl
       return this.DataSource;
     }
 
-    // Never returns null. Without a data source an empty record is returned.
-    return new DocumentRecord();
+    if(this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+      return BaseDocumentTable.GetRecord(this.RecordUniqueId, true);
+    }
+
+    // Without a data source or a stored record id, null is returned.
+    return null;
   }
 
 
