@@ -355,12 +355,12 @@ public class BaseDocumentTreeRecordControl : BaseApplicationRecordControl {
       this.Page.CommitTransaction(sender);
     } catch (Exception ex) {
       // On failure the transaction is rolled back, ErrorOnPage stops PreRender from rebinding, and
-      // the exception propagates without a redirect.
+      // the message is shown as a browser alert without a redirect.
       Page.RollBackTransaction(sender);
       shouldProceed = false;
       this.Page.ErrorOnPage = true;
 
-      throw ex;
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     } finally {
       DbUtils.EndTransaction();
     }
