@@ -809,12 +809,16 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
 	}
 
 	/// <summary>
-	/// This never returns null. Without a DataSource it returns a fresh, unsaved record.
+	/// This never returns null. Without a DataSource it loads the record by its stored key, or
+	/// returns a fresh, unsaved record when no key is stored.
 	/// </summary>
 	public RevisionRecord GetRecord()
 	{
 		if (this.DataSource != null)
 			return this.DataSource;
+
+		if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+			return AlroLin.Business.BaseRevisionTable.GetRecord(this.RecordUniqueId, true);
 
 		return new AlroLin.Business.RevisionRecord();
 	}
