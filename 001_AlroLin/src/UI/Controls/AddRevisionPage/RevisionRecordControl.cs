@@ -28,7 +28,10 @@ namespace AlroLin.UI.Controls.AddRevisionPage
 			System.IO.Stream strm = inpFile.PostedFile.InputStream;
 
 			byte[] buffer = new Byte[bytesSize];
-			strm.Read(buffer, 0, bytesSize);
+			int offset = 0;
+			int read;
+			while (offset < bytesSize && (read = strm.Read(buffer, offset, bytesSize - offset)) > 0)
+				offset += read;
 			try
 			{
 				BaseClasses.Utils.DbUtils.StartTransaction();
