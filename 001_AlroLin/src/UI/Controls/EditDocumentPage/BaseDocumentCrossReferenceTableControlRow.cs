@@ -114,15 +114,15 @@ public class BaseDocumentCrossReferenceTableControlRow
     // Populate the RefDocumentID list
     if (this.DataSource.RefDocumentIDSpecified)
     {	
-      PopulateRefDocumentIDDropDownList(this.DataSource.RefDocumentID.ToString(), 1);
+      PopulateRefDocumentIDDropDownList(this.DataSource.RefDocumentID.ToString(), 100);
     }
     else if(!this.DataSource.IsCreated)
     {
-      this.PopulateRefDocumentIDDropDownList(BaseDocumentCrossReferenceTable.RefDocumentID.DefaultValue, 1);
+      this.PopulateRefDocumentIDDropDownList(BaseDocumentCrossReferenceTable.RefDocumentID.DefaultValue, 100);
     } 
     else 
     {
-      this.PopulateRefDocumentIDDropDownList(null, 1);
+      this.PopulateRefDocumentIDDropDownList(null, 100);
     }
 
     // A record counts as new until IsCreated. Once it is stored, its key is kept as XML so
