@@ -72,9 +72,11 @@ public class BaseRevisionTableControlRow : AlroLin.UI.BaseApplicationRecordContr
         this.CheckSum.Trim().Length == 0)
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
     }
-    // Every bind shows today's date rather than the stored one, so GetUIData saves today's date on
-    // the next save unless the user edits it.
-    this.DateOfChange.Text = AlroLin.Business.BaseRevisionTable.DateOfChange.Format(System.DateTime.Now.ToShortDateString());
+    // Created records show their stored date; new ones start with today's date.
+    if (this.DataSource.IsCreated)
+      this.DateOfChange.Text = this.DataSource.Format(AlroLin.Business.BaseRevisionTable.DateOfChange);
+    else
+      this.DateOfChange.Text = AlroLin.Business.BaseRevisionTable.DateOfChange.Format(System.DateTime.Now.ToShortDateString());
 
     // Set CheckBox properties.
     if (this.DataSource.DraftSpecified)
