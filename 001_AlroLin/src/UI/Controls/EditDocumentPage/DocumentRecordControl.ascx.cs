@@ -45,14 +45,13 @@ public class DocumentRecordControl : BaseDocumentRecordControl
             // The document and its revisions are saved in one transaction, so a failure in either
             // rolls back both.
             DbUtils.StartTransaction();
-            // A page refresh resubmits the same post; skipping the record save prevents it from
-            // being applied twice.
+            // A page refresh resubmits the same post; skipping the record and revision saves
+            // prevents them from being applied twice.
             if (!this.Page.IsPageRefresh)
             {
               this.SaveData();
+              this.RevisionTableControl.SaveData();
             }
-        
-            this.RevisionTableControl.SaveData();
 
             this.Page.CommitTransaction(sender);
           }
