@@ -345,15 +345,15 @@ public class BaseDocumentTypeRecordControl : BaseApplicationRecordControl
 			}
 			this.Page.CommitTransaction(sender);
 		}
-		catch (Exception)
+		catch (Exception ex)
 		{
-			// Marks ErrorOnPage so PreRender keeps the entered values, then rethrows so the error
-			// still surfaces.
+			// Marks ErrorOnPage so PreRender keeps the entered values, then shows the error as a
+			// script alert.
 			this.Page.RollBackTransaction(sender);
 			shouldRedirect = false;
 			this.Page.ErrorOnPage = true;
 
-			throw;
+			BaseClasses.Utils.MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
 		}
 		finally
 		{
