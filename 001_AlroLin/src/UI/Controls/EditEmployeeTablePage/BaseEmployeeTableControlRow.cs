@@ -166,6 +166,8 @@ public class BaseEmployeeTableControlRow : BaseApplicationRecordControl
       DbUtils.StartTransaction();
       // Skipped when the page has an error, so the user's input stays on screen.
       if (!this.Page.ErrorOnPage && (this.Page.IsPageRefresh || this.DataChanged || this.ResetData)) {
+        // The record is reloaded, so its checksum is taken again by DataBind.
+        this.CheckSum = "";
         this.LoadData();
         this.DataBind();
       }
