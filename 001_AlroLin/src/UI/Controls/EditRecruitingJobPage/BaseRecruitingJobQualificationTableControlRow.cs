@@ -355,13 +355,14 @@ public class BaseRecruitingJobQualificationTableControlRow : BaseApplicationReco
 
 
         /// <summary>
-        /// Opens the qualification's edit page, replacing the {...:PK} token with this row's key.
+        /// Opens the qualification's edit page, replacing the {...:FV:QualificationID} token with
+        /// the row's qualification ID.
         /// On an exception the transaction is rolled back, the page is marked in error and the
         /// exception is rethrown, so no redirect happens.
         /// </summary>
         public virtual void RecruitingJobQualificationRecordRowEditButton_Click(object sender, System.Web.UI.ImageClickEventArgs args)
         {
-            string url = "../RecruitingQualification/EditRecruitingQualificationPage.aspx?RecruitingQualification={RecruitingJobQualificationTableControlRow:PK}";
+            string url = "../RecruitingQualification/EditRecruitingQualificationPage.aspx?RecruitingQualification={RecruitingJobQualificationTableControlRow:FV:QualificationID}";
             bool shouldRedirect = true;
 
             try
