@@ -73,6 +73,7 @@ namespace AlroLin.UI.Controls.EditRevisionFileUploadPage
 				{
 					this.Page.Response.Write("Error: " + ex.Message);
 					DbUtils.RollBackTransaction();
+					return;
 				}
 				finally
 				{
