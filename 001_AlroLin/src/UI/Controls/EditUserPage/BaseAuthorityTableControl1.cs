@@ -267,6 +267,7 @@ namespace AlroLin.UI.Controls.EditUserPage
 			}
 
 			// force reload of data
+			this.DeletedRecordIds = null;
 			this.DataChanged = true;
 			this.ResetData = true;
 		}
