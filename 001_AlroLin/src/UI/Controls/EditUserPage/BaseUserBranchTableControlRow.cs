@@ -65,11 +65,11 @@ public class BaseUserBranchTableControlRow  : BaseApplicationRecordControl
 			// The selection comes from the stored branch if there is one, else the column default
 			// for records not yet created, else nothing.
 			if (this.DataSource.BranchIDSpecified)
-				PopulateBranchID1DropDownList(this.DataSource.BranchID.ToString(), 10);
+				PopulateBranchID1DropDownList(this.DataSource.BranchID.ToString(), 100);
 			else if (!this.DataSource.IsCreated)
-			    PopulateBranchID1DropDownList(BaseUserBranchTable.BranchID.DefaultValue, 10);
+			    PopulateBranchID1DropDownList(BaseUserBranchTable.BranchID.DefaultValue, 100);
 			else
-                PopulateBranchID1DropDownList(null, 10);
+                PopulateBranchID1DropDownList(null, 100);
 
 	        // Setup the "new record" flag for this record
             this.IsNewRecord = true;
@@ -214,8 +214,8 @@ public class BaseUserBranchTableControlRow  : BaseApplicationRecordControl
 
 			// Refresh the List Items
 			this.BranchID1.Items.Clear();
-			// At most maxItems branches are listed, sorted by name. With 10, an eleventh branch
-			// that is already stored appears only through the insertion below.
+			// At most maxItems branches are listed, sorted by name. A stored value missing from
+			// the list appears through the insertion below.
 			foreach (BranchRecord itemValue in BaseBranchTable.GetRecords(wc, orderBy, 0, maxItems))
 			{
 				// Create the item and add to the list.
