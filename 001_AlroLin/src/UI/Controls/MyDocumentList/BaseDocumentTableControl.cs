@@ -425,7 +425,7 @@ public class BaseDocumentTableControl : BaseApplicationTableControl
     protected virtual void PopulateCategoryIDFilter(string selectedValue, int maxItems)
     {
         var wc = this.CreateWhereClause_CategoryIDFilter();
-        var whereClause = CreateWhereClause();
+        var whereClause = CreateQueryClause();
         if (whereClause.Count() > 0) {
             wc.AddFilter(whereClause.GetFilter(), BaseClasses.Data.CompoundFilter.CompoundingOperators.And);
         }
