@@ -75,9 +75,15 @@ public class RevisionRecordControl : BaseRevisionRecordControl
     myCommand.Parameters.Add(new SqlParameter("@p_RevisionID", ID1.Text));
     myCommand.Parameters.Add(new SqlParameter("@p_UserID", UserID));
 
-    myConnection.Open();
-    result=(int)myCommand.ExecuteScalar();
-    myConnection.Close();
+    try
+    {
+      myConnection.Open();
+      result=(int)myCommand.ExecuteScalar();
+    }
+    finally
+    {
+      myConnection.Close();
+    }
      
     if (result == 1)
     {
