@@ -672,6 +672,8 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             {
                 Page.Response.Write("Error: " + ex.Message);
                 DbUtils.RollBackTransaction();
+                BaseClasses.Utils.MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
+                return;
             }
             finally
             {
