@@ -38,10 +38,10 @@ public class BaseApprovalTableControlRow : AlroLin.UI.BaseApplicationRecordContr
                 return;
             }
 
-            // The checksum is captured only while it is still empty. The value from the first load
-            // is then carried through postbacks in view state, so SaveData can compare it with the
-            // database.
-            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0)) {
+            // The checksum is captured while it is still empty or when the page is refreshed. The
+            // value from that load is then carried through postbacks in view state, so SaveData
+            // can compare it with the database.
+            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)) {
                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
 
