@@ -747,7 +747,7 @@ public class BaseRevisionRecordControl
 
       public override string ModifyRedirectUrl(string url, string arg)
       {
-        RevisionRecord rec = GetRecord();
+        RevisionRecord rec = (this.DataSource != null || this.RecordUniqueId != null) ? GetRecord() : null;
         // A URL with "{...}" placeholders needs a record to fill them in. A plain URL passes
         // through without one.
         if (rec == null && url.IndexOf("{") >= 0)
