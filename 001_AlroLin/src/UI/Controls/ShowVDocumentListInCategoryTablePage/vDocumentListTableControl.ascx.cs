@@ -988,7 +988,7 @@ public class BasevDocumentListTableControl : BaseApplicationTableControl
 
 			// Clicking the column that already holds the sort key flips its direction. Any other
 			// column replaces the whole order with that single column ascending.
-			OrderByItem sd = CurrentSortOrder.Find(BaseVDocumentListView.SummaryOfChange);
+			OrderByItem sd = CurrentSortOrder.Find(BaseVDocumentListView.DateOfChange);
 
 			if (sd != null)
 			{
@@ -997,7 +997,7 @@ public class BasevDocumentListTableControl : BaseApplicationTableControl
 			else
 			{
 				CurrentSortOrder.Reset();
-				CurrentSortOrder.Add(BaseVDocumentListView.SummaryOfChange, OrderByItem.OrderDir.Asc);
+				CurrentSortOrder.Add(BaseVDocumentListView.DateOfChange, OrderByItem.OrderDir.Asc);
 			}
 
 
@@ -1056,7 +1056,7 @@ public class BasevDocumentListTableControl : BaseApplicationTableControl
               
 			// Same toggle rule: the current key is reversed, otherwise the order is reset to this
 			// single key ascending.
-			OrderByItem sd = CurrentSortOrder.Find(BaseVDocumentListView.DistributionList);
+			OrderByItem sd = CurrentSortOrder.Find(BaseVDocumentListView.FilePath);
 
 			if (sd != null)
 			{
@@ -1065,7 +1065,7 @@ public class BasevDocumentListTableControl : BaseApplicationTableControl
 			else
 			{
 				CurrentSortOrder.Reset();
-				CurrentSortOrder.Add(BaseVDocumentListView.DistributionList, OrderByItem.OrderDir.Asc);
+				CurrentSortOrder.Add(BaseVDocumentListView.FilePath, OrderByItem.OrderDir.Asc);
 			}
 
 
