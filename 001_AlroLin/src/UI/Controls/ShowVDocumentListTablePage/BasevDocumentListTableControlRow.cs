@@ -73,7 +73,10 @@ public class BasevDocumentListTableControlRow : BaseApplicationRecordControl
         }
         public virtual void LoadData()
         {
-            this.DataSource = new VDocumentListRecord();
+            if (this.DataSource == null)
+            {
+                this.DataSource = new VDocumentListRecord();
+            }
         }
 
         public override void DataBind()
