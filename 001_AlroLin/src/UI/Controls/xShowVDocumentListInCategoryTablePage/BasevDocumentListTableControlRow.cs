@@ -57,8 +57,11 @@ public class BasevDocumentListTableControlRow : BaseApplicationRecordControl
         // To customize, override this method in vDocumentListTableControlRow.
         public virtual void LoadData()
         {
-            // Each call discards the previous DataSource and starts a new empty record.
-            this.DataSource = new VDocumentListRecord();
+            // The table loads this row's record; a new empty record is started only when none is bound.
+            if (this.DataSource == null)
+            {
+                this.DataSource = new VDocumentListRecord();
+            }
 
 
         }
