@@ -123,7 +123,7 @@ public class EditUserPageDM : AlroLin.UI.BaseApplicationPage, IRequiresSessionSt
         public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
 
         {
-          string Image = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID +"\"/>";
+          string Image = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) +"\"/>";
 
           return new object[] {	title,
                                 Image, 
