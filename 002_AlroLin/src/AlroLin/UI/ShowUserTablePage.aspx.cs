@@ -9,7 +9,7 @@ namespace AlroLin.UI
 {
 #region "Section 1: Place your customizations here."
 
-public partial class ShowUserTablePage : BaseShowUserTablePage
+public partial class ShowUserTablePage
 {
 }
 
