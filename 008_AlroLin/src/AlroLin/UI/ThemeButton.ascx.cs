@@ -16,7 +16,7 @@ public partial class ThemeButton
 	#region "Event Handlers"
 
 	/// <summary>
-	/// Runs base pre-render first, then binds only on the first request, so postbacks keep the text
+	/// Runs base pre-render first, then binds only when no earlier request has bound the control, so postbacks keep the text
 	/// and confirm message restored from view state instead of rebinding.
 	/// </summary>
 	protected override void OnPreRender(EventArgs e)
@@ -36,8 +36,11 @@ public partial class ThemeButton
 		}
 
 		// Bind Data to Controls as neeed
-		if (this.IsPostBack == false)
+		if (this.IsPostBack == false || this.ViewState["IsDataBound"] == null)
+		{
 			this.DataBind();
+			this.ViewState["IsDataBound"] = true;
+		}
 	}
 
 	#endregion
