@@ -113,8 +113,8 @@ namespace AlroLin.UI
       bool persist, int popupWindowHeight, int popupWindowWidth, 
       bool popupWindowScrollBar)
     {
-      string textValue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + 
-        tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+      string textValue = "<IMG src =\"" + HttpUtility.HtmlAttributeEncode("../Shared/ExportFieldValue.aspx?Table=" + 
+        tableName + "&Field=" + columnName + "&Record=" + recordID) + "\"/>";
 
       return new object[] {title, textValue, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar};
     }
