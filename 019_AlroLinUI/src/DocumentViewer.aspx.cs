@@ -38,13 +38,19 @@ public void LoadData()
       sqlComm.Connection = sqlConn;
       sqlComm.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_RevisionID", query));
      
-      sqlConn.Open();
-      object result = sqlComm.ExecuteScalar();
-      if (result != null)
+      try
       {
-          doc = result.ToString();
+          sqlConn.Open();
+          object result = sqlComm.ExecuteScalar();
+          if (result != null)
+          {
+              doc = result.ToString();
+          }
       }
-      sqlConn.Close();
+      finally
+      {
+          sqlConn.Close();
+      }
 
      HTMLText.Text = doc;
 }
