@@ -175,7 +175,7 @@ public static object[] GetImage_Base(string tableName, string recordID,
         int popupWindowWidth,  bool popupWindowScrollBar)
 {
   string value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + 
-    tableName + "&Field=" + columnName + "&Record=" + recordID + 
+    HttpUtility.UrlEncode(tableName) + "&amp;Field=" + HttpUtility.UrlEncode(columnName) + "&amp;Record=" + HttpUtility.UrlEncode(recordID) + 
     "\"/>";
   object[] results = new object[6];
   results[0] = title;
