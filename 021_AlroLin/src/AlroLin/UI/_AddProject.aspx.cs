@@ -131,8 +131,8 @@ namespace AlroLin.UI
 
         public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
         {
-          string value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" +
-          recordID + "\"/>"; ;
+          string value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + System.Web.HttpUtility.UrlEncode(tableName) + "&Field=" + System.Web.HttpUtility.UrlEncode(columnName) + "&Record=" +
+          System.Web.HttpUtility.UrlEncode(recordID) + "\"/>"; ;
           object[] result = new object[] {title, value, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar};
           return result;
         }
