@@ -257,7 +257,7 @@ namespace AlroLin.UI
         string columnName, string title, bool persist, int popupWindowHeight,
         int popupWindowWidth, bool popupWindowScrollBar)
       {
-        string content = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+        string content = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
         object[] values = new object[] { title, content, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar };
         return values;
       }
