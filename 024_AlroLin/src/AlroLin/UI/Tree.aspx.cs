@@ -107,7 +107,7 @@ public partial class Tree
 	
 		public static Object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
 		{
-			string imageContent = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+			string imageContent = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
 			return new Object[] { title, imageContent, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar };
 		}	
 		public void LoadData_Base()
