@@ -55,7 +55,7 @@ namespace AlroLin.UI
     /// Represents the EditDivisionPage page.
     /// This page is used to edit a single record in the Division table.
     /// </summary>
-    public partial class EditDivisionPage : BaseEditDivisionPage
+    public partial class EditDivisionPage
     {
         /* Because this class was generated in 'Code-behind' mode,
          * it is marked as 'partial'.  This allows you to customize this class
