@@ -112,7 +112,7 @@ public class EditDepartmentTablePage : BaseApplicationPage, System.Web.SessionSt
     
     public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
     {
-        var data = "<IMG src =\"" + "../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+        var data = "<IMG src =\"" + "../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
         return new object[]{title, data, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar};
     }
 
