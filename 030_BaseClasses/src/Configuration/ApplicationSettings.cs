@@ -197,7 +197,7 @@ namespace BaseClasses.Configuration
 		}
 
         /// <summary>
-        /// A URL that starts with "/" or with "http:" (in any case) is kept as is. Other non-empty
+        /// A URL that starts with "/" or with "http:" or "https:" (in any case) is kept as is. Other non-empty
         /// URLs get the root prepended, so "Security/SignIn.aspx" under root "/Shop/" becomes
         /// "/Shop/Security/SignIn.aspx".
         /// </summary>
@@ -205,7 +205,7 @@ namespace BaseClasses.Configuration
 		{
 			// proceed only if we have a valid url
 			if ((url != null) && (url.Length > 0) && 
-				!(StringUtils.InvariantLCase(url).StartsWith("http:") || url.StartsWith("/"))) 
+				!(StringUtils.InvariantLCase(url).StartsWith("http:") || StringUtils.InvariantLCase(url).StartsWith("https:") || url.StartsWith("/"))) 
 			{
 				return AppRootPath + url;
 			}
