@@ -211,6 +211,7 @@ namespace BaseClasses.Configuration
 				}
 
 				_DatabaseServer = null;
+				_OriginalDatabaseServer = null;
 			}
 		}
 
@@ -312,9 +313,9 @@ namespace BaseClasses.Configuration
 			{
 				if (Elements.ContainsKey(_elementIntegratedSecurity.ToLower(CultureInfo.InvariantCulture)))
 				{
-					// Only "yes" and "sspi", in any case, count as true. Any other value, "true"
-					// included, reads as false.
-					if (GetProperty(_elementIntegratedSecurity).ToLower(CultureInfo.InvariantCulture) == "yes" | GetProperty(_elementIntegratedSecurity).ToLower(CultureInfo.InvariantCulture) == "sspi")
+					// Only "yes", "sspi" and "true", in any case, count as true. Any other value
+					// reads as false.
+					if (GetProperty(_elementIntegratedSecurity).ToLower(CultureInfo.InvariantCulture) == "yes" | GetProperty(_elementIntegratedSecurity).ToLower(CultureInfo.InvariantCulture) == "sspi" | GetProperty(_elementIntegratedSecurity).ToLower(CultureInfo.InvariantCulture) == "true")
 					{
 						return true;
 					}
@@ -502,7 +503,7 @@ namespace BaseClasses.Configuration
 		{
 			this._Elements = new Hashtable(source.Elements);
 			this.ConnectionName = source.ConnectionName;
-			this.TypeOfServer = source.TypeOfServer;
+			this._TypeOfServer = source._TypeOfServer;
 			this.ApplicationDirectory = source.ApplicationDirectory;
 			this._OriginalDatabaseServer = source._OriginalDatabaseServer;
 		}
@@ -556,15 +557,15 @@ namespace BaseClasses.Configuration
 		{
 			if ((ConnectionName ?? "") != (obj.ConnectionName ?? ""))
 			{
-				return ConnectionName.CompareTo(obj.ConnectionName);
+				return (ConnectionName ?? "").CompareTo(obj.ConnectionName ?? "");
 			}
 			else if ((DatabaseName ?? "") != (obj.DatabaseName ?? ""))
 			{
-				return DatabaseName.CompareTo(obj.DatabaseName);
+				return (DatabaseName ?? "").CompareTo(obj.DatabaseName ?? "");
 			}
 			else if ((DatabaseServer ?? "") != (obj.DatabaseServer ?? ""))
 			{
-				return DatabaseServer.CompareTo(obj.DatabaseServer);
+				return (DatabaseServer ?? "").CompareTo(obj.DatabaseServer ?? "");
 			}
 			else if (IntegratedSecurity != obj.IntegratedSecurity)
 			{
@@ -572,7 +573,7 @@ namespace BaseClasses.Configuration
 			}
 			else if ((UserName ?? "") != (obj.UserName ?? ""))
 			{
-				return UserName.CompareTo(obj.UserName);
+				return (UserName ?? "").CompareTo(obj.UserName ?? "");
 			}
 
 
@@ -824,7 +825,7 @@ namespace BaseClasses.Configuration
 					string key = null;
 					string value = "";
 
-					string[] pair = param.Split('=');
+					string[] pair = param.Split(new char[] { '=' }, 2);
 					if (pair.Length > 0)
 					{
 						key = pair[0];
