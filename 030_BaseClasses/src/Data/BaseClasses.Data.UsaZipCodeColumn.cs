@@ -72,8 +72,12 @@ namespace BaseClasses.Data
 		{
 			try
 			{
-				// Parsing does not strip a dash. "95112-2344" is kept as it is and will fail
-				// IsValidValue, because only plain 5 or 9 digits pass.
+				// Parsing strips the dash of the displayed nine-digit form, so "95112-2344" becomes
+				// "951122344". Any other input is kept as it is and must be plain 5 or 9 digits.
+				if (s != null && s.Length == 10 && s[5] == '-')
+				{
+					s = s.Remove(5, 1);
+				}
 				ColumnValue beStrictColumnValue = new ColumnValue(s);
 				return this.ConvertToNativeFormat(beStrictColumnValue);
 			}
