@@ -1346,7 +1346,7 @@ namespace BaseClasses.Data
 			}
 			if (IsColumnValueTypeDateTime())
 			{
-				return Convert.ToDecimal(this.ConvertToDecimal(value));
+				return Convert.ToDecimal(this.ConvertToDateTime(value));
 			}
 			else if (IsColumnValueTypeBoolean())
 			{
