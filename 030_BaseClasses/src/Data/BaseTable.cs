@@ -139,9 +139,16 @@ namespace BaseClasses.Data
 
                 // A static Instance property or field declared on the type itself is tried first;
                 // the parameterless constructor is the fallback.
-                obj = t.InvokeMember("Instance", BindingFlags.Static |
-                                                BindingFlags.Public | BindingFlags.GetProperty |
-                                                BindingFlags.GetField | BindingFlags.DeclaredOnly , null, t, new object[] { });
+                obj = null;
+                try
+                {
+                    obj = t.InvokeMember("Instance", BindingFlags.Static |
+                                                    BindingFlags.Public | BindingFlags.GetProperty |
+                                                    BindingFlags.GetField | BindingFlags.DeclaredOnly , null, t, new object[] { });
+                }
+                catch (System.MissingMemberException)
+                {
+                }
 
                 if (!Information.IsNothing(obj))
                 {
