@@ -113,9 +113,8 @@ namespace BaseClasses.Data
             ColumnValue nativeValue = ConvertToNativeFormat(value);
             if ((!Information.IsNothing(nativeValue) && !nativeValue.IsNull))
             {
-                // Formats the original value, not the converted one, so this cast assumes the
-                // caller passed a byte array already.
-                string retValue = ToHexString((byte[])value.Value);
+                // Formats the converted value, which holds a byte array.
+                string retValue = ToHexString((byte[])nativeValue.Value);
                 return retValue;
             }
 
