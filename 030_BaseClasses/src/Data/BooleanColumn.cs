@@ -363,7 +363,7 @@ namespace BaseClasses.Data
 					{
 						// The database column is numeric.
 						// We ought to convert using a dbconverter object ideally.
-						return nativeValue.ToString();
+						return Convert.ToString(Convert.ChangeType(nativeValue.Value, this.DbDataSystemType), CultureInfo.InvariantCulture);
 					}
 					else
 					{
