@@ -404,6 +404,7 @@ namespace BaseClasses.Data.SqlProvider
 					// Without DISTINCT, the table's default sort columns are appended as
 					// tie-breakers so page boundaries stay stable.
 					OrderBy prevSortOrder = table.DefaultSort;
+					if (prevSortOrder != null)
 					foreach (OrderByItem clmn in prevSortOrder.Items)
 					{
 						if (workingSortOrder.GetColumn(clmn.Column) == null)
@@ -556,9 +557,9 @@ namespace BaseClasses.Data.SqlProvider
 
 					fromClause = RDbAdapterUtils.GenerateJoinedFromClause(fromClause, joinList, this.AdapterMetaData.AdapterType);
 
-					// Example: startIndex 20, count 10 gives 31 rows for the positive part and 20
+					// Example: startIndex 20, count 10 gives 30 rows for the positive part and 20
 					// for the negated part.
-					int topUpToNeededPage = (int)(nextPageIndex + count);
+					int topUpToNeededPage = (int)(nextPageIndex + count - 1);
 					int topOnePageBeforeNeededPage = (int)(nextPageIndex - 1);
 					// This isn't really paging. It gets all the records and calculates the total.
 					sqlRecords = CreateSumNonePagedQuery(selectClauseReq, selectClauseWork, selectStatClause, selectClauseNeg, fromClause, whereClause, orderByClause, subQueryAliasEnc, topUpToNeededPage, topOnePageBeforeNeededPage);
@@ -613,7 +614,7 @@ namespace BaseClasses.Data.SqlProvider
 				// Retrieve the selection results.
 				CommandBehavior defaultCommandBehavior = CommandBehavior.SingleResult | CommandBehavior.SequentialAccess;
 				// A single expected row lets the reader be opened with SingleRow.
-				if (count < 2)
+				if (count < 2 && !skipToStartIndex)
 				{
 					defaultCommandBehavior |= CommandBehavior.SingleRow;
 				}
@@ -1097,21 +1098,21 @@ namespace BaseClasses.Data.SqlProvider
 
 			string rows = "";
 
-			rows = string.Format("SELECT {0} {1} FROM {2} {3} {4} ", innerSelectClause, fromClause, innerWhere, innerOuterWhere);
+			rows = string.Format("SELECT {0} {1} FROM {2} {3} {4} ", "", innerSelectClause, fromClause, innerWhere, innerOuterWhere);
 			// Get all records up to our page.
 			partialInnerSql = "";
-			partialInnerSql = string.Format(SQLRecordValuesNonPagedQuery, topUpToNeededPage, rows, subQueryAlias);
-			partialInnerSql = string.Format("SELECT {0} {1} FROM ( {2} ) {3} {4} {5}", innerSelectStatClause, partialInnerSql, subQueryAlias, "", "");
+			partialInnerSql = string.Format(SQLRecordValuesNonPagedQuery, "", topUpToNeededPage, rows, subQueryAlias);
+			partialInnerSql = string.Format("SELECT {0} {1} FROM ( {2} ) {3} {4} {5}", "", innerSelectStatClause, partialInnerSql, subQueryAlias, "", "");
 
 			string partialInnerNegSql;
 
 			// Get all records up to one page earlier.
 			partialInnerNegSql = "";
-			partialInnerNegSql = string.Format(SQLRecordValuesNonPagedQuery, topOnePageBeforeNeededPage, rows, subQueryAlias);
-			partialInnerNegSql = string.Format("SELECT {0} {1} FROM ( {2} ) {3} {4} {5}", innerSelectStatClause, partialInnerNegSql, subQueryAlias, "", "");
+			partialInnerNegSql = string.Format(SQLRecordValuesNonPagedQuery, "", topOnePageBeforeNeededPage, rows, subQueryAlias);
+			partialInnerNegSql = string.Format("SELECT {0} {1} FROM ( {2} ) {3} {4} {5}", "", innerSelectStatClause, partialInnerNegSql, subQueryAlias, "", "");
 
 			
-			partialInnerNegSql = string.Format("SELECT {0} {1} FROM ( {2} ) {3} {4} {5}", innerNegativeClause, partialInnerNegSql, subQueryAlias, "", "");
+			partialInnerNegSql = string.Format("SELECT {0} {1} FROM ( {2} ) {3} {4} {5}", "", innerNegativeClause, partialInnerNegSql, subQueryAlias, "", "");
 
 			finalClause = "";
 			// UNION removes duplicate rows, so if both partial totals produce the same row only
