@@ -392,6 +392,7 @@ namespace BaseClasses.Data.SqlProvider
                 // row order is fixed. ORDER BY columns missing from the select are then added to
                 // the inner select.
                 OrderBy defaultOrder = table.DefaultSort;
+                if (defaultOrder != null)
                 foreach (OrderByItem order in defaultOrder.Items) {
                     if (orderBy.GetColumn(order.Column) == null) {
                         orderBy.AddColumn(order.Column, null, OrderByItem.OrderDir.Asc);
@@ -517,6 +518,9 @@ namespace BaseClasses.Data.SqlProvider
 
             if (retVal.Count > 1)
                 throw new ArgumentOutOfRangeException("The statistics function should not returm more than one record.");
+
+            if (retVal.Count == 0)
+                return new RecordValue(new ColumnValue[] { new ColumnValue(null) }, null);
 
             return (RecordValue)retVal[0];
         }
