@@ -1480,6 +1480,10 @@ namespace BaseClasses.Data.SqlProvider
             StringBuilder sbretVal = new StringBuilder(1000);
             foreach (SqlBuilderColumnOperation col in resolvedSelection.Items)
             {
+                if (!col.Column.IsValuesExportable(generationSql.Adapter.AdapterMetaData))
+                {
+                    continue;
+                }
                 if (sbretVal.Length > 0)
                 {
                     sbretVal.Append(System.Threading.Thread.CurrentThread.CurrentCulture.
@@ -1522,9 +1526,8 @@ namespace BaseClasses.Data.SqlProvider
             StringBuilder sbretVal = new StringBuilder(100);
             foreach (SqlBuilderColumnOperation col in resolvedSelection.Items)
             {
-                // Non-exportable columns are skipped both here and in the header builder's count?
-                // No: the title method does not skip them, so both methods must agree on which
-                // columns are kept for the headers to line up.
+                // Non-exportable columns are skipped both here and in the title method, and both
+                // methods must agree on which columns are kept for the headers to line up.
                 if (col.Column.IsValuesExportable(generationSql.Adapter.AdapterMetaData))
                 {
                     if (sbretVal.Length > 0)
