@@ -421,7 +421,7 @@ namespace BaseClasses.Data.SqlProvider
 				totalCount = reader.GetInt32(0);
 				
 				// For column lists the capacity will tend to be off so just make it the total count or the batch size whichever is smaller
-				System.Collections.ArrayList vArray = new System.Collections.ArrayList(Math.Min(batchsize, totalCount));
+				System.Collections.ArrayList vArray = new System.Collections.ArrayList(Math.Max(0, Math.Min(batchsize, totalCount)));
 
 				// if count <0 then this is not a batched request call, no reason to populate table count info
 				if (batchsize >= 1)
@@ -1230,7 +1230,7 @@ namespace BaseClasses.Data.SqlProvider
 			if ((sortOrder == null) || (sortOrder.Items.Length == 0))
 			{
 				// No order is specified, so use the default sort if any.
-				finalSortOrder = (OrderBy)table.DefaultSort.Clone();
+				finalSortOrder = (table.DefaultSort == null) ? null : (OrderBy)table.DefaultSort.Clone();
 				if ((finalSortOrder == null) || (finalSortOrder.Items.Length == 0))
 				{
                     // The default sort is not specified, so produce a default sort by
