@@ -72,7 +72,7 @@ namespace BaseClasses.Data
                     return new ColumnValue((object)s);
                 }
 
-                if ((!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("http://")) && (!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("https://")) && (!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("ftp://")))
+                if ((!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("http://")) && (!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("https://")) && (!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("ftp://")) && (!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("mailto:")) && (!s.ToLower(System.Globalization.CultureInfo.InvariantCulture).StartsWith("news:")))
                 {
                     // We only prepend the left string if the value is not nothing or ""
                     s = base.ParseValue("http://", format).ToString() + s;
