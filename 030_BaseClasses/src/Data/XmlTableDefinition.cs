@@ -29,10 +29,13 @@ namespace BaseClasses.Data
                 doc.LoadXml(definitionStr);
             }
 
-            // The root is looked up as "XMLDefinition", but when it is missing the element created
-            // is named by _TABLE_DEFINITION ("TableDefinition"), so a document built here is not
-            // found by this lookup when reloaded and would get a second root appended.
+            // The root is looked up as "XMLDefinition" and then by _TABLE_DEFINITION
+            // ("TableDefinition"), the name of the element created when neither is present.
             root = (XmlElement)doc.SelectSingleNode("./XMLDefinition");
+            if (root == null)
+            {
+                root = (XmlElement)doc.SelectSingleNode("./" + _TABLE_DEFINITION);
+            }
             if (root == null)
             {
                 root = doc.CreateElement(_TABLE_DEFINITION);
