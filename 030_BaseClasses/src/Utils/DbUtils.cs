@@ -30,9 +30,9 @@ namespace BaseClasses.Utils
 		{
 			try {
 				object objTransaction = SqlTransaction.GetExistingTransaction();
-				// Checks for DBNull, not null. Release(true) is skipped only when the value is
-				// DBNull.
-				if (!Microsoft.VisualBasic.Information.IsDBNull(objTransaction)) {
+				// Checks for null and DBNull. Release(true) is skipped when the value is either
+				// of them.
+				if (!Microsoft.VisualBasic.Information.IsNothing(objTransaction) && !Microsoft.VisualBasic.Information.IsDBNull(objTransaction)) {
 					((SqlTransaction)objTransaction).Release(true);
 					// Only clears the local variable. The shared transaction itself is not changed
 					// by this line.
