@@ -179,14 +179,17 @@ namespace BaseClasses.Utils
 			// Finds where the cell ends: either the next '\r' or the next separator, whichever
 			// comes first.
 			next = data.IndexOf("\r", start);
+			if (next < 0) {
+				next = data.Length;
+			}
 
 			int tempIndex = data.IndexOf(separatorChar, start);
 			if ((next > 0) && (next <= tempIndex)) {
 				tempIndex = next;
 			}
 
-			// With no separator after the cell, the cell runs to the '\r'. This needs a '\r' later
-			// in the data, and input from the file overload always has one.
+			// With no separator after the cell, the cell runs to the '\r', or to the end of the
+			// data when there is no later '\r'.
 			if (tempIndex < 0) {
 				nextData = data.Substring(start, next - start);
 				tempIndex = next;
@@ -229,7 +232,7 @@ namespace BaseClasses.Utils
 
 					// Moves the cursor near the end. With "\r\n" endings the following increment
 					// lands on the final '\r', which closes the row.
-					endIndex = data.Length - "\r\n".Length - 1;
+					endIndex = data.EndsWith("\r\n", StringComparison.Ordinal) ? data.Length - "\r\n".Length - 1 : data.Length - 1;
 					endQuote = true;
 				} else if (Strings.Asc(data[endIndex + 1]) == 34) {
 					nextData = nextData + data.Substring(start, endIndex - start + 1);
