@@ -368,8 +368,8 @@ namespace BaseClasses.Utils
       Encoding encoding = Encoding.UTF8;
       // Looks at up to 100 bytes from the start, and up to 500 bytes taken from the end for the
       // trailer, both decoded as UTF-8.
-      string header = new string(encoding.GetChars(bytes, 0, Math.Min(checked (bytes.Length - 1), 100)));
-      string trailer = new string(encoding.GetChars(bytes, Math.Max(checked (bytes.Length - 500), 0), Math.Min(checked (bytes.Length - 1), 500)));
+      string header = new string(encoding.GetChars(bytes, 0, Math.Max(Math.Min(checked (bytes.Length - 1), 100), 0)));
+      string trailer = new string(encoding.GetChars(bytes, Math.Max(checked (bytes.Length - 500), 0), Math.Max(Math.Min(checked (bytes.Length - 1), 500), 0)));
       if (header.StartsWith("%PDF"))
         return "pdf";
       if (header.StartsWith("GIF"))
@@ -420,9 +420,9 @@ namespace BaseClasses.Utils
       if (File.Exists(basePath) || !Directory.Exists(basePath))
         checked { --lastBaseIndex; }
       string result = null;
-      // When the kept base would hold one part or none, result stays null, and the path parts are
+      // When the kept base would hold no part, result stays null, and the path parts are
       // then appended after a leading backslash.
-      if (lastBaseIndex > 0)
+      if (lastBaseIndex >= 0)
       {
         int baseIndex = 0;
         checked
