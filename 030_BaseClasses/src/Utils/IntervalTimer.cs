@@ -76,9 +76,9 @@ namespace BaseClasses.Utils
       // move.
       if (!(timeSpan.TotalDays < 24.9))
         return timeSpan;
-      // A stop tick below the start tick means one wrap happened, so int.MaxValue is added back.
+      // A stop tick below the start tick means one wrap happened, so the full 2^32 tick range is added back.
       // The result is in milliseconds, and multiplying by 10000 gives TimeSpan ticks.
-      long elapsedMilliseconds = this._StartTickCount > this._StopTickCount ? checked (2147483647L + this._StopTickCount - this._StartTickCount) : checked (this._StopTickCount - this._StartTickCount);
+      long elapsedMilliseconds = this._StartTickCount > this._StopTickCount ? checked (4294967296L + this._StopTickCount - this._StartTickCount) : checked (this._StopTickCount - this._StartTickCount);
       return new TimeSpan(checked (elapsedMilliseconds * 10000L));
     }
   }
