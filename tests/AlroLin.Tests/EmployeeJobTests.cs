@@ -83,7 +83,7 @@ namespace AlroLin.Tests
             // The uploaded photo shows in the list and on the edit page.
             browser.Get(edit).Upload("Photography", "photo.gif", "GIF89a " + name, "SaveImageButton");
             Assert.StartsWith("GIF89a " + name, Photo(Search(browser, name + " Kaya")));
-            Assert.StartsWith("GIF89a " + name, Photo(browser.Get(edit)));
+            Assert.Equal("GIF89a " + name, Photo(browser.Get(edit)));
         }
 
         [Fact]

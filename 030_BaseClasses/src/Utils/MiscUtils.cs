@@ -739,9 +739,18 @@ namespace BaseClasses.Utils
                 throw new ArgumentNullException("f");
             }
 
-            byte[] bytes = new byte[f.ContentLength + 1];
+            byte[] bytes = new byte[f.ContentLength];
             Stream sr = f.InputStream;
-            sr.Read(bytes, 0, bytes.Length);
+            int totalRead = 0;
+            while (totalRead < bytes.Length)
+            {
+                int n = sr.Read(bytes, totalRead, bytes.Length - totalRead);
+                if (n <= 0)
+                {
+                    break;
+                }
+                totalRead += n;
+            }
             return bytes;
         }
 
@@ -1541,7 +1550,7 @@ namespace BaseClasses.Utils
             string folderName = "";
             string systemVersion; // this will give you the version of the .Net Framework
             systemVersion = System.Runtime.InteropServices.RuntimeEnvironment.GetSystemVersion();
-            if (systemVersion.IndexOf("v2") == -1)
+            if (systemVersion.StartsWith("v1"))
             {
                 folderName = "bin";
             }
@@ -1655,7 +1664,7 @@ namespace BaseClasses.Utils
             string systemVersion; // this will give you the version of the .Net Framework
 
             systemVersion = System.Runtime.InteropServices.RuntimeEnvironment.GetSystemVersion();
-            if (systemVersion.IndexOf("v2") == -1)
+            if (systemVersion.StartsWith("v1"))
             {
                 // this is ASP.NET v1
                 return ":";
