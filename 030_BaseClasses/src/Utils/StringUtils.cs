@@ -515,7 +515,7 @@ namespace BaseClasses.Utils
             }
 
             if ((format == null) || ((format.Trim() == ""))) {
-                if (Strings.Len(format) > 0) {
+                if (Strings.Len(value) > 0) {
                     try {
                         return BaseClasses.Data.NumberParser.ParseDouble(value, format);
                     }
