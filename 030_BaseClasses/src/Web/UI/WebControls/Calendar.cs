@@ -218,7 +218,7 @@ namespace BaseClasses.Web.UI.WebControls
 				renderButon = false;
 			}
 			// The year arithmetic and the year shown both follow the current culture's calendar.
-			var nextYear = System.Globalization.DateTimeFormatInfo.CurrentInfo.Calendar.AddYears(VisibleDate, numYears);
+			var nextYear = System.Globalization.DateTimeFormatInfo.CurrentInfo.Calendar.AddYears(VisibleDate == DateTime.MinValue ? TodaysDate : VisibleDate, numYears);
 			string btnText;
 			// Month formats label the button with the target year. CustomText uses PrevYearText or
 			// NextYearText.
