@@ -174,8 +174,8 @@ public class ViewPostItPage : BaseApplicationPage, IRequiresSessionState
       int popupWindowWidth, bool popupWindowScrollBar)
     {
       string html = @"<IMG src =""" +
-        "../Shared/ExportFieldValue.aspx?Table=" + tableName +
-        "&Field=" + columnName + "&Record=" + recordID +
+        HttpUtility.HtmlAttributeEncode("../Shared/ExportFieldValue.aspx?Table=" + tableName +
+        "&Field=" + columnName + "&Record=" + recordID) +
         @"""/>";
       return new object[]{title, html, persist, popupWindowWidth, popupWindowHeight,
         popupWindowScrollBar};

@@ -112,8 +112,8 @@ namespace AlroLin.UI
       String columnName, String title, Boolean persist, Int32 popupWindowHeight, 
       Int32 popupWindowWidth, bool popupWindowScrollBar)
     {
-      String value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName 
-        + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+      String value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) 
+        + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
       return new Object[] {title, value, persist, popupWindowWidth, popupWindowHeight, 
         popupWindowScrollBar};
     }

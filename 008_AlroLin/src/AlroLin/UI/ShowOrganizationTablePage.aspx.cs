@@ -94,7 +94,7 @@ public partial class ShowOrganizationTablePage
     public static object[] GetImage_Base(string tableName, string recordID, 
           string columnName, string title, bool persist, int popupWindowHeight, 
           int popupWindowWidth, bool popupWindowScrollBar) {
-      string columnValue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&" + "Record=" + recordID + "\"/>";
+      string columnValue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + System.Web.HttpUtility.UrlEncode(tableName) + "&Field=" + System.Web.HttpUtility.UrlEncode(columnName) + "&" + "Record=" + System.Web.HttpUtility.UrlEncode(recordID) + "\"/>";
       return new object[] {title, columnValue, persist, popupWindowWidth, 
           popupWindowHeight, popupWindowScrollBar};
     }

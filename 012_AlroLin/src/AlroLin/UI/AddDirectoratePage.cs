@@ -166,7 +166,7 @@ public class AddDirectoratePage : BaseApplicationPage
 		public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, 
 			bool popupWindowScrollBar)
 		{
-			string result = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+			string result = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
 
 			return new object[] { title, result, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar };
 		}

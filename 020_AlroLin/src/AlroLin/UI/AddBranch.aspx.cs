@@ -122,7 +122,7 @@ public class AddBranchPage : AlroLin.UI.BaseApplicationPage, System.Web.SessionS
 
 	public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
 	{
-		string tvalue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+		string tvalue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + System.Web.HttpUtility.UrlEncode(tableName) + "&Field=" + System.Web.HttpUtility.UrlEncode(columnName) + "&Record=" + System.Web.HttpUtility.UrlEncode(recordID) + "\"/>";
 		return (new object[] { title, tvalue, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar});
 	}
 	

@@ -83,7 +83,7 @@ public static object[] GetRecordFieldValue_Base(string tableName, string recordI
 
 public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
 {
-	string formattedFieldValue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+	string formattedFieldValue = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + System.Web.HttpUtility.UrlEncode(tableName) + "&Field=" + System.Web.HttpUtility.UrlEncode(columnName) + "&Record=" + System.Web.HttpUtility.UrlEncode(recordID) + "\"/>";
 	return new object[] { title, formattedFieldValue, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar };
 }
 

@@ -87,7 +87,7 @@ namespace AlroLin.UI
         string title, bool persist, int popupWindowHeight, int popupWindowWidth, 
         bool popupWindowScrollBar)
     {
-        string value="<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+        string value="<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
         return new object[] {title, value, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar};
     }
     [System.Web.Services.WebMethod]

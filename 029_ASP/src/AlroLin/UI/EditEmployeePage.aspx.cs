@@ -530,7 +530,7 @@ public partial class EditEmployeePage : BaseApplicationPage, System.Web.SessionS
 
 	public static Object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
 	{
-		string value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID + "\"/>";
+		string value = "<IMG src =\"../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID) + "\"/>";
 		Object[] retVal = { title, value, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar };
 		return retVal;
 	}
