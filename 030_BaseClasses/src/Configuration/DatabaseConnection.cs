@@ -326,7 +326,7 @@ namespace BaseClasses.Configuration
 				}
 				else if (Elements.ContainsKey(_elementTrustedConnection.ToLower(CultureInfo.InvariantCulture)))
 				{
-					if (GetProperty(_elementTrustedConnection).ToLower(CultureInfo.InvariantCulture) == "yes" | GetProperty(_elementTrustedConnection).ToLower(CultureInfo.InvariantCulture) == "sspi")
+					if (GetProperty(_elementTrustedConnection).ToLower(CultureInfo.InvariantCulture) == "yes" | GetProperty(_elementTrustedConnection).ToLower(CultureInfo.InvariantCulture) == "sspi" | GetProperty(_elementTrustedConnection).ToLower(CultureInfo.InvariantCulture) == "true")
 					{
 						return true;
 					}
