@@ -1686,7 +1686,7 @@ namespace BaseClasses.Utils
             string systemVersion; // this will give you the version of the .Net Framework
 
             systemVersion = System.Runtime.InteropServices.RuntimeEnvironment.GetSystemVersion();
-            if (systemVersion.IndexOf("v2") == -1)
+            if (systemVersion.StartsWith("v1"))
             {
                 // this is ASP.NET v1
                 return "";
