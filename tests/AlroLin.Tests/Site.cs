@@ -115,6 +115,12 @@ namespace AlroLin.Tests
             return PostForm(null, null, null, fieldsAndValues);
         }
 
+        /// <summary>Calls a page's script method (PageMethods.Name) with its arguments as JSON.</summary>
+        public Browser CallPageMethod(string path, string json)
+        {
+            return Send("POST", baseUrl + path, json, "application/json; charset=utf-8");
+        }
+
         /// <summary>Chooses a file for a file input and clicks a button, as a browser uploads it.</summary>
         public Browser Upload(string fileField, string fileName, string content, string buttonName)
         {

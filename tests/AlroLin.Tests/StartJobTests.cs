@@ -66,6 +66,22 @@ namespace AlroLin.Tests
         }
 
         [Fact]
+        public void PageMethodReadsARecordFieldOnlyForASignedInUser()
+        {
+            string path = "/Branch/ShowBranchTablePage.aspx/GetRecordFieldValue";
+            string call = "{\"tableName\":\"AlroLin.Business.UserTable, App_Code\",\"recordID\":\"ADMIN\",\"columnName\":\"FullName\",\"title\":\"\","
+                + "\"persist\":false,\"popupWindowHeight\":200,\"popupWindowWidth\":300,\"popupWindowScrollBar\":false}";
+
+            Browser anonymous = new Browser(site).CallPageMethod(path, call);
+            Assert.Equal(500, anonymous.Status);
+            Assert.DoesNotContain("Administrator", anonymous.Html);
+
+            Browser browser = new Browser(site).SignIn().CallPageMethod(path, call);
+            Assert.Equal(200, browser.Status);
+            Assert.Contains("Administrator", browser.Html);
+        }
+
+        [Fact]
         public void EveryScriptASignedInPageReferencesIsServed()
         {
             Browser browser = new Browser(site).SignIn();

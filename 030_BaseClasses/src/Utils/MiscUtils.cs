@@ -1838,6 +1838,11 @@ namespace BaseClasses.Utils
             BaseColumn field;
             ColumnValue data;
 
+            // The pages' GetRecordFieldValue methods hand on here without the page's sign-in check.
+            Hashtable loginInfo = HttpContext.Current == null || HttpContext.Current.Session == null ? null : HttpContext.Current.Session["LoginInfo"] as Hashtable;
+            if (loginInfo == null || string.IsNullOrEmpty(Conversions.ToString(loginInfo["UserId"])))
+                throw new UnauthorizedAccessException();
+
             PrimaryKeyTable t = (PrimaryKeyTable)BaseTable.CreateInstance(tableName);
             IRecord r = t.GetRecordData(recordID, false);
 
