@@ -235,6 +235,7 @@ public class BaseUserBranchTableControl : BaseApplicationTableControl
         }
 
         // Reset the flags
+        this.DeletedRecordIds = null;
         this.DataChanged = true;
         this.ResetData = true;
     }
