@@ -789,9 +789,15 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             epnitesCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_RevisionID", this.ID1.Text));
             epnitesCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_UserID", userId));
 
-            epnitesConnection.Open();
-            returnValue = (Int32)epnitesCommand.ExecuteScalar();
-            epnitesConnection.Close();
+            try
+            {
+                epnitesConnection.Open();
+                returnValue = (Int32)epnitesCommand.ExecuteScalar();
+            }
+            finally
+            {
+                epnitesConnection.Close();
+            }
 
             if (returnValue == 1)
             {
