@@ -721,9 +721,15 @@ public class RevisionRecordControl : BaseRevisionRecordControl
                 myCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_RevisionID", this.ID1.Text));
                 myCommand.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_UserID", strLoginUserName));
 
-                mySQLConnection.Open();
-                int iReturnValue = (int)myCommand.ExecuteScalar();
-                mySQLConnection.Close();
+                try
+                {
+                    mySQLConnection.Open();
+                    int iReturnValue = (int)myCommand.ExecuteScalar();
+                }
+                finally
+                {
+                    mySQLConnection.Close();
+                }
                 RevisionRecord revision;
                 try
                 {
