@@ -99,9 +99,10 @@ public class BasevDocumentListTableControlRow : AlroLin.UI.BaseApplicationRecord
         public virtual void LoadData()
         {
             
-            // This replaces any previous DataSource with a new, empty VDocumentListRecord. It does
-            // not read from the database here.
-            DataSource = new VDocumentListRecord();
+            // The table loads this row's record; a new, empty VDocumentListRecord is started only
+            // when none is bound. It does not read from the database here.
+            if(DataSource == null)
+                DataSource = new VDocumentListRecord();
           
         }
 
