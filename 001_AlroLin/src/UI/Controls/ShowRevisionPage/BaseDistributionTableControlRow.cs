@@ -68,12 +68,12 @@ public class BaseDistributionTableControlRow : BaseApplicationRecordControl
                 return;
             }
             
-            // The checksum is taken only when none is held yet. A value restored from view state
-            // is kept, so SaveData compares against the record as it was first shown, not as just
-            // reloaded.
+            // The checksum is taken when none is held yet or when the page is refreshed. A value
+            // restored from view state is otherwise kept, so SaveData compares against the record
+            // as it was shown.
             if(DataSource.GetCheckSumValue() != null)
             {
-                if(this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = DataSource.GetCheckSumValue().Value;
                 }
