@@ -164,7 +164,7 @@ namespace AlroLin.Business
       set {
         // Skips the write when the value is unchanged, so setting the same ID leaves the record's
         // stored value untouched.
-        if(this.ID == value)
+        if(this.IDSpecified && this.ID == value)
           return;
         ColumnValue cVal = new ColumnValue(value);
         this.SetValue(cVal, TableUtils.IDColumn);
@@ -185,7 +185,7 @@ namespace AlroLin.Business
       }
       set {
         // Same early return as ID: an equal value is not written again.
-        if(this.parentID == value)
+        if(this.parentIDSpecified && this.parentID == value)
           return;
         ColumnValue cVal = new ColumnValue(value);
         this.SetValue(cVal, TableUtils.parentIDColumn);
@@ -293,7 +293,7 @@ namespace AlroLin.Business
       }
       set {
         // An equal DateTime, compared to the tick, is not rewritten.
-        if(this.DocumentDate == value)
+        if(this.DocumentDateSpecified && this.DocumentDate == value)
           return;
         ColumnValue cVal = new ColumnValue(value);
         this.SetValue(cVal, TableUtils.DocumentDateColumn);
