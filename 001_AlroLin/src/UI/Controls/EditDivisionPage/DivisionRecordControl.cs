@@ -27,9 +27,9 @@ public class DivisionRecordControl : BaseDivisionRecordControl
         if(!this.Page.IsPageRefresh)
         {
            SaveData();
+           // Branches are saved with the division, and like it not again on a page refresh.
+           this.BranchTableControl.SaveData();
         }
-      // Branches are saved even on a page refresh, when the division itself is not.
-      this.BranchTableControl.SaveData();
       this.Page.CommitTransaction(sender);
       }
       catch (Exception ex)
@@ -37,8 +37,8 @@ public class DivisionRecordControl : BaseDivisionRecordControl
          this.Page.RollBackTransaction(sender);
          actionPerformed = false;
          this.Page.ErrorOnPage = true;
-         // Errors are rethrown instead of shown as an alert, so the page does not redirect.
-         throw ex;
+         // Errors are shown as an alert, and the page does not redirect.
+         BaseClasses.Utils.MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
       }
       finally
       {
