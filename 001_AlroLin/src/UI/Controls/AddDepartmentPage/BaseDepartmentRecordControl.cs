@@ -416,13 +416,13 @@ public class BaseDepartmentRecordControl : BaseApplicationRecordControl
         SaveData();
       this.Page.CommitTransaction(sender);
   
-    } catch (Exception) {
+    } catch (Exception ex) {
       // A failure rolls back, blocks the redirect and sets ErrorOnPage so PreRender keeps the
-      // input. The exception is rethrown after the finally block ends the transaction.
+      // input. The message is shown to the user as a script alert.
       this.Page.RollBackTransaction(sender);
       shouldRedirect = false;
       this.Page.ErrorOnPage = true;
-      throw;
+      BaseClasses.Utils.MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     } finally {
       DbUtils.EndTransaction();
     }
