@@ -316,12 +316,12 @@ namespace AlroLin.UI.Controls.EditDocumentTreePage {
         
         this.Page.CommitTransaction(sender);
       } catch (System.Exception ex) {
-        // ErrorOnPage stops PreRender from rebinding over the user's input. Rethrowing also skips
-        // the redirect.
+        // ErrorOnPage stops PreRender from rebinding over the user's input. The message is shown
+        // as an alert, without the redirect.
         this.Page.RollBackTransaction(sender);
         shouldRedirect = false;
         this.Page.ErrorOnPage = true;
-        throw ex;
+        BaseClasses.Utils.MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
       } finally {
         BaseClasses.Utils.DbUtils.EndTransaction();
       }
