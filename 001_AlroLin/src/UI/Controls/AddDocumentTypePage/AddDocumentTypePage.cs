@@ -338,12 +338,12 @@ namespace AlroLin.UI.Controls.AddDocumentTypePage
       }
       catch (Exception ex)
       {
-		// Rolls back and marks the page in error before rethrowing. The redirect below is then
-		// never reached.
+		// Rolls back, marks the page in error and shows the message as an alert. The redirect
+		// below is then skipped.
 		Page.RollBackTransaction(sender);
 		isValid = false;
 		this.Page.ErrorOnPage = true;
-        throw ex;
+        MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
       }
       finally
       {
