@@ -83,6 +83,7 @@ namespace AlroLin.UI.Controls.AddDocumentPageDM2
       // value makes Convert.ToInt32 throw here.
       this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
       this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+      this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
       // Clearing runs after the reads above, so the values already copied into properties survive
       // while the session copies are dropped.
