@@ -67,8 +67,8 @@ public class BaseApprovalTableControlRow : BaseApplicationRecordControl
             if (this.DataSource.GetCheckSumValue() != null)
             {
                 // The checksum is taken only while none is held. The value from the first bind
-                // survives rebinding and postbacks through view state, and SaveData compares it
-                // with the current database checksum.
+                // survives postbacks through view state until SaveData or the PreRender reload
+                // clears it, and SaveData compares it with the current database checksum.
                 if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
@@ -243,6 +243,7 @@ public class BaseApprovalTableControlRow : BaseApplicationRecordControl
 
             if (!this.Page.ErrorOnPage && (this.Page.IsPageRefresh || 
                 this.DataChanged == true || this.ResetData == true)) {
+                    this.CheckSum = "";
                     this.LoadData();
                     this.DataBind();
                 }
