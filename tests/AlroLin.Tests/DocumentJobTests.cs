@@ -100,7 +100,11 @@ namespace AlroLin.Tests
 
             browser.Click("DocumentRecordRowEditButton");
             Assert.Contains("/Document/EditDocumentPage.aspx?Document=", browser.Url);
-            browser.Click("SaveImageButton", "DocumentTitle", title + "v2");
+            string editUrl = browser.Url;
+            browser.Click("SaveImageButton", "DocumentTitle", title + "v2", "DateOfChange", "1/2/2020");
+            // The revision's date of change is kept, also when the document is saved again untouched.
+            Assert.Contains("value=\"01/02/2020\"", browser.Get(editUrl).Html);
+            Assert.Contains("value=\"01/02/2020\"", browser.Click("SaveImageButton").Get(editUrl).Html);
             browser.Get("/Document/MyDocumentList.aspx").Click("DocumentSearchButton$Button", "DocumentSearchArea", title);
             Assert.Contains(">" + title + "v2</td>", browser.Html);
 
