@@ -96,6 +96,10 @@ namespace AlroLin.Tests
             Assert.Contains("value=\"80\"", Regex.Match(browser.Html, roles, RegexOptions.Singleline).Value);
             browser.Click("AuthoritySaveButton1$Button", "RoleID1", "80");
             Assert.Contains("selected=\"selected\" value=\"80\"", Regex.Match(browser.Get(editUrl).Html, roles, RegexOptions.Singleline).Value);
+            // A role removed and granted again on the same page stays granted through a further save.
+            browser.Click("AuthorityDeleteButton1$Button", "AuthorityRecordRowSelection1", "on").Click("AuthoritySaveButton1$Button");
+            browser.Click("AuthorityAddButton1$Button").Click("AuthoritySaveButton1$Button", "RoleID1", "80").Click("AuthoritySaveButton1$Button");
+            Assert.Contains("selected=\"selected\" value=\"80\"", Regex.Match(browser.Get(editUrl).Html, roles, RegexOptions.Singleline).Value);
 
             browser.Get("/User/ShowUserTablePage.aspx").Get(editUrl).Click("SaveImageButton", "FullName", "After", "Telephone", "555-0100");
             Assert.EndsWith("/User/ShowUserTablePage.aspx", browser.Url);
