@@ -154,7 +154,7 @@ public class RevisionRecordControl : BaseRevisionRecordControl
   
     public override WhereClause CreateWhereClause_DocumentIDDropDownList()
     {  
-      string sessionCompanyId = this.Page.SystemUtils.GetUserID();
+      string sessionUserId = this.Page.SystemUtils.GetUserID();
       
       string whereClause = "[Document_].BranchID = -1";
       WhereClause wc = new WhereClause( whereClause );
