@@ -45,6 +45,7 @@ public class BaseUserBranchTableControl : BaseApplicationTableControl
 
       this.PageSize = Convert.ToInt32(GetFromSession(this,"Page_Size", "10"));
       this.PageIndex = Convert.ToInt32(GetFromSession(this,"Page_Index", "0"));
+      this.DeletedRecordIds = GetFromSession(this,"DeletedRecordIds", null);
 
       // This runs after the values are read; clearing first would lose them.
       ClearControlsFromSession();

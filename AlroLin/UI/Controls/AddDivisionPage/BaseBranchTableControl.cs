@@ -56,6 +56,7 @@ namespace AlroLin.UI.Controls.AddDivisionPage {
       // throws here.
       this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
       this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+      this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
 
       ClearControlsFromSession();

@@ -52,6 +52,7 @@ public class BaseDistributionTableControl : BaseApplicationTableControl
     // The defaults are 10 rows per page and the first page.
     this.PageSize = Convert.ToInt32(GetFromSession(this, "Page_Size", "10"));
     this.PageIndex = Convert.ToInt32(GetFromSession(this, "Page_Index", "0"));
+    this.DeletedRecordIds = GetFromSession(this, "DeletedRecordIds", null);
     // Session values carry state across one request only and are removed once read here. On
     // postback, LoadViewState runs after Init and overrides them.
     ClearControlsFromSession();

@@ -62,6 +62,7 @@ public class BaseUserBranchTableControl : BaseApplicationTableControl
     
     this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "20"));
     this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+    this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
     
     // The session entries are removed right after they are read, so they only affect the next load
     // of this control.

@@ -58,6 +58,7 @@ public class BaseDepartmentTableControl : BaseApplicationTableControl
                 // number makes Convert.ToInt32 throw.
                 this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "5"));
                 this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+                this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
                 // This will remove the values for the search/filter/sort/page controls stored in session.
                 this.ClearControlsFromSession();

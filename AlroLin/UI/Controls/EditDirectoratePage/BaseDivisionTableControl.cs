@@ -74,6 +74,7 @@ public class BaseDivisionTableControl : BaseApplicationTableControl
 
 		this.PageSize = Convert.ToInt32(GetFromSession(this, "Page_Size", "10"));
 		this.PageIndex = Convert.ToInt32(GetFromSession(this, "Page_Index", "0"));
+		this.DeletedRecordIds = GetFromSession(this, "DeletedRecordIds", null);
 
 
         // Removing the keys straight after reading them means saved session values apply only to

@@ -54,6 +54,7 @@ public class BaseBranchTableControl : BaseApplicationTableControl
             // Setup default pagination settings.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // Session values are read once and then removed, so they seed only the first load
             // after they were saved; later postbacks take these settings from view state.
             this.ClearControlsFromSession();

@@ -68,6 +68,7 @@ public class BaseDocumentRoleTableControl : BaseApplicationTableControl
             // stored text is not numeric.
             this.PageSize = System.Convert.ToInt32(GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = System.Convert.ToInt32(GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = GetFromSession(this, "DeletedRecordIds", null);
             this.ClearControlsFromSession();
         }
 

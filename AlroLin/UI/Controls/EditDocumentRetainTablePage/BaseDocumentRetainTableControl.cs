@@ -101,6 +101,7 @@ public class BaseDocumentRetainTableControl : BaseApplicationTableControl
         // session.
         this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "5"));
         this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+        this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
         
         // The session values are read once and then removed, so they only hand state over to this
         // single request.

@@ -83,6 +83,7 @@ public class BaseDocumentTypeTableControl : AlroLin.UI.BaseApplicationTableContr
             // value is not numeric.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // Session values carry state across one redirect only. They are removed as soon as
             // they have been read.
             ClearControlsFromSession();

@@ -79,6 +79,7 @@ public class BaseEmployeePPETableControl : BaseApplicationTableControl
             // not numeric makes Convert.ToInt32 throw here.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             
             
             // The values were read just above, so removing them now keeps a later visit from

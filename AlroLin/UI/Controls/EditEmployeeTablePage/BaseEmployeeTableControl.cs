@@ -492,6 +492,7 @@ namespace AlroLin.UI.Controls.EditEmployeeTablePage {
         // session values are cleared right after use, so they only carry over one page transfer.
         this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "5"));
         this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+        this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
         this.ClearControlsFromSession();
       }
 

@@ -69,6 +69,7 @@ public class BaseTrainingEventTraineeTableControl : BaseApplicationTableControl
         // "0" apply when nothing was saved.
         this.PageSize = System.Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
         this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+        this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
         // Clearing after the read stops stale state from a former transfer being reapplied on
         // later requests.

@@ -50,6 +50,7 @@ public class BaseDirectorateTableControl : BaseApplicationTableControl
             // Defaults are 10 rows per page, starting at page index 0.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             this.ClearControlsFromSession();
 
         }

@@ -68,6 +68,7 @@ public class BaseProjectMilestoneTableControl : BaseApplicationTableControl
             // Default values are 10 rows per page, starting at page index 0.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // This must follow the reads above, because it removes the keys they just used.
             this.ClearControlsFromSession();
         }

@@ -55,6 +55,7 @@ public class BaseProjectTableControl : BaseApplicationTableControl
     // page index 0.
     this.PageSize = System.Convert.ToInt32(this.GetFromSession(this, "Page_Size", "5"));
     this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+    this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
     // Clearing here means the session only carries state from the previous page to this load.
     // Later postbacks rely on view state.
     this.ClearControlsFromSession();

@@ -62,6 +62,7 @@ public class BaseRecruitingJobQualificationTableControl : BaseApplicationTableCo
                 // to the first load after they were saved.
                 this.PageSize= Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
                 this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+                this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
                 
                 this.ClearControlsFromSession();
 

@@ -73,6 +73,7 @@ public class BaseTORVOTRAJobHazardAnalysisTableControl : BaseApplicationTableCon
             // Session values are strings, so the defaults are also strings ("10" rows, page "0").
             // A non-numeric stored value would throw here.
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this,"Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this,"DeletedRecordIds", null);
             
             // Clears session after reading it so that stale sort or paging values do not leak into
             // a later visit to this page.

@@ -64,6 +64,7 @@ public class BaseTrainingJobTrainingRequirementsTableControl : BaseApplicationTa
 
             this.PageSize = Convert.ToInt32(GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = GetFromSession(this, "DeletedRecordIds", null);
 
             // Prevents stale sort, paging or deletion state from being restored on a later visit.
             this.ClearControlsFromSession();

@@ -97,6 +97,7 @@ public class BaseRecruitingJobTableControl : BaseApplicationTableControl
     // exist.
     PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "5"));
     PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0")); 
+    DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
     // The values above are read before this call removes them, so each session entry serves one
     // load only and is present again only after SaveControlsToSession writes it.

@@ -89,6 +89,7 @@ public class BaseApprovalTableControl : BaseApplicationTableControl
             // Defaults are page size 10 and the first page, used when no value is in session.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
             this.ClearControlsFromSession();
         }

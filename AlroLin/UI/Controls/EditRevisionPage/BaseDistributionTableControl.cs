@@ -66,6 +66,7 @@ public class BaseDistributionTableControl : BaseApplicationTableControl
             // Defaults are page size 10 and first page when nothing was saved to session.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             this.ClearControlsFromSession();
         }
 

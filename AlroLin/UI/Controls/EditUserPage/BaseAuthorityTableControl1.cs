@@ -82,6 +82,7 @@ namespace AlroLin.UI.Controls.EditUserPage
 			// only to the first Init after they were saved.
 			this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
 			this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+			this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 			ClearControlsFromSession();
 		}
 

@@ -66,6 +66,7 @@ public class BaseUserBranchTableControl : BaseApplicationTableControl
         // Defaults of 10 rows per page and the first page apply when the session holds no values.
         this.PageSize = Convert.ToInt32(GetFromSession(this, "Page_Size", "10"));
         this.PageIndex = Convert.ToInt32(GetFromSession(this, "Page_Index", "0"));
+        this.DeletedRecordIds = GetFromSession(this, "DeletedRecordIds", null);
       
         // Session state restored above is used once and then removed, so it applies only to the
         // first load after returning to this page.

@@ -65,6 +65,7 @@ public class BaseUserTableControl : BaseApplicationTableControl
             // Defaults are 5 rows per page, starting at the first page.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "5"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // Session values are used once, when coming back from another page, and then removed
             // so later visits start fresh.
             this.ClearControlsFromSession();

@@ -74,6 +74,7 @@ public class BaseDocumentTableControl : BaseApplicationTableControl
             // When the session holds nothing, the list starts on the first page with 13 rows per
             // page.
             this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // Session values are used once. Everything restored from session must be read above
             // this call, because it removes the filter, sort and paging entries.
             this.ClearControlsFromSession();

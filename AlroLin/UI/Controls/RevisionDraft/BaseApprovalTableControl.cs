@@ -89,6 +89,7 @@ public class BaseApprovalTableControl : BaseApplicationTableControl
 		            // them later in LoadViewState.
 		            this.PageSize = System.Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
         
           // Clear the data from the session.
           this.ClearControlsFromSession();

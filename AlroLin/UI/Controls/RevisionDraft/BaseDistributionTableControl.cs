@@ -75,6 +75,7 @@ public class BaseDistributionTableControl : AlroLin.UI.BaseApplicationTableContr
     // them on a postback.
     this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
     this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+    this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
     this.ClearControlsFromSession();
   }

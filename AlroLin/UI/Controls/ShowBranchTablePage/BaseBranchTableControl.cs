@@ -83,6 +83,7 @@ public class BaseBranchTableControl : BaseApplicationTableControl
             // page index, size and sort order.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "20"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // Clearing must come after the reads above. Moving it earlier would discard the saved
             // search text, sort order and paging before they are restored.
             this.ClearControlsFromSession();

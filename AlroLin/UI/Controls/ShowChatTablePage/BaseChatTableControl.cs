@@ -115,6 +115,7 @@ public class BaseChatTableControl : BaseApplicationTableControl
     // When nothing was saved, the defaults are a page size of 10 and the first page.
     this.PageSize = System.Convert.ToInt32(GetFromSession(this, "Page_Size", "10"));
     this.PageIndex = System.Convert.ToInt32(GetFromSession(this, "Page_Index", "0"));
+    this.DeletedRecordIds = GetFromSession(this, "DeletedRecordIds", null);
     
     // Saved values are read once and then removed from the session, so they are restored only on
     // the first request after coming back.

@@ -87,6 +87,7 @@ public class BaseDepartmentTableControl
                   // When nothing is stored, the defaults are a page size of 20 and the first page.
                   this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "20"));
                   this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+                  this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
                   // The stored values are consumed once and then removed. They are only written
                   // back when a redirect sets ShouldSaveControlsToSession, so they survive one

@@ -929,6 +929,7 @@ public class BaseDirectorateTableControl : BaseApplicationTableControl
       
         this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
         this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+        this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
       // Session values are read only once and then removed, so they carry state across a single
       // redirect and do not persist after it.

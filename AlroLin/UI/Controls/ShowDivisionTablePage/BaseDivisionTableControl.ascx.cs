@@ -82,6 +82,7 @@ public class BaseDivisionTableControl : BaseApplicationTableControl
             // throw.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
             // Session values are consumed once: read above, then cleared, so they apply only to
             // the first request after a redirect.

@@ -62,6 +62,7 @@ public class BaseDocumentFrequencyTableControl : BaseApplicationTableControl
                 // first page.
                 this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
                 this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+                this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
                 
                 // Session values are read once and then cleared, so they only carry state across a
                 // single redirect away and back.

@@ -53,6 +53,7 @@ public class BaseDocumentRetainTableControl : BaseApplicationTableControl
             // non-numeric stored value makes Convert.ToInt32 throw.
             this.PageSize = System.Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // The session copies are removed once read, so they are used a single time and later
             // visits start from defaults.
             this.ClearControlsFromSession();

@@ -67,6 +67,7 @@ namespace AlroLin.UI.Controls.ShowDocumentTreeTablePage {
           // Setup the pagination state.
           this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "13"));
           this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+          this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
           // Session state is read once and then cleared, so it only restores the page after a
           // redirect. Later postbacks take these values from view state instead.

@@ -346,6 +346,7 @@ namespace AlroLin.UI.Controls.ShowDocumentTypeTablePage {
         }
       this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
       this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+      this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
       // Session values are consumed once. They are cleared right after being read, so they only
       // carry the state saved by the last navigation away.
       ClearControlsFromSession();

@@ -129,6 +129,7 @@ public class BaseEmployeeTableControl : BaseApplicationTableControl
           // throws if the stored string is not numeric.
           this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
           this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+          this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
           // Session keys are cleared right after being read, so a restored state applies to one
           // return visit only. This must stay after every GetFromSession call in this method.
           this.ClearControlsFromSession();

@@ -55,6 +55,7 @@ public class BaseOrganizationTableControl : BaseApplicationTableControl
             // The defaults are 10 rows per page and the first page when nothing was saved.
             this.PageSize = System.Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = System.Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
             // Session values are removed once they have been read, so they apply to this first
             // load only. SaveControlsToSession writes them again before a redirect.

@@ -143,6 +143,7 @@ using AlroLin.Data;
 			// If nothing is in session, the defaults are a page size of 10 and the first page.
 			this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
 			this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+			this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 			// Session values are cleared right after they are read, so they only carry over for
 			// one return to this page.
 			this.ClearControlsFromSession();

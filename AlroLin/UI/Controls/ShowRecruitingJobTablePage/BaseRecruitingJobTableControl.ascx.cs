@@ -118,6 +118,7 @@ protected virtual void Control_Init(object sender, System.EventArgs e)
             // A non-numeric stored value makes Convert throw during Init.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "25"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             // Stored values are used once. They are removed straight after being read, so a later
             // visit starts fresh unless they are saved again.
             this.ClearControlsFromSession();

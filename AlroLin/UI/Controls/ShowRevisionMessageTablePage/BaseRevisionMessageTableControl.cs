@@ -70,6 +70,7 @@ public class BaseRevisionMessageTableControl : BaseApplicationTableControl
             // index 0. A non-numeric stored value makes Convert.ToInt32 throw here.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
             
             // Session values are consumed once: they are cleared right after they are read so a
             // later visit does not reuse stale state.

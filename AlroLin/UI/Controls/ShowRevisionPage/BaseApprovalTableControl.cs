@@ -76,6 +76,7 @@ public class BaseApprovalTableControl : BaseApplicationTableControl
             // non-numeric session value would throw here.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
     
             // Clearing right after reading means a later page load starts from the defaults unless
             // SaveControlsToSession stores the state again.

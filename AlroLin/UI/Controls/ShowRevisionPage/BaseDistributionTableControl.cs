@@ -65,6 +65,7 @@ public class BaseDistributionTableControl : BaseApplicationTableControl
             // value that is not a number makes Convert.ToInt32 throw during Init.
             this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
             this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+            this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
             // Session is cleared after reading so a later visit to the page does not reuse stale
             // paging or deferred-delete state.

@@ -60,6 +60,7 @@ using AlroLin.UI;
       // overrides them on postback.
       this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "10"));
       this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+      this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
 
       this.ClearControlsFromSession();
     }

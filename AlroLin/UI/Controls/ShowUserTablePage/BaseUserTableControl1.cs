@@ -83,6 +83,7 @@ public class BaseUserTableControl1 : BaseApplicationTableControl
         this.PageSize = Convert.ToInt32(this.GetFromSession(this, "Page_Size", "20"));
 
         this.PageIndex = Convert.ToInt32(this.GetFromSession(this, "Page_Index", "0"));
+        this.DeletedRecordIds = this.GetFromSession(this, "DeletedRecordIds", null);
         this.ClearControlsFromSession();
     }
 
