@@ -56,11 +56,16 @@ public void LoadData()
         
 
         
-            conn.Open();
+            try
+            {
+                conn.Open();
 
-            result = cmd.ExecuteScalar().ToString();
-
-            conn.Close();
+                result = cmd.ExecuteScalar().ToString();
+            }
+            finally
+            {
+                conn.Close();
+            }
 
 
 

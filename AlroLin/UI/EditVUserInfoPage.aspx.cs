@@ -124,10 +124,16 @@ namespace AlroLin.UI
 
 
 
-        connection2.Open();
-        String Documentlibraryurl = command2.ExecuteScalar().ToString();
-
-        connection2.Close();
+        String Documentlibraryurl;
+        try
+        {
+            connection2.Open();
+            Documentlibraryurl = command2.ExecuteScalar().ToString();
+        }
+        finally
+        {
+            connection2.Close();
+        }
         this.HTMLText.Text = Documentlibraryurl;
 
         SqlCommand command1 = new SqlCommand();        
@@ -139,10 +145,15 @@ namespace AlroLin.UI
         command1.Parameters.Add(new SqlParameter("@p_IPAddress", Request.ServerVariables["HTTP_X_FORWARDED_FOR"] ?? Request.ServerVariables["REMOTE_ADDR"]));
               
                                
-        connection2.Open();
-        int rowInserted= (int)command1.ExecuteScalar();
-                             
-        connection2.Close();
+        try
+        {
+            connection2.Open();
+            int rowInserted= (int)command1.ExecuteScalar();
+        }
+        finally
+        {
+            connection2.Close();
+        }
      
 
 

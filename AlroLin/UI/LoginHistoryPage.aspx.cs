@@ -58,9 +58,13 @@ namespace AlroLin.UI {
             dcmd.CommandType = CommandType.StoredProcedure;
             dcmd.Connection = conn;
             dcmd.Parameters.Add(new SqlParameter("@p_UserID", userID));
-            conn.Open();
-            retstr = dcmd.ExecuteScalar().ToString();
-            conn.Close();
+            try {
+                conn.Open();
+                retstr = dcmd.ExecuteScalar().ToString();
+            }
+            finally {
+                conn.Close();
+            }
 
             this.HTMLText.Text = retstr;
         }

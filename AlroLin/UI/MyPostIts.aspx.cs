@@ -71,9 +71,15 @@ public class MyPostIts : BaseApplicationPage, IRequiresSessionState
         SQLcom.Connection = SQLConn1;
         SQLcom.Parameters.Add(new SqlParameter("@p_UserID",iduser));
 				
-				SQLConn1.Open();
-				str= SQLcom.ExecuteScalar().ToString(); 
-				SQLConn1.Close();
+				try
+				{
+					SQLConn1.Open();
+					str= SQLcom.ExecuteScalar().ToString(); 
+				}
+				finally
+				{
+					SQLConn1.Close();
+				}
 				
 
 				this.HTMLText.Text = str;

@@ -123,10 +123,15 @@ public partial class OrganizationProfilePage
         command1.Parameters.Add(new SqlParameter("@p_UserID", organizationID));
               
                                
-        connection1.Open();
-        Documentlibraryurl = command1.ExecuteScalar().ToString();
-                             
-        connection1.Close();
+        try
+        {
+            connection1.Open();
+            Documentlibraryurl = command1.ExecuteScalar().ToString();
+        }
+        finally
+        {
+            connection1.Close();
+        }
         this.HTMLText.Text = Documentlibraryurl;
      
 

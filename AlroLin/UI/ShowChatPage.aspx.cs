@@ -60,9 +60,15 @@ namespace AlroLin.UI
 
       cmd.Parameters.Add(new System.Data.SqlClient.SqlParameter("@p_UserID", m_UserID));  
 
-      conn.Open();
-      myResult = cmd.ExecuteScalar().ToString();
-      conn.Close();
+      try
+      {
+        conn.Open();
+        myResult = cmd.ExecuteScalar().ToString();
+      }
+      finally
+      {
+        conn.Close();
+      }
 
       //change HTML from Literal text
       HTMLText.Text = myResult;

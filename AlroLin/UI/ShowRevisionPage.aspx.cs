@@ -130,9 +130,15 @@ public class ShowRevisionPage
 				command.Parameters.Add(new SqlParameter("@RevisionID", Page.Request.QueryString["Revision"]));
 				command.CommandType = CommandType.Text;
 				command.Connection = connection;
-				connection.Open();
-				authorName = command.ExecuteScalar().ToString();
-				connection.Close();
+				try
+				{
+					connection.Open();
+					authorName = command.ExecuteScalar().ToString();
+				}
+				finally
+				{
+					connection.Close();
+				}
 				if (userID == authorName)
                 {
 					if (Request.UrlReferrer != null)

@@ -55,10 +55,16 @@ public partial class Tree
 		// Add the parameters for the SelectCommand.
 		command.Parameters.Add(new SqlParameter("@p_UserID", currentUserId));
 		// Open the connection.
-		sqlConnection.Open();
-		// read record
-		StrGet=command.ExecuteScalar().ToString();
-		sqlConnection.Close();
+		try
+		{
+			sqlConnection.Open();
+			// read record
+			StrGet=command.ExecuteScalar().ToString();
+		}
+		finally
+		{
+			sqlConnection.Close();
+		}
 		HTMLText.Text=StrGet;
 	}
 

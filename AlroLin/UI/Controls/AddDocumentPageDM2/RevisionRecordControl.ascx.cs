@@ -45,14 +45,21 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             String keyVal = this.Page.Request.QueryString["Document"];
             String conString = WebConfigurationManager.AppSettings["DatabaseDocument1"];
             SqlConnection connection = new SqlConnection(conString);
-            connection.Open();
+            String keyVal1;
+            try
+            {
+                connection.Open();
 
-            SqlCommand selectCommand = new SqlCommand("Select CAST(ID AS Varchar(10)) From Revision Where DocumentID = @DocumentID", connection);
-            selectCommand.Parameters.AddWithValue("@DocumentID", (object)keyVal ?? DBNull.Value);
-            // ExecuteScalar returns null when no revision exists, and Convert.ToString turns that
-            // into an empty string, which the check below reports as a missing URL parameter.
-            String keyVal1 = Convert.ToString(selectCommand.ExecuteScalar());
-            connection.Close();
+                SqlCommand selectCommand = new SqlCommand("Select CAST(ID AS Varchar(10)) From Revision Where DocumentID = @DocumentID", connection);
+                selectCommand.Parameters.AddWithValue("@DocumentID", (object)keyVal ?? DBNull.Value);
+                // ExecuteScalar returns null when no revision exists, and Convert.ToString turns that
+                // into an empty string, which the check below reports as a missing URL parameter.
+                keyVal1 = Convert.ToString(selectCommand.ExecuteScalar());
+            }
+            finally
+            {
+                connection.Close();
+            }
 
             if (keyVal1 == null || keyVal1.Length == 0)
             {
@@ -133,14 +140,21 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             {
                 string conString = WebConfigurationManager.AppSettings["DatabaseDocument1"];
                 SqlConnection connection = new SqlConnection(conString);
-                connection.Open();
+                String categoryID;
+                try
+                {
+                    connection.Open();
 
-                SqlCommand selectCommand = new SqlCommand("SELECT dbo.[Document].CategoryID FROM dbo.[Document] INNER JOIN  dbo.Revision ON dbo.[Document].ID = dbo.Revision.DocumentID WHERE dbo.Revision.ID = @RevisionID", connection);
-                selectCommand.Parameters.AddWithValue("@RevisionID", destinationPage);
-                // The category is looked up after the transaction has ended, from the saved
-                // revision's document.
-                String categoryID = selectCommand.ExecuteScalar().ToString();
-                connection.Close();
+                    SqlCommand selectCommand = new SqlCommand("SELECT dbo.[Document].CategoryID FROM dbo.[Document] INNER JOIN  dbo.Revision ON dbo.[Document].ID = dbo.Revision.DocumentID WHERE dbo.Revision.ID = @RevisionID", connection);
+                    selectCommand.Parameters.AddWithValue("@RevisionID", destinationPage);
+                    // The category is looked up after the transaction has ended, from the saved
+                    // revision's document.
+                    categoryID = selectCommand.ExecuteScalar().ToString();
+                }
+                finally
+                {
+                    connection.Close();
+                }
 
                 url = "../VDocumentList/ShowVDocumentListInCategoryTablePage.aspx" + "?Category=" + categoryID;
 
