@@ -54,7 +54,10 @@ namespace AlroLin.UI.Controls.EditRevisionFileUploadPage
 				int Len = f.PostedFile.ContentLength;
 				Stream StreamObject = f.PostedFile.InputStream;
 				byte[] FileData = new byte[Len];
-				StreamObject.Read(FileData, 0, Len);
+				int offset = 0;
+				int read;
+				while (offset < Len && (read = StreamObject.Read(FileData, offset, Len - offset)) > 0)
+					offset += read;
 
 				try
 				{

@@ -655,7 +655,10 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             System.IO.Stream fileStream = inputFile.PostedFile.InputStream;
 
             byte[] fileData = new byte[fileSize];
-            fileStream.Read(fileData, 0, fileSize);
+            int offset = 0;
+            int read;
+            while (offset < fileSize && (read = fileStream.Read(fileData, offset, fileSize - offset)) > 0)
+                offset += read;
 
             try
             {
