@@ -137,7 +137,7 @@ public class MyDocumentList : BaseApplicationPage, IRequiresSessionState
         public static object[] GetImage_Base(string tableName, string recordID, string columnName, string title, bool persist, 
             int popupWindowHeight, int popupWindowWidth, bool popupWindowScrollBar)
         {
-            string imageUrl = "../Shared/ExportFieldValue.aspx?Table=" + tableName + "&Field=" + columnName + "&Record=" + recordID;
+            string imageUrl = "../Shared/ExportFieldValue.aspx?Table=" + HttpUtility.UrlEncode(tableName) + "&Field=" + HttpUtility.UrlEncode(columnName) + "&Record=" + HttpUtility.UrlEncode(recordID);
             string imageTag = "<IMG src =\"" + HttpUtility.HtmlAttributeEncode(imageUrl) + "\"/>";
             return (new object[] {title, imageTag, persist, popupWindowWidth, popupWindowHeight, popupWindowScrollBar});
         }
