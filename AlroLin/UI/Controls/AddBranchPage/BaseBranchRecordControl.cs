@@ -82,11 +82,11 @@ public class BaseBranchRecordControl : BaseApplicationRecordControl
 				return;
 			}
 				
-			// The checksum is taken only while it is still blank, so it keeps the value from when
-			// the user first saw the record. SaveData compares against it.
+			// The checksum is taken while it is still blank or when the page is refreshed, so it keeps
+			// the value from when the user last loaded the record. SaveData compares against it.
 			if (this.DataSource.GetCheckSumValue() != null)
 			{
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				{
 					this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 				}

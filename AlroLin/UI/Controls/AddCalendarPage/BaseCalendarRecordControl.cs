@@ -101,10 +101,10 @@ public class BaseCalendarRecordControl : BaseApplicationRecordControl
           // Make sure the record has the correct check-sum.
           if (this.DataSource.GetCheckSumValue() != null)
           {
-            // The checksum is captured only while empty, so it keeps the state the user started
-            // editing from. Overwriting it on every bind would make SaveData compare fresh data
-            // with fresh data and miss other users' changes.
-            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+            // The checksum is captured while empty or when the page is refreshed, so it keeps the state
+            // the user started editing from. Overwriting it on every bind would make SaveData compare
+            // fresh data with fresh data and miss other users' changes.
+            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
             {
               this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

@@ -98,11 +98,11 @@ public class BaseDepartmentRecordControl : BaseApplicationRecordControl
          // was changed by another user before this record would get updated.
          if (this.DataSource.GetCheckSumValue() != null)
          {
-            // Only the first checksum is kept. On postback the value restored from view state must
-            // survive this bind, or SaveData would compare the record with itself and never detect
-            // another user's change. SaveData clears it so the rebind after a save picks up the
-            // new one.
-            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+            // Only the first checksum is kept, unless the page is refreshed. On postback the value
+            // restored from view state must survive this bind, or SaveData would compare the record
+            // with itself and never detect another user's change. SaveData clears it so the rebind
+            // after a save picks up the new one.
+            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
          }

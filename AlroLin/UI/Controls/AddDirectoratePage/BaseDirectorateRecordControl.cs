@@ -81,11 +81,11 @@ public class BaseDirectorateRecordControl : BaseApplicationRecordControl
       return;
     }
 
-    // The checksum is captured only while empty, so the value from the first load survives
-    // postbacks and SaveData can compare against it.
+    // The checksum is captured while empty or when the page is refreshed, so the value from that
+    // load survives postbacks and SaveData can compare against it.
     if (this.DataSource.GetCheckSumValue() != null)
     {
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
       {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }

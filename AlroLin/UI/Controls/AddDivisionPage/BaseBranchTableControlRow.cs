@@ -58,12 +58,12 @@ public class BaseBranchTableControlRow : AlroLin.UI.BaseApplicationRecordControl
 		if (this.DataSource == null)
 			return;
 
-		// The checksum is taken only when none is held yet. On a postback it keeps the value
-		// restored from view state, which is the record as the user first saw it. That lets
-		// SaveData detect edits made by another user in between.
+		// The checksum is taken when none is held yet or when the page is refreshed. On a postback it
+		// otherwise keeps the value restored from view state, which is the record as the user saw it.
+		// That lets SaveData detect edits made by another user in between.
 		if (this.DataSource.GetCheckSumValue() != null)
 		{
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 		}
 

@@ -85,12 +85,12 @@ public class BaseDivisionRecordControl : AlroLin.UI.BaseApplicationRecordControl
 
 			//	Set the checksum value
 			{
-			// The checksum is taken only when none is held. A value restored from view state
-			// therefore survives rebinds and still reflects the record as first loaded.
+			// The checksum is taken when none is held or when the page is refreshed. A value restored from
+			// view state otherwise survives rebinds and still reflects the record as loaded.
 			BaseClasses.Data.CheckSumValue c = DataSource.GetCheckSumValue();
 			if (c != null)
 			{
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				{
 					this.CheckSum = c.Value;
 				}

@@ -83,12 +83,12 @@ namespace AlroLin.UI.Controls.AddDocumentPage
             if (this.DataSource == null)
                 return;
 
-            // The checksum is taken only when none is held yet. The value from the first bind
-            // survives postbacks through ViewState, so SaveData compares against what the user
+            // The checksum is taken when none is held yet or when the page is refreshed. The value from
+            // that bind survives postbacks through ViewState, so SaveData compares against what the user
             // actually saw, not against a fresh read.
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
         

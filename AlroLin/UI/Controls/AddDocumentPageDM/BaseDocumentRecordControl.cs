@@ -88,12 +88,12 @@ public class BaseDocumentRecordControl : BaseApplicationRecordControl
       return;
     }
 
-    // A checksum is captured only when none is held yet. Later rebinds therefore keep the value
-    // from the first bind, and SaveData compares against that value.
+    // A checksum is captured when none is held yet or when the page is refreshed. Later rebinds
+    // otherwise keep the value from that bind, and SaveData compares against that value.
     if (this.DataSource.GetCheckSumValue() != null)
     {
       // Save the checksum value to this control
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
       {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }

@@ -66,10 +66,10 @@ public class BaseApprovalTableControlRow : BaseApplicationRecordControl
 
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is taken only while none is held. The value from the first bind
-                // survives postbacks through view state until SaveData or the PreRender reload
+                // The checksum is taken while none is held or when the page is refreshed. The value from that
+                // bind survives postbacks through view state until SaveData or the PreRender reload
                 // clears it, and SaveData compares it with the current database checksum.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

@@ -67,9 +67,9 @@ public class BaseDistributionTableControlRow : BaseApplicationRecordControl
     }
     if (this.DataSource.GetCheckSumValue() != null)
     {
-      // Only fill an empty CheckSum. This way the value from the first bind survives later
-      // re-binds until SaveData or the PreRender reload clears it.
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+      // Only fill an empty CheckSum, or refill it when the page is refreshed. This way the value from
+      // that bind survives later re-binds until SaveData or the PreRender reload clears it.
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
       {
         // Save the checksum in a ViewState variable
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;

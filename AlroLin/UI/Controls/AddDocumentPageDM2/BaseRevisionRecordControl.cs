@@ -83,7 +83,7 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
       // Load the CheckSum in case the record is modified by another user while
       // this user is making changes to the record. This checksum will be reloaded
       // when the record is saved again.
-      if ((CheckSum == null || CheckSum.Trim().Length == 0))
+      if ((CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh))
       {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }

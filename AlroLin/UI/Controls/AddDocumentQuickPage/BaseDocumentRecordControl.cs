@@ -85,9 +85,9 @@ public class BaseDocumentRecordControl : BaseApplicationRecordControl
     }
 
     if (this.DataSource.GetCheckSumValue() != null) {
-      // Only the first bind sets the checksum. Later binds keep the original value so SaveData can
-      // detect changes made by others in between.
-      if (this.CheckSum == null || this.CheckSum.Trim().Length==0) {
+      // Only the first bind, or one after a page refresh, sets the checksum. Later binds keep that
+      // value so SaveData can detect changes made by others in between.
+      if (this.CheckSum == null || this.CheckSum.Trim().Length==0 || this.Page.IsPageRefresh) {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
     }

@@ -85,12 +85,12 @@ public class BaseDocumentRetainRecordControl : AlroLin.UI.BaseApplicationRecordC
 
 			//	Set the checksum value
 			{
-			// The checksum is taken only when none is held, so it keeps reflecting the record as
-			// first loaded across rebinds.
+			// The checksum is taken when none is held or when the page is refreshed, so it keeps
+			// reflecting the record as loaded across rebinds.
 			BaseClasses.Data.CheckSumValue c = DataSource.GetCheckSumValue();
 			if (c != null)
 			{
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				{
 					this.CheckSum = c.Value;
 				}

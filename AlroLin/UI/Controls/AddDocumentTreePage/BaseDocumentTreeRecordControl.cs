@@ -84,11 +84,11 @@ public class BaseDocumentTreeRecordControl : BaseApplicationRecordControl {
     return;
     }
 
-      // The checksum is taken only when none is held. On postback the value restored from view
-      // state stays as the baseline that SaveData compares against.
+      // The checksum is taken when none is held or when the page is refreshed. On other postbacks the
+      // value restored from view state stays as the baseline that SaveData compares against.
       if (DataSource.GetCheckSumValue() != null)
       {
-        if(this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+        if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
         {
           this.CheckSum = DataSource.GetCheckSumValue().Value;
         }

@@ -89,9 +89,9 @@ namespace AlroLin.UI.Controls.AddDocumentTypePage
       // Store the timestamp in a hidden variable.
       if (this.DataSource.GetCheckSumValue() != null)
       {
-        // Keeps only the first checksum seen. The value from the original display survives
-        // postbacks for the comparison in SaveData.
-        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+        // Keeps only the first checksum seen, unless the page is refreshed. The value from that display
+        // survives postbacks for the comparison in SaveData.
+        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
         {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }

@@ -111,11 +111,11 @@ public class BaseEmployeeRecordControl : BaseApplicationRecordControl
                         return;
                 }
 
-                // The checksum is captured only when none is held, so the value read on first
-                // display survives later rebinds and postbacks. SaveData clears it to an empty
+                // The checksum is captured when none is held or when the page is refreshed, so the value
+                // read on that display survives later rebinds and postbacks. SaveData clears it to an empty
                 // string, which passes this test and makes the post-save rebind pick up the fresh
                 // checksum.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                         if (DataSource.GetCheckSumValue() != null)
                         {

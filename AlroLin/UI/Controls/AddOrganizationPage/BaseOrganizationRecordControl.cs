@@ -89,9 +89,9 @@ public class BaseOrganizationRecordControl: BaseApplicationRecordControl
 
                             if (this.DataSource.GetCheckSumValue() != null)
                               {
-                              // The checksum is captured only when empty. It keeps the value read
+                              // The checksum is captured when empty or when the page is refreshed. It keeps the value read
                               // when editing began until SaveData clears it.
-                              if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0))
+                              if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh))
                                 {
                                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                                 }

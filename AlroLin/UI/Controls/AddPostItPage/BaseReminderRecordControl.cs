@@ -84,10 +84,10 @@ public class BaseReminderRecordControl : BaseApplicationRecordControl
       return;
     }
     
-    // Taken only while CheckSum is empty, so the value from the first load survives postbacks
-    // through view state and SaveData can compare against it.
+    // Taken while CheckSum is empty or when the page is refreshed, so the value from that load
+    // survives postbacks through view state and SaveData can compare against it.
     if (this.DataSource.GetCheckSumValue() != null) {
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
     }

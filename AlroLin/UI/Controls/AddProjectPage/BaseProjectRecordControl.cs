@@ -110,10 +110,10 @@ public class BaseProjectRecordControl : BaseApplicationRecordControl
             
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // Only an empty checksum is replaced. That way the value from the first bind,
-                // restored from view state, is the one SaveData compares against, and a change by
+                // Only an empty checksum is replaced, or any on a page refresh. That way the value from that
+                // bind, restored from view state, is the one SaveData compares against, and a change by
                 // another user is not hidden.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

@@ -86,10 +86,10 @@ public class BaseRecruitingJobRecordControl : BaseApplicationRecordControl
                 return;
             }
           
-            // The checksum is captured only when none is held, so the value from the first bind
-            // survives rebinds and postbacks until SaveData clears it.
+            // The checksum is captured when none is held or when the page is refreshed, so the value from
+            // that bind survives rebinds and postbacks until SaveData clears it.
             if (this.DataSource.GetCheckSumValue() != null) {
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;                
                 }
             }

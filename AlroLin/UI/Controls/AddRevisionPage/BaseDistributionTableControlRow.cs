@@ -107,10 +107,10 @@ public class BaseDistributionTableControlRow  : AlroLin.UI.BaseApplicationRecord
 			return;
 		}
 
-		// The checksum is captured only when none is held yet. The value from the first load is
-		// restored from view state and compared in SaveData.
+		// The checksum is captured when none is held yet or when the page is refreshed. The value from
+		// that load is restored from view state and compared in SaveData.
 		if (this.DataSource.GetCheckSumValue() != null) {
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 			}
 		}

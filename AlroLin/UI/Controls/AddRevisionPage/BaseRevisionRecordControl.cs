@@ -121,9 +121,9 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
 		
 		if (this.DataSource.GetCheckSumValue() != null)
 		{
-			// The checksum is taken only when none is held yet. The value from the first read
-			// survives rebinding, and SaveData compares against it.
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+			// The checksum is taken when none is held yet or when the page is refreshed. The value from
+			// that read survives rebinding, and SaveData compares against it.
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 		}
 

@@ -75,7 +75,7 @@ public class BaseUserRecordControl : BaseApplicationRecordControl
                 return;
             }
             
-            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0))
+            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh))
               this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 
             if (this.DataSource.IsCreated || this.DataSource.EmailSpecified) {

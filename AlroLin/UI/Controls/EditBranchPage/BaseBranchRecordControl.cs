@@ -83,9 +83,10 @@ public class BaseBranchRecordControl : BaseApplicationRecordControl
         // The checksum is used before saving to inform the user if somebody has made changes in the background.
         if (DataSource.GetCheckSumValue() != null)
         {
-          // CheckSum is filled only while blank. Later postbacks therefore keep the value taken
-          // when the record was first bound, and that value is what SaveData compares against.
-          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+          // CheckSum is filled while blank or when the page is refreshed. Later postbacks therefore keep
+          // the value taken when the record was last loaded, and that value is what SaveData compares
+          // against.
+          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
           {
             this.CheckSum = DataSource.GetCheckSumValue().Value;
           }

@@ -185,9 +185,9 @@ namespace AlroLin.UI.Controls.EditBranchPage
 
 			if (this.DataSource.GetCheckSumValue() != null)
 			{
-				// Only the first checksum is kept, so later rebinds don't overwrite the value that
-				// SaveData compares against.
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				// Only the first checksum is kept, unless the page is refreshed, so later rebinds don't
+				// overwrite the value that SaveData compares against.
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 			}
         // Selection order: the stored user name, then the column default for an unsaved row, then

@@ -86,12 +86,12 @@ public class BaseCalendarRecordControl : BaseApplicationRecordControl
             if (this.DataSource == null)
                   return;
 
-            // CheckSum is taken from the record only when none is held. This keeps the value
-            // captured at first display across postbacks, so SaveData can compare it with the
-            // current row.
+            // CheckSum is taken from the record when none is held or when the page is refreshed. This
+            // keeps the value captured at that display across postbacks, so SaveData can compare it with
+            // the current row.
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                  if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0) && 
+                  if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) && 
                         this.DataSource.GetCheckSumValue() != null)
                         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

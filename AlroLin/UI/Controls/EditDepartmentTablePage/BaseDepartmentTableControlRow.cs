@@ -62,7 +62,7 @@ public class BaseDepartmentTableControlRow : BaseApplicationRecordControl
 
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                  if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0) && 
+                  if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) && 
                         this.DataSource.GetCheckSumValue() != null)
                         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

@@ -140,10 +140,10 @@ public class BaseDirectorateRecordControl : BaseApplicationRecordControl
         // For checksum functionality.
         
         if (this.DataSource.GetCheckSumValue() != null) {
-          // The checksum is captured only while empty, so it keeps the value from the first load.
-          // SaveData compares it with a fresh read. SaveData clears it to "" so the saved record's
-          // checksum is taken next time.
-          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+          // The checksum is captured while empty or when the page is refreshed, so it keeps the value
+          // from that load. SaveData compares it with a fresh read. SaveData clears it to "" so the saved
+          // record's checksum is taken next time.
+          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
             this.CheckSum = this.DataSource.GetCheckSumValue().Value;
           }
         }

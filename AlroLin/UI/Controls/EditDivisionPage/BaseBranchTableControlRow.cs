@@ -148,9 +148,9 @@ namespace AlroLin.UI.Controls.EditDivisionPage
     
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is only captured while none is held. Rebinding therefore keeps the
-                // value from the first display, so SaveData can still detect edits made meanwhile.
-                if ((this.CheckSum == null) || (this.CheckSum.Trim().Length == 0))
+                // The checksum is captured while none is held or when the page is refreshed. Rebinding otherwise
+                // keeps the value from that display, so SaveData can still detect edits made meanwhile.
+                if ((this.CheckSum == null) || (this.CheckSum.Trim().Length == 0) || this.Page.IsPageRefresh)
     			{
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

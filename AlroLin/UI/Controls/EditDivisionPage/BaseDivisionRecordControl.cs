@@ -109,9 +109,9 @@ public class BaseDivisionRecordControl : AlroLin.UI.BaseApplicationRecordControl
         // Set the checksum
         if(this.DataSource.GetCheckSumValue() != null)
         {
-            // The checksum is taken only while it is empty. It then survives postbacks through
-            // view state, so SaveData compares against the version the user first saw.
-            if(this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+            // The checksum is taken while it is empty or when the page is refreshed. It then survives
+            // postbacks through view state, so SaveData compares against the version the user saw.
+            if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                  this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }
 

@@ -107,11 +107,11 @@ public class BaseDocumentFrequencyRecordControl : BaseApplicationRecordControl
     if (this.DataSource == null)
       return;
 
-    // Filled only when empty, so on postback the value restored from ViewState is kept and still
-    // describes the row as first shown.
+    // Filled when empty or when the page is refreshed, so on other postbacks the value restored from
+    // ViewState is kept and still describes the row as shown.
     if (this.DataSource.GetCheckSumValue() != null)
     {
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
     }
 

@@ -54,9 +54,9 @@ public class BaseDocumentFrequencyTableControlRow : BaseApplicationRecordControl
   // then format the value for display.  If no value is specified, use the default value (formatted).
 
       if (DataSource.GetCheckSumValue() != null) {
-        // Only an empty checksum is filled, so the value restored from view state on postback is
-        // kept and later compared in SaveData.
-        if (CheckSum == null || CheckSum.Trim().Length == 0) {
+        // Only an empty checksum is filled, or any on a page refresh, so the value restored from view
+        // state on other postbacks is kept and later compared in SaveData.
+        if (CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh) {
           CheckSum = DataSource.GetCheckSumValue().Value;
         }
       }

@@ -86,11 +86,11 @@ public class BaseDocumentCrossReferenceTableControlRow
     {
       return;
     }
-    // The checksum is captured only while empty, so the value from the first bind survives later
-    // rebinds. SaveData compares it against the stored record.
+    // The checksum is captured while empty or when the page is refreshed, so the value from that
+    // bind survives later rebinds. SaveData compares it against the stored record.
     if (this.DataSource.GetCheckSumValue() != null)
     {
-      if ((this.CheckSum == null) || (this.CheckSum.Trim().Length == 0))
+      if ((this.CheckSum == null) || (this.CheckSum.Trim().Length == 0) || this.Page.IsPageRefresh)
       {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }

@@ -92,12 +92,12 @@ namespace AlroLin.UI.Controls.EditDocumentPage
       {
         return;
       }
-        // CheckSum is captured only while it is blank. A rebind therefore never overwrites the
-        // value taken when the user first loaded the record, and that value is what SaveData
-        // compares against. Postbacks restore it from view state.
+        // CheckSum is captured while it is blank or when the page is refreshed. Another rebind therefore
+        // never overwrites the value taken when the user last loaded the record, and that value is what
+        // SaveData compares against. Postbacks restore it from view state.
         if (this.DataSource.GetCheckSumValue() != null)
         {
-          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) this.CheckSum = this.DataSource.GetCheckSumValue().Value;
+          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }
       
       // Populate all the drop-downs for the selection combos

@@ -75,9 +75,9 @@ public class BaseDocumentRoleTableControlRow : AlroLin.UI.BaseApplicationRecordC
         
         if(this.DataSource.GetCheckSumValue() != null)
         {
-            // Keep only the first checksum. Later rebinds in the same edit must not replace it, or
-            // the check in SaveData would compare against the newer version.
-            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+            // Keep only the first checksum, unless the page is refreshed. Later rebinds in the same edit
+            // must not replace it, or the check in SaveData would compare against the newer version.
+            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
             {
                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

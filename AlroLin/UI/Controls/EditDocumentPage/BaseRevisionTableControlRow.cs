@@ -66,10 +66,10 @@ public class BaseRevisionTableControlRow : AlroLin.UI.BaseApplicationRecordContr
     // Set TextBox properties.
     if (this.DataSource.GetCheckSumValue() != null)
     {
-      // The checksum is taken only while empty, so the value from the first retrieval survives
-      // postbacks (via ViewState) and SaveData can compare it against the database.
+      // The checksum is taken while empty or when the page is refreshed, so the value from that
+      // retrieval survives postbacks (via ViewState) and SaveData can compare it against the database.
       if (this.CheckSum == null ||
-        this.CheckSum.Trim().Length == 0)
+        this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
     }
     // Created records show their stored date; new ones start with today's date.

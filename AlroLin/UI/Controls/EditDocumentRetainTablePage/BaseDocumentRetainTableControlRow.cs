@@ -75,11 +75,11 @@ public class BaseDocumentRetainTableControlRow : BaseApplicationRecordControl
 			return;
 		}
 
-		// The checksum is captured only when none is held yet, so it keeps the value from when the
-		// row was first shown. SaveData compares against it.
+		// The checksum is captured when none is held yet or when the page is refreshed, so it keeps the
+		// value from when the row was last shown. SaveData compares against it.
 		if (this.DataSource.GetCheckSumValue() != null)
 		{
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 		}
 

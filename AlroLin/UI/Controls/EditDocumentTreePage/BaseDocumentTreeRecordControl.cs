@@ -67,10 +67,10 @@ namespace AlroLin.UI.Controls.EditDocumentTreePage {
         return;
       }
       
-      // The checksum is captured only while it is empty. A value restored from view state
-      // therefore survives later binds, and SaveData compares against what the user first saw.
+      // The checksum is captured while it is empty or when the page is refreshed. A value restored
+      // from view state otherwise survives later binds, and SaveData compares against what the user saw.
       if (this.DataSource.GetCheckSumValue() != null) {
-        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }
       }

@@ -64,10 +64,10 @@ namespace AlroLin.UI.Controls.EditDocumentTreeTablePage
 
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is taken only while none is held, so rebinding on a postback keeps
-                // the value the user originally saw; that kept value is what SaveData checks
+                // The checksum is taken while none is held or when the page is refreshed, so rebinding on
+                // another postback keeps the value the user saw; that kept value is what SaveData checks
                 // against.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

@@ -86,13 +86,13 @@ public class BaseDocumentTypeRecordControl : BaseApplicationRecordControl
 			return;
 		}
 
-		// The checksum is captured only on the first bind, so SaveData compares against the state
-		// the user first saw, not a later reload.
+		// The checksum is captured on the first bind or when the page is refreshed, so SaveData compares
+		// against the state the user saw, not a later reload.
 		if (this.DataSource.GetCheckSumValue() != null) {
 			//If Checksum value for the Data Source is not blank (new/Invalid record)
-			// And check sum control is blank (for first time) storing the value 
+			// And check sum control is blank (for first time) or the page is refreshed, storing the value 
 			// in the check sum control.
-			 if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+			 if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
 			 		this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
 		}

@@ -60,10 +60,10 @@ public class BaseDocumentTypeTableControlRow : BaseApplicationRecordControl
             // Populate the UI controls using the DataSource
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is taken only while none is held, so it keeps the value from the
-                // first display across postbacks. SaveData's concurrency check compares against
+                // The checksum is taken while none is held or when the page is refreshed, so it keeps the value
+                // from that display across postbacks. SaveData's concurrency check compares against
                 // that value.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
             

@@ -64,10 +64,10 @@ public class BaseEmployeePPETableControlRow : BaseApplicationRecordControl
           if (this.DataSource == null)
               return;
 
-          // CheckSum is set only while empty, so the value taken at the first bind survives later
-          // rebinds. SaveData compares it with a fresh read.
+          // CheckSum is set while empty or when the page is refreshed, so the value taken at that bind
+          // survives later rebinds. SaveData compares it with a fresh read.
           if (this.DataSource.GetCheckSumValue() != null) {
-            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
           } 

@@ -98,7 +98,7 @@ public class BaseEmployeeRecordControl : BaseApplicationRecordControl
             
             // provided to permit concurrent update checking
             if (this.DataSource.GetCheckSumValue() != null) {
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }
             }

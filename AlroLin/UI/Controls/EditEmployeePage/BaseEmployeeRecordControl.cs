@@ -122,12 +122,12 @@ public class BaseEmployeeRecordControl : BaseApplicationRecordControl
             
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // CheckSum is filled only when it is blank. On a postback it already holds the
-                // value restored from view state, which is the version the user began editing. If
-                // it were overwritten on every rebind, it would take whatever is stored now, and a
+                // CheckSum is filled when it is blank or when the page is refreshed. On another postback it
+                // already holds the value restored from view state, which is the version the user began
+                // editing. If it were overwritten on every rebind, it would take whatever is stored now, and a
                 // change someone else made in between would no longer be caught by SaveData.
                 // SaveData clears it after a successful save so the new version is taken up here.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

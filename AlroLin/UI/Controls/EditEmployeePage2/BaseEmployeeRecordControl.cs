@@ -934,11 +934,11 @@ public virtual void LoadData()
 		if (this.DataSource == null)
 			return;
 
-		// The checksum is captured only while CheckSum is empty. On later postbacks it keeps the
-		// value from the first display, which is what SaveData compares against. Rebinding after a
-		// failed save therefore does not quietly accept the other user's version.
+		// The checksum is captured while CheckSum is empty or when the page is refreshed. On other
+		// postbacks it keeps the value from that display, which is what SaveData compares against.
+		// Rebinding after a failed save therefore does not quietly accept the other user's version.
 		if (this.DataSource.GetCheckSumValue() != null && 
-			(CheckSum == null || CheckSum.Trim().Length == 0))
+			(CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh))
 			CheckSum = this.DataSource.GetCheckSumValue().Value;
 	// Update the value of the FK drop-down list.
 

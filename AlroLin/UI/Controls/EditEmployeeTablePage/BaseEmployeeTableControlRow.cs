@@ -70,10 +70,11 @@ public class BaseEmployeeTableControlRow : BaseApplicationRecordControl
     if (this.DataSource == null)
       return;
 
-    // The checksum is taken only when none is held yet. A value restored from view state is kept,
-    // and SaveData compares it against the freshly loaded record to detect edits by another user.
+    // The checksum is taken when none is held yet or when the page is refreshed. A value restored
+    // from view state is otherwise kept, and SaveData compares it against the freshly loaded record
+    // to detect edits by another user.
     if (this.DataSource.GetCheckSumValue() != null) {
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
     }

@@ -90,9 +90,9 @@ public class BaseEmployeeRecordControl : BaseApplicationRecordControl
     // CheckSum hidden field value is consistent with the data in the database.
     // If the CheckSumValue does not exist, add it in.
     if (DataSource.GetCheckSumValue() != null) {
-      // The checksum is taken only when none is held. The value restored from ViewState stays
-      // fixed across postbacks, and SaveData compares against it.
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+      // The checksum is taken when none is held or when the page is refreshed. The value restored from
+      // ViewState otherwise stays fixed across postbacks, and SaveData compares against it.
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
         this.CheckSum = DataSource.GetCheckSumValue().Value;
       }
     }

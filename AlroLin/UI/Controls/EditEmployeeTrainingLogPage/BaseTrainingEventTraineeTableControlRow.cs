@@ -81,11 +81,11 @@ public class BaseTrainingEventTraineeTableControlRow : BaseApplicationRecordCont
 
 
 
-		// The checksum is captured only while empty, so the value from the first display survives
-		// postbacks through view state and SaveData can compare it.
+		// The checksum is captured while empty or when the page is refreshed, so the value from that
+		// display survives postbacks through view state and SaveData can compare it.
 		if (this.DataSource.GetCheckSumValue() != null)
 		{
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 		}
 		// For the Literal, ID = Comment

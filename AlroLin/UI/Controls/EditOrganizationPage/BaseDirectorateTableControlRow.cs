@@ -74,9 +74,9 @@ public class BaseDirectorateTableControlRow : BaseApplicationRecordControl
     
             
             if (this.DataSource.GetCheckSumValue() != null) {
-                // The checksum is captured only while it is empty. The first rendered value
-                // therefore survives postbacks through ViewState and is compared in SaveData.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+                // The checksum is captured while it is empty or when the page is refreshed. The value rendered
+                // then survives postbacks through ViewState and is compared in SaveData.
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }
             }

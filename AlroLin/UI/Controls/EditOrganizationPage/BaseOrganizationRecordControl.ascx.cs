@@ -85,9 +85,9 @@ public class BaseOrganizationRecordControl : BaseApplicationRecordControl
             
             if(DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is set only while empty, so later rebinds keep the value the user
-                // started editing with. SaveData compares against that value.
-                if(this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                // The checksum is set while empty or when the page is refreshed, so later rebinds keep the
+                // value the user started editing with. SaveData compares against that value.
+                if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = DataSource.GetCheckSumValue().Value;
                 }

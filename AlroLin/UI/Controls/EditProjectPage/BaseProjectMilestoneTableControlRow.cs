@@ -115,9 +115,9 @@ public class BaseProjectMilestoneTableControlRow
 
     if (this.DataSource.GetCheckSumValue() != null)
     {
-			// This is only filled when empty, so rebinding keeps the checksum the user started
-			// editing from.
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+			// This is only filled when empty or when the page is refreshed, so rebinding keeps the
+			// checksum the user started editing from.
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
     }	
     // For the fields that are special we have to do more work

@@ -118,13 +118,13 @@ public class BaseProjectRecordControl : BaseApplicationRecordControl
         }
 
          
-        // The checksum is captured only while CheckSum is empty, so the value from the first load
-        // is kept across postbacks through view state. SaveData compares that kept value with a
-        // fresh read, and then resets CheckSum to "" so that the next bind picks up the new
+        // The checksum is captured while CheckSum is empty or when the page is refreshed, so the value
+        // from that load is kept across postbacks through view state. SaveData compares that kept value
+        // with a fresh read, and then resets CheckSum to "" so that the next bind picks up the new
         // checksum.
         if (this.DataSource.GetCheckSumValue() != null) 
         {
-            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) 
+            if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) 
             {
                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

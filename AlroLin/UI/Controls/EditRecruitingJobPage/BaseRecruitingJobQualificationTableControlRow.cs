@@ -89,10 +89,10 @@ public class BaseRecruitingJobQualificationTableControlRow : BaseApplicationReco
 
             // Set CheckSum value...
             if (this.DataSource.GetCheckSumValue() != null) {
-                // The checksum is taken only at the first bind, or after SaveData clears it. Later
-                // rebinds do not overwrite the value the user started editing from, and SaveData
-                // compares against it.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                // The checksum is taken at the first bind, after SaveData clears it, or when the page is
+                // refreshed. Other rebinds do not overwrite the value the user started editing from, and
+                // SaveData compares against it.
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

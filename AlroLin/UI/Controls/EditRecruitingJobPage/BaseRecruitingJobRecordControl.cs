@@ -92,11 +92,11 @@ public class BaseRecruitingJobRecordControl : BaseApplicationRecordControl
 
     // Set CheckSum field
     if (this.DataSource.GetCheckSumValue() != null) {
-      // Only an empty CheckSum is filled, so across postbacks it keeps the value from when the
-      // record was first shown. SaveData compares against that value to detect edits made by
-      // others in the meantime, and clears it after a save so the next bind takes the new
+      // Only an empty CheckSum is filled, or any on a page refresh, so across postbacks it keeps the
+      // value from when the record was shown. SaveData compares against that value to detect edits
+      // made by others in the meantime, and clears it after a save so the next bind takes the new
       // checksum.
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
     }

@@ -243,10 +243,10 @@ public class BaseTORVOTRAJobHazardAnalysisTableControlRow : BaseApplicationRecor
                 return;
             }
             
-            // The checksum is taken only when none is held yet, so the value from the first bind
-            // is kept across postbacks until SaveData clears it.
+            // The checksum is taken when none is held yet or when the page is refreshed, so the value from
+            // that bind is kept across postbacks until SaveData clears it.
             if (this.DataSource.GetCheckSumValue() != null) {
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }
             }

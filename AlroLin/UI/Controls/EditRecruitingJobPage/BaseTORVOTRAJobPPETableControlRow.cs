@@ -56,10 +56,11 @@ namespace AlroLin.UI.Controls.EditRecruitingJobPage {
         return;
       }
       
-      // The checksum is captured only while it is empty. Rebinding on later postbacks keeps the
-      // value from when the row was first shown, and SaveData compares against that value.
+      // The checksum is captured while it is empty or when the page is refreshed. Rebinding on other
+      // postbacks keeps the value from when the row was shown, and SaveData compares against that
+      // value.
       if (this.DataSource.GetCheckSumValue() != null) {
-        if (CheckSum == null || CheckSum.Trim().Length == 0) {
+        if (CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh) {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }
       }

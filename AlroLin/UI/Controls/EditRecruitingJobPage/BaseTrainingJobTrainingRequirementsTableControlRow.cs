@@ -70,12 +70,12 @@ public class BaseTrainingJobTrainingRequirementsTableControlRow : BaseApplicatio
 
 			// For new records where there is system populated data, 
 			// get that data so that it is available for use by other controls.
-            if (this.CheckSum == null || (this.CheckSum.Trim().Length == 0))
+            if (this.CheckSum == null || (this.CheckSum.Trim().Length == 0) || this.Page.IsPageRefresh)
             {
 				// setup the checksum field
 				if (this.DataSource.GetCheckSumValue() != null) {
-					// The checksum is taken only while CheckSum is empty, so it keeps the record's
-					// state as first shown across postbacks (see SaveViewState) rather than
+					// The checksum is taken while CheckSum is empty or when the page is refreshed, so it
+					// keeps the record's state as shown across postbacks (see SaveViewState) rather than
 					// refreshing on every bind.
 					this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 				}

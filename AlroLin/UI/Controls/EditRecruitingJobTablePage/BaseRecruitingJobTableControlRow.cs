@@ -69,11 +69,11 @@ public class BaseRecruitingJobTableControlRow : AlroLin.UI.BaseApplicationRecord
 			}
 			
 			
-			// The checksum is captured only while empty, so it keeps the value from the first
-			// load. SaveData compares against it to detect another user's change.
+			// The checksum is captured while empty or when the page is refreshed, so it keeps the value
+			// from that load. SaveData compares against it to detect another user's change.
 			if (this.DataSource.GetCheckSumValue() != null)
 			{
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				{
 					this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 				}

@@ -144,7 +144,7 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
 			return;
 		}
 		if (this.DataSource.GetCheckSumValue() != null) {
-			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+			if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
 				this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 			}
 		}

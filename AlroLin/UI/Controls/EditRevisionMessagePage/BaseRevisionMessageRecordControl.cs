@@ -141,9 +141,9 @@ using BaseClasses;
       // For each control on the panel, set its value based on the corresponding field in the DataSource
       if (DataSource.GetCheckSumValue() != null)
       {
-        // The checksum is taken only when none is held. It keeps the value from when editing began
-        // across postbacks, which is what SaveData compares against.
-        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+        // The checksum is taken when none is held or when the page is refreshed. It keeps the value from
+        // when editing began across postbacks, which is what SaveData compares against.
+        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
         {
           this.CheckSum = DataSource.GetCheckSumValue().Value;
         }

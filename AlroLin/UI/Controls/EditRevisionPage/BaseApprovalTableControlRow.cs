@@ -74,7 +74,7 @@ namespace AlroLin.UI.Controls.EditRevisionPage
         
       if (this.DataSource.GetCheckSumValue() != null)
       {
-        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
         {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }

@@ -54,10 +54,10 @@ namespace AlroLin.UI.Controls.EditRevisionPage
             if (DataSource == null)
                 return;
             
-            // The checksum is captured only when none is held yet. The value from the first
-            // display survives postbacks via ViewState. SaveData compares it with the freshly
+            // The checksum is captured when none is held yet or when the page is refreshed. The value from
+            // that display survives postbacks via ViewState. SaveData compares it with the freshly
             // loaded record and rejects the save if another user changed the row in between.
-            if (DataSource.GetCheckSumValue() != null && (CheckSum == null || CheckSum.Trim().Length == 0))
+            if (DataSource.GetCheckSumValue() != null && (CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh))
         		CheckSum = DataSource.GetCheckSumValue().Value;
 
             // For each field, check to see if a value is specified.  If a value is specified,

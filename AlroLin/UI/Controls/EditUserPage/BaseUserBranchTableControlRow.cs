@@ -56,9 +56,9 @@ public class BaseUserBranchTableControlRow  : BaseApplicationRecordControl
 
 			if (this.DataSource.GetCheckSumValue() != null)
 	        {
-		        // The checksum is only set while empty, so the value from the first load survives
-		        // later binds and postbacks and is still there for the comparison in SaveData.
-		        if(this.CheckSum == null || this.CheckSum.Trim().Length==0)
+		        // The checksum is only set while empty or when the page is refreshed, so the value from that
+		        // load survives later binds and postbacks and is still there for the comparison in SaveData.
+		        if(this.CheckSum == null || this.CheckSum.Trim().Length==0 || this.Page.IsPageRefresh)
 			        this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 			} 
 

@@ -326,7 +326,7 @@ namespace AlroLin.UI.Controls.EditUserPage
 				// Make sure that our CheckSum value is up to date (used for concurrency check).
 				if (this.DataSource.GetCheckSumValue() != null)
 				{
-					if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+					if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 						this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 				}
 

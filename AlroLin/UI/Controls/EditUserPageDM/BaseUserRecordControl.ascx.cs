@@ -71,7 +71,7 @@ public class BaseUserRecordControl : BaseApplicationRecordControl
             }
 
                 if (this.DataSource.GetCheckSumValue() != null)  {
-                    if ( this.CheckSum == null || this.CheckSum.Trim().Length == 0)  {
+                    if ( this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)  {
                         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                     }
                 }

@@ -268,9 +268,9 @@ namespace AlroLin.UI.Controls.EditUserTablePage
 
 			if (this.DataSource.GetCheckSumValue() != null)
 			{
-				// The checksum is taken only once, so SaveData compares against the version the
-				// user was shown, not a later one.
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				// The checksum is taken once, and again when the page is refreshed, so SaveData compares
+				// against the version the user was shown, not a later one.
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				{
 					this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 				}

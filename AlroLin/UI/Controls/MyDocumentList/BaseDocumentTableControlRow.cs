@@ -78,10 +78,10 @@ namespace AlroLin.UI.Controls.MyDocumentList
                 return;
             }
 
-            // The checksum is captured only while none is held. The value from the first bind,
-            // kept across postbacks in view state, is therefore the one SaveData compares against.
+            // The checksum is captured while none is held or when the page is refreshed. The value from that
+            // bind, kept across postbacks in view state, is therefore the one SaveData compares against.
             // SaveData clears it after saving so the next bind takes a fresh one.
-            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0))
+            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh))
             {
             
                    this.CheckSum = this.DataSource.GetCheckSumValue().Value;

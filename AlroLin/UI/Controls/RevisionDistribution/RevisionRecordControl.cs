@@ -66,7 +66,7 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
             if (this.DataSource.GetCheckSumValue() != null)
             {
                 // Set the initial value of the hidden CheckSum field
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

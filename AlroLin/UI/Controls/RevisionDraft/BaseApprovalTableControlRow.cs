@@ -139,10 +139,10 @@ namespace AlroLin.UI.Controls.RevisionDraft {
           // If no value is specified, use the default value (formatted).
 
           if (this.DataSource.GetCheckSumValue() != null) {
-              // CheckSum is kept only on first bind, so the value taken when the row was shown
-              // survives later rebinds and round-trips. SaveData clears it to pick up the new
-              // value.
-              if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+              // CheckSum is taken only on first bind or when the page is refreshed, so the value taken when
+              // the row was shown survives later rebinds and round-trips. SaveData clears it to pick up the
+              // new value.
+              if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                   this.CheckSum = this.DataSource.GetCheckSumValue().Value;
               }
           }

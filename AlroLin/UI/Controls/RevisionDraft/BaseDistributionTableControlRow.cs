@@ -59,9 +59,9 @@ public class BaseDistributionTableControlRow : BaseApplicationRecordControl {
     }
         
     if (this.DataSource.GetCheckSumValue() != null) {
-      // The checksum is only set when empty. A value restored from ViewState on postback is kept,
-      // so it still reflects the version the user saw.
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+      // The checksum is set when empty or when the page is refreshed. A value restored from ViewState
+      // on another postback is kept, so it still reflects the version the user saw.
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
     }

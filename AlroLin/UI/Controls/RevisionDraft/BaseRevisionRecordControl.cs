@@ -77,7 +77,7 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
                 // then format the value for display.  If no value is specified, use the default value (formatted).
                 if (this.DataSource.GetCheckSumValue() != null)
                 {
-                        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }
 

@@ -91,9 +91,9 @@ using AlroLin.Data;
         // situation the generator saves the viewstate for these uicontrols during databind and
         // reloads it when the object gets recreated and saves the updated viewstate.
         if (this.DataSource.GetCheckSumValue() != null) {
-            // The checksum is captured only while empty. A later rebind then keeps the value from
-            // the first load, which SaveData compares against.
-            if (CheckSum == null || CheckSum.Trim().Length == 0) {
+            // The checksum is captured while empty or when the page is refreshed. A later rebind then keeps
+            // the value from that load, which SaveData compares against.
+            if (CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh) {
                 CheckSum = DataSource.GetCheckSumValue().Value;
             }
         }

@@ -63,12 +63,12 @@ public class BaseChatTableControlRow : AlroLin.UI.BaseApplicationRecordControl
         if (this.DataSource == null) return;
 
         
-        // The checksum is captured only when CheckSum is still empty. It then keeps the value from
-        // when the row was first shown, because view state carries it across postbacks, and
-        // SaveData compares against it.
+        // The checksum is captured when CheckSum is still empty or when the page is refreshed. It then
+        // keeps the value from when the row was shown, because view state carries it across postbacks,
+        // and SaveData compares against it.
         if (this.DataSource.GetCheckSumValue() != null)
         {
-          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+          if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
           {
             this.CheckSum = this.DataSource.GetCheckSumValue().Value;
           }

@@ -92,9 +92,9 @@ public class BaseDepartmentTableControlRow : BaseApplicationRecordControl
     if (this.DataSource.GetCheckSumValue() != null) {
     
       // Setup the hidden field the stores the concurrency value.
-      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
-          // Only filled when empty, so the checksum from the first bind is kept across postbacks
-          // through ViewState. SaveData compares it with the current database value.
+      if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
+          // Filled when empty or when the page is refreshed, so the checksum from that bind is kept across
+          // postbacks through ViewState. SaveData compares it with the current database value.
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
     }

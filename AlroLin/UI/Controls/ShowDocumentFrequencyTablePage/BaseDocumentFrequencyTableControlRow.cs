@@ -73,12 +73,12 @@ public class BaseDocumentFrequencyTableControlRow : BaseApplicationRecordControl
             // declare a string variable for storing field values temporarily for formatting as needed.
             string fieldValueStr;
 
-            // The checksum is captured only on the first bind, while CheckSum is empty. View state
-            // then carries it across postbacks, so SaveData can tell whether the stored record
-            // changed since it was shown.
+            // The checksum is captured on the first bind, while CheckSum is empty, or when the page is
+            // refreshed. View state then carries it across postbacks, so SaveData can tell whether the
+            // stored record changed since it was shown.
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) 
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) 
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
 

@@ -101,10 +101,10 @@ namespace AlroLin.UI.Controls.ShowDocumentRetainTablePage
 			//
 			if (this.DataSource.GetCheckSumValue() != null)
 			{
-				// The checksum is taken only when none is held yet. A value restored from
-				// ViewState therefore keeps the state first shown, and SaveData can compare it
+				// The checksum is taken when none is held yet or when the page is refreshed. A value restored
+				// from ViewState otherwise keeps the state shown, and SaveData can compare it
 				// against the database.
-				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+				if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
 				{
 					this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 				}

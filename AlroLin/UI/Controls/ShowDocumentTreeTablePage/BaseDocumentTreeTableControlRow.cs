@@ -212,10 +212,10 @@ public class BaseDocumentTreeTableControlRow : BaseApplicationRecordControl
 
       // Set the CheckSum
       if (this.DataSource.GetCheckSumValue() != null) {
-        // Only the first bind sets the checksum, and view state carries it across postbacks.
-        // Overwriting it on every bind would hide changes made by other users before SaveData
-        // compares.
-        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+        // Only the first bind, or one after a page refresh, sets the checksum, and view state carries
+        // it across postbacks. Overwriting it on every bind would hide changes made by other users
+        // before SaveData compares.
+        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }
       }

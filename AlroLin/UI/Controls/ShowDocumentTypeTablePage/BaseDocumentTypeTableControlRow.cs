@@ -51,7 +51,7 @@ namespace AlroLin.UI.Controls.ShowDocumentTypeTablePage {
       // Setup the CheckSum.
       if (this.DataSource.GetCheckSumValue() != null) {
         if ((this.CheckSum == null) 
-                    || (this.CheckSum.Trim().Length == 0)) {
+                    || (this.CheckSum.Trim().Length == 0) || this.Page.IsPageRefresh) {
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
         }
       }

@@ -192,7 +192,7 @@ public class BaseEmployeeRecordControl
       }
       
       // Setup the CheckSum
-      if (DataSource.GetCheckSumValue() != null && (CheckSum == null || CheckSum.Trim().Length == 0))
+      if (DataSource.GetCheckSumValue() != null && (CheckSum == null || CheckSum.Trim().Length == 0 || Page.IsPageRefresh))
       {
         CheckSum = DataSource.GetCheckSumValue().Value;
       }

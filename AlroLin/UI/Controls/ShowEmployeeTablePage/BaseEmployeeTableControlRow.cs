@@ -56,10 +56,10 @@ namespace AlroLin.UI.Controls.ShowEmployeeTablePage
 			}
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is only filled while empty. The value from the first bind, restored
-                // from ViewState on postback, therefore survives later rebinds, and SaveData
+                // The checksum is filled while empty or when the page is refreshed. The value from that bind,
+                // restored from ViewState on other postbacks, therefore survives later rebinds, and SaveData
                 // compares against it.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }
             }

@@ -67,9 +67,9 @@ namespace AlroLin.UI.Controls.ShowOrganizationTablePage
 
           if (this.DataSource.GetCheckSumValue() != null)
           {
-            // Only set when empty, so the value from the first display survives rebinding and view
-            // state round trips. SaveData compares against it.
-            if (null == this.CheckSum || this.CheckSum.Trim().Length == 0)
+            // Set when empty or when the page is refreshed, so the value from that display survives
+            // rebinding and view state round trips. SaveData compares against it.
+            if (null == this.CheckSum || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
             {
               this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

@@ -72,12 +72,12 @@ public class BaseProjectTableControlRow : BaseApplicationRecordControl
               if (this.DataSource == null)
                   return;
 
-              // The checksum is captured only when none is set yet. A value restored from
-              // ViewState keeps the state first shown, and SaveData compares it with a fresh load
+              // The checksum is captured when none is set yet or when the page is refreshed. A value restored
+              // from ViewState otherwise keeps the state shown, and SaveData compares it with a fresh load
               // to detect another user's change.
               if (this.DataSource.GetCheckSumValue() != null)
           {
-            if(this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+            if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
             this.CheckSum = this.DataSource.GetCheckSumValue().Value;
           }
 

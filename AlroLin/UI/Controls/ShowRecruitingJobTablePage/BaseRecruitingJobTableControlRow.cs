@@ -83,9 +83,9 @@ public class BaseRecruitingJobTableControlRow : BaseApplicationRecordControl
     // checksum so that it can be inspected on the data update.            
     if (this.DataSource.GetCheckSumValue() != null)
     {
-      // Only the first bind takes the checksum. Later rebinds keep the value restored from view
-      // state, so SaveData compares against the record as the user first saw it.
-      if (!(this.CheckSum != null && this.CheckSum.Trim().Length != 0)) 
+      // Only the first bind, or one after a page refresh, takes the checksum. Later rebinds keep the
+      // value restored from view state, so SaveData compares against the record as the user saw it.
+      if (!(this.CheckSum != null && this.CheckSum.Trim().Length != 0) || this.Page.IsPageRefresh) 
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
     }
     

@@ -66,10 +66,10 @@ namespace AlroLin.UI.Controls.ShowRevisionMessageTablePage
 			return;
 		}
 
-		// The checksum is captured only while empty, so the value from the first load survives
-		// postbacks through view state and is what SaveData compares.
+		// The checksum is captured while empty or when the page is refreshed, so the value from that
+		// load survives postbacks through view state and is what SaveData compares.
 		if(this.DataSource.GetCheckSumValue() != null) {
-		  if(this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+		  if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
 			this.CheckSum = this.DataSource.GetCheckSumValue().Value;
 		  }
 		}

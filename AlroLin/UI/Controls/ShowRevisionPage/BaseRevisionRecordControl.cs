@@ -519,11 +519,11 @@ public class BaseRevisionRecordControl : BaseApplicationRecordControl
       // Set the CheckSum
       if (this.DataSource.GetCheckSumValue() != null)
       {
-        // The checksum is captured only on the first bind, while CheckSum is still empty, so
-        // SaveData compares the database row against the version the user first saw and not a
-        // reloaded one. SaveData clears it to "" after saving so the next bind records the new
+        // The checksum is captured on the first bind, while CheckSum is still empty, or when the page
+        // is refreshed, so SaveData compares the database row against the version the user saw and not
+        // a reloaded one. SaveData clears it to "" after saving so the next bind records the new
         // value.
-        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+        if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
           this.CheckSum = this.DataSource.GetCheckSumValue().Value;
       }
 

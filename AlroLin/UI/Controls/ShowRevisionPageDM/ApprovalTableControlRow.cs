@@ -50,10 +50,10 @@ public class BaseApprovalTableControlRow : BaseApplicationRecordControl
 
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // CheckSum is filled only when blank. The value from the first load therefore
-                // survives later postbacks through view state, and SaveData compares the database
+                // CheckSum is filled when blank or when the page is refreshed. The value from that load
+                // therefore survives later postbacks through view state, and SaveData compares the database
                 // against it.
-                if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0))
+                if ((this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh))
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }
             // For the Web layout, set the web control's values

@@ -62,9 +62,9 @@ public class BaseDistributionTableControlRow : BaseApplicationRecordControl
                 return;
             }
 
-            // Only fill CheckSum when empty, so rebinding on postback keeps the value from first
-            // display. Replacing it here would defeat the comparison in SaveData.
-            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0))
+            // Fill CheckSum when empty or when the page is refreshed, so rebinding on other postbacks keeps
+            // the value from that display. Replacing it here would defeat the comparison in SaveData.
+            if (this.DataSource.GetCheckSumValue() != null && (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh))
             {
                 this.CheckSum = this.DataSource.GetCheckSumValue().Value;
             }

@@ -100,10 +100,10 @@ public class BaseRevisionRecordControl
             // Set the CheckSum value - this is used to detect modifications to the record.
             if (this.DataSource.GetCheckSumValue() != null)
             {
-                // The checksum is only taken when none is held yet. The value from the first bind
-                // therefore survives postbacks through view state, and SaveData can compare it
+                // The checksum is taken when none is held yet or when the page is refreshed. The value from
+                // that bind therefore survives postbacks through view state, and SaveData can compare it
                 // against the stored row.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0)
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh)
                 {
                                         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }

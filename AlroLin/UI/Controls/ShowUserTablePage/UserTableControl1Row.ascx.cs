@@ -142,9 +142,9 @@ public class BaseUserTableControl1Row : BaseApplicationRecordControl
       return;
 
     
-    // The first checksum captured is kept. Later binds don't overwrite it, so SaveData compares
-    // against the value seen when the row was first shown.
-    if(this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+    // The first checksum captured is kept until the page is refreshed. Later binds don't overwrite
+    // it, so SaveData compares against the value seen when the row was shown.
+    if(this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
       if(this.DataSource.GetCheckSumValue() != null)
         this.CheckSum = this.DataSource.GetCheckSumValue().Value;
     }

@@ -78,10 +78,10 @@ public class BaseReminderRecordControl : BaseApplicationRecordControl
 
             // Set checksum
             if (this.DataSource.GetCheckSumValue() != null) {
-                // The checksum is taken only while empty. The value captured at first display,
-                // restored from view state, therefore survives rebinds, and SaveData can compare
+                // The checksum is taken while empty or when the page is refreshed. The value captured at that
+                // display, restored from view state, therefore survives rebinds, and SaveData can compare
                 // it with the row as it stands now.
-                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0) {
+                if (this.CheckSum == null || this.CheckSum.Trim().Length == 0 || this.Page.IsPageRefresh) {
                     this.CheckSum = this.DataSource.GetCheckSumValue().Value;
                 }
             }
