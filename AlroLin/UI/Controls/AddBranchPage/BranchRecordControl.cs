@@ -22,7 +22,7 @@ public class BranchRecordControl : BaseBranchRecordControl
 {
 		/// <summary>
 		/// Saves the user-branch assignments in the same transaction as the branch, so a failure in
-		/// either rolls back both. On a page refresh only the branch save is skipped. Unlike the
+		/// either rolls back both. On a page refresh neither is saved again. Unlike the
 		/// base handler, errors are rethrown instead of being shown as an alert, and no redirect
 		/// happens.
 		/// </summary>
@@ -36,8 +36,8 @@ public class BranchRecordControl : BaseBranchRecordControl
                 if (!this.Page.IsPageRefresh)
                 {
                    this.SaveData();
+                   this.UserBranchTableControl.SaveData();
                 }
-                this.UserBranchTableControl.SaveData();
                 this.Page.CommitTransaction(sender);
             }
             catch (Exception ex)

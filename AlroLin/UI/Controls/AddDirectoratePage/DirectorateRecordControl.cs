@@ -27,10 +27,10 @@ public class DirectorateRecordControl : BaseDirectorateRecordControl
       if(!this.Page.IsPageRefresh)
       {
         this.SaveData();
+        // The division grid is saved in the same transaction, so a failure in either save rolls back
+        // both.
+        this.DivisionTableControl1.SaveData();
       }
-      // The division grid is saved in the same transaction, so a failure in either save rolls back
-      // both.
-      this.DivisionTableControl1.SaveData();
       this.Page.CommitTransaction(sender);
     }
     catch(Exception ex)

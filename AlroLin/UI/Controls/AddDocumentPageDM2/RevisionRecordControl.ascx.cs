@@ -102,15 +102,15 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             {	
                 DbUtils.StartTransaction();
 			
-                // On a page refresh the record itself is not saved again, but both lists still
-                // are.
+                // On a page refresh neither the record itself nor its two lists are saved
+                // again.
                 if (!this.Page.IsPageRefresh)
                 {
                     this.SaveData();
                 
+                    this.DistributionTableControl.SaveData();
+                    this.ApprovalTableControl.SaveData();
                 }
-                this.DistributionTableControl.SaveData();
-                this.ApprovalTableControl.SaveData();
             
                 
                 

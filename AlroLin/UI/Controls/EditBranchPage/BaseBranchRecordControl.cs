@@ -603,11 +603,10 @@ public class BranchRecordControl : BaseBranchRecordControl
             if (!this.Page.IsPageRefresh)
             {
                 this.SaveData();
+                // The user list is saved in the same transaction as the branch, so a failure in either
+                // rolls back both. Like the branch, it is not saved again on a page refresh.
+                this.UserBranchTableControl.SaveData();
             }
-            // The user list is saved in the same transaction as the branch, so a failure in either
-            // rolls back both. It is saved even on a page refresh, when the branch itself is
-            // skipped.
-            this.UserBranchTableControl.SaveData();
             this.Page.CommitTransaction(sender);
         }
         catch (Exception ex)

@@ -31,10 +31,10 @@ namespace AlroLin.UI.Controls.EditDirectoratePage
         if (!Page.IsPageRefresh)
         {
           this.SaveData();
-        }
 
-        // Runs even on a refresh re-post and after the directorate save.
-        this.DivisionTableControl.SaveData();
+          // Runs after the directorate save, and like it not on a refresh re-post.
+          this.DivisionTableControl.SaveData();
+        }
 
         Page.CommitTransaction(sender);
       }

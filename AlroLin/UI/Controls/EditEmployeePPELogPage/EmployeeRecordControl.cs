@@ -26,10 +26,10 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
                 
                 if (!this.Page.IsPageRefresh) {
                     this.SaveData();
+                    // The PPE rows are saved with the employee, and like it not again on a page
+                    // refresh.
+                    this.EmployeePPETableControl.SaveData();
                 }
-                // The PPE rows are saved even on a page refresh; only the employee save is skipped
-                // then.
-                this.EmployeePPETableControl.SaveData();
                 this.Page.CommitTransaction(sender);
                 
             } catch(Exception ex) {

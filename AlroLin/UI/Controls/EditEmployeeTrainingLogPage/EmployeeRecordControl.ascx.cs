@@ -21,8 +21,8 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
       if(!this.Page.IsPageRefresh)
       {
         this.SaveData();
+        this.TrainingEventTraineeTableControl.SaveData();
       }
-      this.TrainingEventTraineeTableControl.SaveData();
       this.Page.CommitTransaction(sender);
     }
     catch(Exception) {

@@ -26,10 +26,10 @@ namespace AlroLin.UI.Controls.EditOrganizationPage
 				{
 					this.SaveData();
 					
+					// Directorates are saved in the same transaction, and like the organization not
+					// again on a page refresh. A failure in either part rolls back both.
+					this.DirectorateTableControl.SaveData();
 				}
-				// Directorates are saved in the same transaction, even on a page refresh. A
-				// failure in either part rolls back both.
-				this.DirectorateTableControl.SaveData();
 				this.Page.CommitTransaction(sender);
 			}
 			catch(Exception ex)

@@ -90,15 +90,15 @@ namespace AlroLin.UI.Controls.EditProjectPage
 			try
 			{
 				DbUtils.StartTransaction();
-				// On a browser refresh the project record is not saved again, but the milestone
-				// table still is.
+				// On a browser refresh neither the project record nor the milestone table is
+				// saved again.
 				if (!this.Page.IsPageRefresh)
 				{
 					this.SaveData();
+					// Milestones are saved after the project inside the same transaction, so a failure
+					// in either rolls back both.
+					this.ProjectMilestoneTableControl.SaveData();
 				}
-				// Milestones are saved after the project inside the same transaction, so a failure
-				// in either rolls back both.
-				this.ProjectMilestoneTableControl.SaveData();
 
 				this.Page.CommitTransaction(sender);
 				

@@ -80,10 +80,10 @@ public class RevisionRecordControl : BaseRevisionRecordControl
       if(!this.Page.IsPageRefresh)
       {
         this.SaveData();
-      }
     
-      this.DistributionTableControl.SaveData();
-      this.ApprovalTableControl.SaveData();
+        this.DistributionTableControl.SaveData();
+        this.ApprovalTableControl.SaveData();
+      }
       
       this.Page.CommitTransaction(sender);
     }
