@@ -22,9 +22,8 @@ public class BranchRecordControl : BaseBranchRecordControl
 {
 		/// <summary>
 		/// Saves the user-branch assignments in the same transaction as the branch, so a failure in
-		/// either rolls back both. On a page refresh neither is saved again. Unlike the
-		/// base handler, errors are rethrown instead of being shown as an alert, and no redirect
-		/// happens.
+		/// either rolls back both. On a page refresh neither is saved again. As in the
+		/// base handler, errors are shown as an alert, and no redirect happens.
 		/// </summary>
 		public override void SaveImageButton_Click(object sender, System.Web.UI.ImageClickEventArgs args)
 		{
@@ -46,7 +45,7 @@ public class BranchRecordControl : BaseBranchRecordControl
                 
                 shouldRedirect = false;
 				this.Page.ErrorOnPage= true;
-				throw ex;
+				MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
             }
             
             finally

@@ -39,8 +39,8 @@ public class DirectorateRecordControl : BaseDirectorateRecordControl
       shouldRedirect = false;
       this.Page.ErrorOnPage = true;
     
-      // The error propagates instead of showing an alert, so the redirect below is never reached.
-      throw ex;
+      // The error is shown as an alert, and the redirect below is skipped.
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     }
     finally
     {

@@ -309,7 +309,7 @@ public class BaseDocumentFrequencyRecordControl : BaseApplicationRecordControl
     catch (Exception ex)
     {
       // Setting ErrorOnPage stops the PreRender rebind from overwriting the input before the
-      // exception goes up.
+      // message is shown as an alert.
       this.Page.RollBackTransaction(sender);
       isPageValid = false;
 
@@ -318,7 +318,7 @@ public class BaseDocumentFrequencyRecordControl : BaseApplicationRecordControl
 
       
 
-      throw ex;
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     }
     finally
     {

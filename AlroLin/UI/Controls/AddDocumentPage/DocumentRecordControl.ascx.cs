@@ -80,10 +80,9 @@ namespace AlroLin.UI.Controls.AddDocumentPage
                 this.Page.RollBackTransaction(sender);
                 shouldRedirect = false;
                 this.Page.ErrorOnPage = true;
-                // Unlike the base handler, the exception is rethrown after rollback. No alert is
-                // registered here, the finally block still ends the transaction, and no redirect
-                // happens.
-                throw ex;
+                // As in the base handler, the message is shown as an alert after rollback. The
+                // finally block still ends the transaction, and no redirect happens.
+                MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
             }
             finally
             {

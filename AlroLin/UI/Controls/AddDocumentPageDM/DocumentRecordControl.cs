@@ -59,7 +59,7 @@ public class DocumentRecordControl : BaseDocumentRecordControl
     
     
     /// <summary>
-    /// Unlike the base handler, errors are rethrown instead of shown as an alert. The redirect to
+    /// As in the base handler, errors are shown as an alert. The redirect to
     /// the revision step is reached only after a successful commit.
     /// </summary>
     public override void SaveImageButton_Click(object sender, System.Web.UI.ImageClickEventArgs args)
@@ -78,7 +78,8 @@ public class DocumentRecordControl : BaseDocumentRecordControl
 	     {
 		    this.Page.RollBackTransaction(sender);
 		    this.Page.ErrorOnPage = true;
-		    throw ex;
+		    MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
+		    return;
          }
 	     finally
          {

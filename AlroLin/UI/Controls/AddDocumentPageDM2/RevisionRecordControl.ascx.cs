@@ -121,12 +121,12 @@ public class RevisionRecordControl : BaseRevisionRecordControl
             }
             catch(Exception ex)
             {	
-                // Any failure rolls back all three saves together and is rethrown, so no redirect
-                // happens.
+                // Any failure rolls back all three saves together and is shown as an alert, so no
+                // redirect happens.
                 this.Page.RollBackTransaction(sender);
                 shouldCommit = false;
                 Page.ErrorOnPage = true;
-                throw ex;
+                MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
             }
             finally
             {

@@ -371,7 +371,7 @@ public class BaseDocumentRecordControl : BaseApplicationRecordControl
       shouldRedirect = false;
       this.Page.ErrorOnPage = true;
       
-      throw ex;
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     } finally {
       DbUtils.EndTransaction();
     }

@@ -302,7 +302,7 @@ finally	{
 }
 
 /// <summary>
-/// On failure the transaction rolls back, the page stays, and the exception is rethrown.
+/// On failure the transaction rolls back, the page stays, and the message is shown as an alert.
 /// </summary>
 public virtual void SaveImageButton_Click(object sender, System.Web.UI.ImageClickEventArgs args)
 {
@@ -322,7 +322,7 @@ bool shouldRedirect = true;
 		this.Page.RollBackTransaction(sender);
 		shouldRedirect = false;
 		this.Page.ErrorOnPage = true;
-		throw ex;
+		MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
 	}
 	finally	{
 		DbUtils.EndTransaction();

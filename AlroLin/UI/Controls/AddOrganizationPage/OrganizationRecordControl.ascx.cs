@@ -38,9 +38,9 @@ public class OrganizationRecordControl: BaseOrganizationRecordControl
             Page.RollBackTransaction(sender);
             isSucceeded = false;
             Page.ErrorOnPage = true;
-            // Unlike the base handler, the failure is rethrown instead of shown as an alert, so
-            // the redirect below is never reached on error.
-            throw ex;
+            // As in the base handler, the failure is shown as an alert, and the redirect below
+            // is skipped on error.
+            MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
             }
           finally
           {

@@ -78,7 +78,7 @@ public class ProjectRecordControl : BaseProjectRecordControl
     }
 
     /// <summary>
-    /// Unlike the base handler, errors are rethrown instead of shown as an alert. The redirect goes
+    /// As in the base handler, errors are shown as an alert. The redirect goes
     /// to the editor for the record just saved.
     /// </summary>
     public override void SaveImageButton_Click(object sender, ImageClickEventArgs args)
@@ -105,7 +105,7 @@ public class ProjectRecordControl : BaseProjectRecordControl
                 this.Page.RollBackTransaction(sender);
                 shouldRedirect = false;
                 this.Page.ErrorOnPage = true;
-                throw ex;
+                MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
                 
             }
             finally

@@ -23,8 +23,8 @@ namespace AlroLin.UI.Controls.AddRecruitingJobPage {
       Page.RollBackTransaction(sender);
       pageValid = false;
       Page.ErrorOnPage = true;
-      // Errors propagate to the page instead of the alert the base handler shows.
-      throw ex;
+      // Errors are shown as an alert, as the base handler does.
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     } finally {
       // Read after SaveData, so a newly saved record already carries its generated ID0.
       recordUniqueId = this.DataSource.ID0.ToString();

@@ -356,11 +356,11 @@ public class BaseUserRecordControl : BaseApplicationRecordControl
                     this.SaveData();
                 
                 this.Page.CommitTransaction(sender);
-			} catch (Exception) {
+			} catch (Exception ex) {
                 this.Page.RollBackTransaction(sender);
                 redirected = false;
                 this.Page.ErrorOnPage = true;
-                throw;
+                MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
             } finally {
                 DbUtils.EndTransaction();
             }

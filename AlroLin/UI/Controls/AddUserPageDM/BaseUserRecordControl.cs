@@ -307,7 +307,7 @@ public class BaseUserRecordControl : BaseApplicationRecordControl
 
 
                 
-throw ex;
+MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
 
               #endregion
             }

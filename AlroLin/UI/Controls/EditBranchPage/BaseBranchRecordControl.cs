@@ -614,9 +614,9 @@ public class BranchRecordControl : BaseBranchRecordControl
             this.Page.RollBackTransaction(sender);
             closePopup = false;
             this.Page.ErrorOnPage = true;
-            // Unlike the base handler, the error is rethrown instead of shown as an alert. The
-            // redirect below is never reached.
-            throw ex;
+            // As in the base handler, the error is shown as an alert. The
+            // redirect below is skipped.
+            MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
         }
         finally
         {

@@ -43,9 +43,9 @@ namespace AlroLin.UI.Controls.EditDirectoratePage
         Page.RollBackTransaction(sender);
         shouldRedirect = false;
         Page.ErrorOnPage = true;
-        // Unlike the base, the error goes to the page instead of an alert. The finally block still
+        // As in the base, the error is shown as an alert. The finally block still
         // ends the transaction.
-        throw ex;
+        MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
       }
       finally
       {

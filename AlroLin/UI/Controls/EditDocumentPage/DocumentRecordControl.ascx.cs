@@ -60,9 +60,9 @@ public class DocumentRecordControl : BaseDocumentRecordControl
             this.Page.RollBackTransaction(sender);
             isValid = false;
             this.Page.ErrorOnPage = true;
-            // Rethrowing after rollback keeps the error on the page; the redirect below runs only
+            // After rollback the error is shown as an alert; the redirect below runs only
             // when nothing failed.
-            throw ex;
+            MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
           }
           finally
           {

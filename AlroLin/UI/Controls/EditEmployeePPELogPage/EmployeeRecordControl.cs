@@ -37,8 +37,8 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
                 shouldProceed = false;
                 this.Page.ErrorOnPage = true;
                 
-                // Pass the error on to the caller
-                throw ex;
+                // Show the error to the user as an alert
+                MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
                 
             } finally {
                 DbUtils.EndTransaction();

@@ -25,13 +25,13 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
       }
       this.Page.CommitTransaction(sender);
     }
-    catch(Exception) {
+    catch(Exception ex) {
       Page.RollBackTransaction(sender);
       result = false;
       this.Page.ErrorOnPage = true;
-      // The exception is rethrown instead of shown as an alert, so the redirect below is never
-      // reached on failure.
-      throw;
+      // The error is shown as an alert, and the redirect below is skipped on
+      // failure.
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     } finally {
       DbUtils.EndTransaction();
     }

@@ -38,9 +38,9 @@ namespace AlroLin.UI.Controls.EditOrganizationPage
 				shouldProceed = false;
 				this.Page.ErrorOnPage = true;
 				
-				// Unlike the base handler, the exception is rethrown rather than shown as an
-				// alert, and no redirect follows.
-				throw ex;
+				// As in the base handler, the exception is shown as an alert, and no redirect
+				// follows.
+				MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
 			}
 			finally
 			{

@@ -105,19 +105,19 @@ namespace AlroLin.UI.Controls.EditProjectPage
 			}
 			catch(Exception ex)
 			{
-				// Rollback runs before the flag is set and the exception is rethrown, so the
-				// caller sees the error and nothing is committed.
+				// Rollback runs before the flag is set and the message is shown as an alert, so
+				// the user sees the error and nothing is committed.
 				this.Page.RollBackTransaction(sender);
 				errorOccured = true;
 				this.Page.ErrorOnPage = true;
-				throw ex;
+				MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
 			}
 			finally
 			{
 				// Runs on success and on failure, ending the transaction opened above.
 				DbUtils.EndTransaction();
 			}
-			// Only reached without an exception, since the catch always rethrows.
+			// Redirects only when the catch has not set the flag.
 			if (!errorOccured)
 			{
 				this.Page.ShouldSaveControlsToSession = true;

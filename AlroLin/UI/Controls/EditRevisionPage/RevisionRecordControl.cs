@@ -93,7 +93,7 @@ public class RevisionRecordControl : BaseRevisionRecordControl
       formValidated = false;
       this.Page.ErrorOnPage = true;
 
-      throw ex;
+      MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
     }
     finally
     {
