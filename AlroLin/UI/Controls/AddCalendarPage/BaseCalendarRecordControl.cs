@@ -523,7 +523,7 @@ public class BaseCalendarRecordControl : BaseApplicationRecordControl
       string arg
     )
     {
-      // GetRecord falls back to a new, empty record when no data source is set.
+      // Without a data source GetRecord loads the record by its stored key, or returns null.
       CalendarRecord rec = this.GetRecord();
 
       if (rec == null && url.IndexOf("{") >= 0)
@@ -543,7 +543,12 @@ public class BaseCalendarRecordControl : BaseApplicationRecordControl
       }
 
   	  
-      return new CalendarRecord();
+      if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+      {
+        return CalendarTable.GetRecord(this.RecordUniqueId, true);
+      }
+
+      return null;
     }
 
 	public CalendarRecord DataSource {

@@ -516,7 +516,7 @@ public class BaseDocumentFrequencyRecordControl : BaseApplicationRecordControl
   }
 
   /// <summary>
-  /// Tries the bound record first, then the key kept in ViewState, else a new record.
+  /// Tries the bound record first, then the key kept in ViewState, else returns null.
   /// </summary>
   public DocumentFrequencyRecord GetRecord()
   {
@@ -527,7 +527,7 @@ public class BaseDocumentFrequencyRecordControl : BaseApplicationRecordControl
     if (RecordUniqueId != null)
       return DocumentFrequencyTable.GetRecord(this.RecordUniqueId, true);
 
-    return new DocumentFrequencyRecord();
+    return null;
   }
 
 

@@ -861,14 +861,18 @@ namespace AlroLin.UI.Controls.AddDocumentPage
         }
         
         /// <summary>
-        /// Never returns null. Without a DataSource it returns a new, empty record.
+        /// Without a DataSource it loads the record by its stored key, or returns null when no key
+        /// is stored.
         /// </summary>
         public AlroLin.Business.DocumentRecord GetRecord()
         {
             if (this.DataSource != null)
                 return this.DataSource;
                 
-            return new AlroLin.Business.DocumentRecord();
+            if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+                return AlroLin.Business.BaseDocumentTable.GetRecord(this.RecordUniqueId, true);
+
+            return null;
         }
 
         /// <summary>

@@ -552,7 +552,8 @@ public class BaseDocumentRecordControl : BaseApplicationRecordControl
   }
 
   /// <summary>
-  /// Returns a new blank record rather than null when nothing is bound.
+  /// Without a bound record it loads the record by its stored key, or returns null when no key
+  /// is stored.
   /// </summary>
   public AlroLin.Business.DocumentRecord GetRecord()
   {
@@ -562,7 +563,12 @@ public class BaseDocumentRecordControl : BaseApplicationRecordControl
       return this.DataSource;
     }
     
-    return new AlroLin.Business.DocumentRecord();
+    if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+    {
+      return BaseDocumentTable.GetRecord(this.RecordUniqueId, true);
+    }
+
+    return null;
   }
 
 

@@ -499,13 +499,16 @@ bool shouldRedirect = true;
   // Helper function to get the Record object
   public AlroLin.Business.DocumentRetainRecord GetRecord()
   {
-	  // Without a loaded data source a blank record is returned, never null.
+	  // Without a loaded data source the record is loaded by its stored key, else null is returned.
 	  if (this.DataSource != null) {
 		  return DataSource;
 	  }
 
-	// Return an new record (for OneToOne relationships)
-	  return new AlroLin.Business.DocumentRetainRecord();
+	  if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+		  return DocumentRetainTable.GetRecord(this.RecordUniqueId, true);
+	  }
+
+	  return null;
 	
   }
   

@@ -616,14 +616,19 @@ public class BaseDocumentTreeRecordControl : BaseApplicationRecordControl {
   }
   
   /// <summary>
-  /// Never returns null. Without a DataSource a blank unsaved record is returned.
+  /// Without a DataSource the record is loaded by its stored key, or null is returned when no key
+  /// is stored.
   /// </summary>
   public DocumentTreeRecord GetRecord() {
     if (this.DataSource != null) {
       return this.DataSource;
     }
     
-    return new DocumentTreeRecord();
+    if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+      return BaseDocumentTreeTable.GetRecord(this.RecordUniqueId, true);
+    }
+
+    return null;
   }
 
   #endregion

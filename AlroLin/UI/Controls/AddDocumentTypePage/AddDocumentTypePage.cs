@@ -443,14 +443,18 @@ namespace AlroLin.UI.Controls.AddDocumentTypePage
   }
 
   /// <summary>
-  /// Never returns null. With no DataSource it returns a new, empty record.
+  /// With no DataSource it loads the record by its stored key, or returns null when no key is
+  /// stored.
   /// </summary>
   public DocumentTypeRecord GetRecord()
   {
     if (this.DataSource != null)
       return this.DataSource;      
 
-    return new DocumentTypeRecord();
+    if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+      return DocumentTypeTable.GetRecord(this.RecordUniqueId, true);
+
+    return null;
   }
 
 	/// <summary>

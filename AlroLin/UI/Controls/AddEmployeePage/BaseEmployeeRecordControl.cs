@@ -1290,8 +1290,8 @@ public class BaseEmployeeRecordControl : BaseApplicationRecordControl
         }
 
         /// <summary>
-        /// This never returns null. When DataSource is unset, a new empty record is returned
-        /// instead.
+        /// When DataSource is unset, the record is loaded by its stored key, or null is returned
+        /// when no key is stored.
         /// </summary>
         public AlroLin.Business.EmployeeRecord GetRecord() {
         
@@ -1299,7 +1299,11 @@ public class BaseEmployeeRecordControl : BaseApplicationRecordControl
                 {
                         return this.DataSource;
                 }
-                return new AlroLin.Business.EmployeeRecord();
+                if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+                {
+                        return BaseEmployeeTable.GetRecord(this.RecordUniqueId, true);
+                }
+                return null;
         }
 
 

@@ -411,8 +411,12 @@ public class BaseOrganizationRecordControl: BaseApplicationRecordControl
 				return (AlroLin.Business.OrganizationRecord)this.DataSource;
 			}
 
-			// Falls back to a new blank record rather than null when nothing has been loaded.
-			return new AlroLin.Business.OrganizationRecord();
+			if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+				return AlroLin.Business.BaseOrganizationTable.GetRecord(this.RecordUniqueId, true);
+			}
+
+			// Without a loaded record or a stored record id, null is returned.
+			return null;
 		}
 
 		public new AlroLin.UI.BaseApplicationPage Page

@@ -380,8 +380,8 @@ public class BaseReminderRecordControl : BaseApplicationRecordControl
         }
         
     /// <summary>
-    /// Never returns null; without a DataSource it returns a new unsaved record that is not stored
-    /// in DataSource.
+    /// Without a DataSource it loads the record by its stored key, or returns null when no key is
+    /// stored.
     /// </summary>
     public AlroLin.Business.ReminderRecord GetRecord()
     {
@@ -390,11 +390,12 @@ public class BaseReminderRecordControl : BaseApplicationRecordControl
         return this.DataSource;
       }
     
-      // Since DataSource is null, we will create a new record.
+      if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+      {
+        return BaseReminderTable.GetRecord(this.RecordUniqueId, true);
+      }
 
-      AlroLin.Business.ReminderRecord rec = new AlroLin.Business.ReminderRecord();
-      
-      return rec;
+      return null;
     }
     
     #endregion

@@ -681,8 +681,8 @@ public class BaseProjectRecordControl : BaseApplicationRecordControl
         return this.ModifyRedirectUrl(url, arg, rec);
     }
     /// <summary>
-    /// Never returns null. Without a data source, an empty new record is returned, so placeholders
-    /// resolve against an unsaved record.
+    /// Without a data source, the record is loaded by its stored key, or null is returned when no
+    /// key is stored.
     /// </summary>
     public AlroLin.Business.ProjectRecord GetRecord()
     {
@@ -692,7 +692,12 @@ public class BaseProjectRecordControl : BaseApplicationRecordControl
             return this.DataSource;
         }
    
-        return new AlroLin.Business.ProjectRecord();
+        if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+        {
+            return BaseProjectTable.GetRecord(this.RecordUniqueId, true);
+        }
+
+        return null;
     }
 
     /// <summary>

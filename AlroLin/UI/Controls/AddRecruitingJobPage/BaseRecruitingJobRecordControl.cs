@@ -610,9 +610,12 @@ public class BaseRecruitingJobRecordControl : BaseApplicationRecordControl
                 return this.DataSource;
             }
             
-            // With no DataSource an empty unsaved record is returned, so callers never receive
-            // null.
-            return new AlroLin.Business.RecruitingJobRecord();
+            if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+                return AlroLin.Business.BaseRecruitingJobTable.GetRecord(this.RecordUniqueId, true);
+            }
+
+            // With no DataSource and no stored record id, null is returned.
+            return null;
         }
         
 

@@ -460,7 +460,10 @@ public class BaseUserRecordControl : BaseApplicationRecordControl
             if (this.DataSource != null) {
                 return this.DataSource;
             }
-            return new UserRecord();
+            if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+                return UserTable.GetRecord(this.RecordUniqueId, true);
+            }
+            return null;
         }
         
         #endregion

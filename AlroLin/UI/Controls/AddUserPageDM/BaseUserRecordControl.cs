@@ -485,7 +485,11 @@ MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
           return (AlroLin.Business.UserRecord)(this.DataSource);
         }
         
-        return new AlroLin.Business.UserRecord();
+        if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+          return AlroLin.Business.BaseUserTable.GetRecord(this.RecordUniqueId, true);
+        }
+        
+        return null;
       }
             
       
