@@ -534,7 +534,8 @@ public class BaseBranchRecordControl : BaseApplicationRecordControl
 		}
 
 		/// <summary>
-		/// Returns a blank new record rather than null when no data source is set.
+		/// Without a data source the record is loaded by its stored key, or a blank new record is
+		/// returned when no key is stored, rather than null.
 		/// </summary>
 		public Business.BranchRecord GetRecord()
 		{
@@ -544,6 +545,11 @@ public class BaseBranchRecordControl : BaseApplicationRecordControl
 				return this.DataSource;
 			}
 				
+			if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+			{
+				return AlroLin.Business.BaseBranchTable.GetRecord(this.RecordUniqueId, true);
+			}
+
 			return new Business.BranchRecord();
 		}
 		

@@ -494,6 +494,9 @@ public class BaseDirectorateRecordControl : BaseApplicationRecordControl
     if(this.DataSource != null)
       return this.DataSource;
     
+    if(this.RecordUniqueId != null && this.RecordUniqueId.Length > 0)
+      return AlroLin.Business.BaseDirectorateTable.GetRecord(this.RecordUniqueId, true);
+
     return new AlroLin.Business.DirectorateRecord();
   }
 

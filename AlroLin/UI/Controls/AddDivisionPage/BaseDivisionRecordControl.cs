@@ -540,9 +540,14 @@ bool shouldRedirect = true;
   // Helper function to get the Record object
   public AlroLin.Business.DivisionRecord GetRecord()
   {
-	  // Without a loaded data source a blank record is returned, never null.
+	  // Without a loaded data source the record is loaded by its stored key, or a blank record is
+	  // returned when no key is stored, never null.
 	  if (this.DataSource != null) {
 		  return DataSource;
+	  }
+
+	  if (this.RecordUniqueId != null && this.RecordUniqueId.Length > 0) {
+		  return DivisionTable.GetRecord(this.RecordUniqueId, true);
 	  }
 
 	// Return an new record (for OneToOne relationships)
