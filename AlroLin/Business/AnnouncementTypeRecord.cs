@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	/// The methods, custom logic and other code changes should be written in the <see cref="AnnouncementTypeRecord"/> class.
 	/// </remarks>
 	/// <seealso cref="AnnouncementTypeRecord"/>
+	[Serializable()]
 	public class BaseAnnouncementTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

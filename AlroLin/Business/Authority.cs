@@ -16,6 +16,7 @@ namespace AlroLin.Business
 	/// and represents a single data row in the [dbo].[Authority] Table.
 	/// </summary>
     
+    [Serializable]
     public class BaseAuthorityRecord : BaseClasses.Data.PrimaryKeyRecord, BaseClasses.IUserRoleRecord, BaseClasses.IUserRecord
 	{
 

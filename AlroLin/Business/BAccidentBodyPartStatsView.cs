@@ -33,6 +33,7 @@ namespace AlroLin.Business
 /// </example>
 /// <seealso cref="VAccidentBodyPartStatsRecord"/>
 /// <seealso cref="VAccidentBodyPartStatsView"/>
+[Serializable]
 public class BaseVAccidentBodyPartStatsRecord : KeylessRecord
 {
   /// <summary>

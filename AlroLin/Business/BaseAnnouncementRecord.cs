@@ -22,6 +22,7 @@ namespace AlroLin.Business {
     /// </p>    
     /// </summary>
     
+    [Serializable]
     public class BaseAnnouncementRecord : BaseClasses.Data.PrimaryKeyRecord {
 
 		/// <summary>

@@ -19,6 +19,7 @@ namespace AlroLin.Business
 	/// BaseApplicantEducationRecord acts as the base class for <see cref="ApplicantEducationRecord" />.
 	/// </summary>
 	///
+	[Serializable]
 	public class BaseApplicantEducationRecord : PrimaryKeyRecord
 	{
 		#region "Constructors"

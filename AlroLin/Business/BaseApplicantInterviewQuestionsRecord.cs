@@ -20,6 +20,7 @@ namespace AlroLin.Business
   /// additional methods and data access commands.
   /// </summary>
 	
+  [System.Serializable]
   public class BaseApplicantInterviewQuestionsRecord : PrimaryKeyRecord
 	{
 

@@ -12,6 +12,7 @@ namespace AlroLin.Business {
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="ApplicantInterviewRecord"/>
+	[System.Serializable]
 	public class BaseApplicantInterviewRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 

@@ -21,6 +21,7 @@ namespace AlroLin.Business
 	/// <seealso cref="AlroLin.Business.ApplicantRecordControlBase">The design-time class for displaying a record in a grid-layout</seealso>
 	/// <seealso cref="BaseClasses.Data.BaseRecord">The underlying base class for records</seealso>
 	/// <seealso cref="AlroLin.Business.ApplicantRecord">The designer class with which this class is associated</seealso>
+	[Serializable]
 	public class BaseApplicantRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// To customize methods or add new methods, modify the subclass, <see cref="ApplicantReferenceRecord"></see>.
 	/// </remarks>
 	/// <seealso cref="ApplicantReferenceRecord"></seealso>
+	[System.Serializable]
 	public class BaseApplicantReferenceRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		#region Constructors

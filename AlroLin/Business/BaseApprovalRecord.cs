@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// The methods, custom logic and other code changes should be written in the <see cref="ApprovalRecord"></see> class.
 	/// </remarks>
 	/// <seealso cref="ApprovalRecord"/>
+	[Serializable]
 	public class BaseApprovalRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 	/// <p>Status</p>
 	/// </remarks>
 	/// <seealso cref="ApprovalStatusRecord"></seealso>
+	[System.Serializable]
 	public class BaseApprovalStatusRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace AlroLin.Business
 	/// 
 	/// </summary>
 
+	[System.Serializable]
 	public class BaseAuthorityRolesRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
     /// column gets a ColumnValue getter, a converted field getter and setters, plus a property with
     /// Specified and Default companions.
     /// </summary>
+    [Serializable]
     public class BaseBranchRecord : PrimaryKeyRecord
     {
 		/// <summary>

@@ -44,6 +44,7 @@ namespace AlroLin.Business
 	///
 	/// <seealso cref="CalendarDayRecord" />
 
+	[Serializable]
 	public class BaseCalendarDayRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -15,6 +15,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="CalendarRecord"/>
 
+  [Serializable]
   public class BaseCalendarRecord : PrimaryKeyRecord
   {
 

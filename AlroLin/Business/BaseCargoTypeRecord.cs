@@ -12,6 +12,7 @@ namespace AlroLin.Business
     /// Record for the cargo type table. Every accessor reads or writes through the columns of the
     /// shared CargoTypeTable instance.
     /// </summary>
+    [Serializable]
     public class BaseCargoTypeRecord : PrimaryKeyRecord
     {
 

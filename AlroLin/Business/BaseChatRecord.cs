@@ -11,6 +11,7 @@ namespace AlroLin.Business {
   /// TableUtils column objects, so a column renamed or retyped in ChatTable changes every accessor
   /// here at once. The class adds no state of its own; values live in the PrimaryKeyRecord base.
   /// </summary>
+  [Serializable]
   public class BaseChatRecord : BaseClasses.Data.PrimaryKeyRecord {
     
     /// <summary>

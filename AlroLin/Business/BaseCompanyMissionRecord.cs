@@ -11,6 +11,7 @@ namespace AlroLin.Business {
     /// Record for one company mission row. Every column is read and written through TableUtils, so
     /// each accessor below is bound to the column objects of the one shared table instance.
     /// </summary>
+    [Serializable]
     public class BaseCompanyMissionRecord : BaseClasses.Data.PrimaryKeyRecord {
         
         /// <summary>

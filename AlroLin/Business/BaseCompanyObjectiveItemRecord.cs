@@ -23,6 +23,7 @@ namespace AlroLin.Business
   ///
   /// </remarks>
   /// <seealso cref="CompanyObjectiveItem"></seealso>
+  [Serializable]
   public class BaseCompanyObjectiveItemRecord : PrimaryKeyRecord
   {
     /// <summary>

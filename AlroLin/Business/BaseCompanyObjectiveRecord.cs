@@ -16,6 +16,7 @@ namespace AlroLin.Business
 	/// The generated superclass for the
 	/// <see cref="CompanyObjective"/> class.
 	/// </summary>
+	[Serializable]
 	public class BaseCompanyObjectiveRecord : PrimaryKeyRecord
 	{
 		// Constructors

@@ -30,6 +30,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="CompanyPolicyRecord" />
     
+	[Serializable]
 	public class BaseCompanyPolicyRecord : PrimaryKeyRecord
 	{
 

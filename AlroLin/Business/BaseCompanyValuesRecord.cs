@@ -16,6 +16,7 @@ namespace AlroLin.Business
   /// <seealso cref="CompanyValuesTable"></seealso>
   /// <seealso cref="CompanyValuesRecord"></seealso>
   
+  [Serializable]
   public class BaseCompanyValuesRecord : PrimaryKeyRecord
   {
     

@@ -23,6 +23,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="CompanyVisionRecord"></seealso>
 /// 
+[Serializable]
 public class BaseCompanyVisionRecord : PrimaryKeyRecord
 {
 

@@ -9,6 +9,7 @@ namespace AlroLin.Business
 {
 // Base class for the CompanyWorkflowDiagramRecord business object.
 
+[Serializable]
 public class BaseCompanyWorkflowDiagramRecord : PrimaryKeyRecord
 {
 

@@ -14,6 +14,7 @@ namespace AlroLin.Business
 /// CompliantTreeTable.Instance columns, so the record and the table always agree on column
 /// identity.
 /// </summary>
+[Serializable]
 public class BaseCompliantTreeRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 		

@@ -14,6 +14,7 @@ namespace AlroLin.Business
     /// <seealso cref="ContractTable"></seealso>
     /// <seealso cref="ContractRecord"></seealso>
         
+    [Serializable]
     public class BaseContractRecord : PrimaryKeyRecord
     {
             

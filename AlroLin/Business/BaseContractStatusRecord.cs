@@ -7,6 +7,7 @@ namespace AlroLin.Business
     /// <summary>
     /// Record for one contract status row, holding an integer key and a text description.
     /// </summary>
+    [System.Serializable]
     public class BaseContractStatusRecord : BaseClasses.Data.PrimaryKeyRecord
     {
         #region "Constructors"

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// The methods, custom logic and other code changes should be written in the <see cref="ContractTypeRecord"></see> class.
 	/// </remarks>
 	/// <seealso cref="ContractTypeRecord"/>
+	[Serializable]
 	public class BaseContractTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

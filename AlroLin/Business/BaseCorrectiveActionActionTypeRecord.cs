@@ -9,6 +9,7 @@ namespace AlroLin.Business {
 	/// <summary>
 	/// Represents a record in the 'CorrectiveActionActionType' table
 	/// </summary>
+	[System.Serializable]
 	public class BaseCorrectiveActionActionTypeRecord : PrimaryKeyRecord
 	{
 		

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// The methods, custom logic and other code changes should be written in the <see cref="CorrectiveActionPriorityRecord"></see> class.
 	/// </remarks>
 	/// <seealso cref="CorrectiveActionPriorityRecord"/>
+	[Serializable]
 	public class BaseCorrectiveActionPriorityRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -5,6 +5,7 @@ using BaseClasses.Data;
 namespace AlroLin.Business
 {
 	// This class is "Near" the Record object since one or more of its values are Nullable
+	[Serializable]
 	public class BaseCorrectiveActionStatusRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -10,6 +10,7 @@ namespace AlroLin.Business
 	/// The generated superclass for the <see cref="CorrectiveActionTreeRecord"></see> class.
 	/// Provides access to the schema information and record data of a database row.
 	/// </summary>
+	[Serializable]
 	public class BaseCorrectiveActionTreeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -21,6 +21,7 @@ namespace AlroLin.Business
     /// Version : 1
     /// AppName: AlroLin : Default
     /// </summary>
+    [Serializable]
     public class BaseCorrectiveActionTypeRecord : BaseClasses.Data.PrimaryKeyRecord
     {
 

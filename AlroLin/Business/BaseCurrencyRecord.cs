@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="CurrencyTable"></seealso>
 	/// <seealso cref="CurrencyRecord"></seealso>
+    [System.Serializable]
     public class BaseCurrencyRecord : PrimaryKeyRecord
 	{
 #region Constructors

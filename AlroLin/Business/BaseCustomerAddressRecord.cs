@@ -18,6 +18,7 @@ namespace AlroLin.Business
   /// To obtain an instance of this class, use the methods of the <see cref="CustomerAddressTable"/> class.
   /// </remarks>
   /// <seealso cref="CustomerAddressRecord"></seealso>
+  [Serializable]
   public class BaseCustomerAddressRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -15,6 +15,7 @@ namespace AlroLin.Business
   /// The BaseCustomerContactRecord type implements the CRUD methods that Create, Read, Update and Delete
   /// data in the underlying data source; the CustomerContact table.
   ///</summary>
+	[Serializable]
 	public class BaseCustomerContactRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		// Declare a TableUtils object

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// The BaseCustomerTaskRecord type implements the CRecord pattern for the CustomerTask table.  It extends the BaseClasses.Data.PrimaryKeyRecord class and fills in the abstract members based on the metadata available in the CustomerTaskTable type.
 	/// </summary>
+	[Serializable]
 	public class BaseCustomerTaskRecord : PrimaryKeyRecord
 	{
 

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// The methods, custom logic and other code changes should be written in the <see cref="CustomerTaskTypeRecord"></see> class.
 	/// </remarks>
 	/// <seealso cref="CustomerTaskTypeRecord"/>
+	[Serializable]
 	public class BaseCustomerTaskTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

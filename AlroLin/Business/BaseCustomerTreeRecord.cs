@@ -305,6 +305,7 @@ namespace AlroLin.Business
 	/// <see cref="CustomerTreeRecord"></see> class, modify the <see cref="CustomerTreeRecord"></see> class instead.
   /// </remarks>
 	/// <seealso cref="CustomerTreeRecord"></seealso>
+	[Serializable]
 	public class BaseCustomerTreeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

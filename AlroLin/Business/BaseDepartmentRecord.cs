@@ -36,6 +36,7 @@ namespace AlroLin.Business
 /// <seealso cref="DepartmentRecord"></seealso>
 /// <seealso cref="DepartmentTable"></seealso>
 /// <seealso cref="DepartmentTable.CreateRecord()"></seealso>
+[Serializable]
 public class BaseDepartmentRecord : PrimaryKeyRecord
 {
   // ---------------- Constructors -------------------

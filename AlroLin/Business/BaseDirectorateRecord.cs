@@ -44,6 +44,7 @@ namespace AlroLin.Business
 	///
 	/// <seealso cref="DirectorateRecord" />
 
+	[Serializable]
 	public class BaseDirectorateRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// The methods, custom logic and other code changes should be written in the <see cref="DistributionRecord"></see> class.
 	/// </remarks>
 	/// <seealso cref="DistributionRecord"/>
+	[Serializable]
 	public class BaseDistributionRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

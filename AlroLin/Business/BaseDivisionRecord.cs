@@ -5,6 +5,7 @@ namespace AlroLin.Business {
   /// <summary>
   /// Typed record over the division table; accessors go through the shared TableUtils columns.
   /// </summary>
+  [System.Serializable]
   public class BaseDivisionRecord : BaseClasses.Data.PrimaryKeyRecord {
 
   #region "Constructors"

@@ -10,6 +10,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// Base class for DocumentCrossReferenceRecord.
 	/// </summary>
+	[System.Serializable]
 	public class BaseDocumentCrossReferenceRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

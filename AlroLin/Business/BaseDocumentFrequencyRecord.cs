@@ -13,6 +13,7 @@ namespace AlroLin.Business
     /// </summary>
     /// <seealso cref="DocumentFrequencyTable"/>
     /// <seealso cref="DocumentFrequencyRecord"/>
+    [System.Serializable]
     public class BaseDocumentFrequencyRecord : PrimaryKeyRecord
     {
 

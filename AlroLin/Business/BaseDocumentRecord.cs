@@ -8,6 +8,7 @@ namespace AlroLin.Business
 /// record's GetValue and SetValue against a column object held by TableUtils, so a renamed or
 /// removed column must be changed in DocumentTable as well as here.
 /// </summary>
+[System.Serializable]
 public class BaseDocumentRecord : BaseClasses.Data.PrimaryKeyRecord
 {
   /// <summary>

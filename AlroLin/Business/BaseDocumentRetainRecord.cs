@@ -18,6 +18,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="DocumentRetainRecord"/>
 
+  [System.Serializable]
   public class BaseDocumentRetainRecord : PrimaryKeyRecord
   {
 

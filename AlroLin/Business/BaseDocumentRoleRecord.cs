@@ -11,6 +11,7 @@ using BaseClasses.Utils;
 /// <remarks>
 /// Provides methods and objects for working with generated <c>Record</c> classes.
 /// </remarks>
+[System.Serializable]
 public class BaseDocumentRoleRecord : PrimaryKeyRecord
 {
     /// <summary>

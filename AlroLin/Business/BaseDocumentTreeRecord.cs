@@ -22,6 +22,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="DocumentTreeTable"></seealso>
 /// <seealso cref="DocumentTree"></seealso>
+[Serializable]
 public class BaseDocumentTreeRecord : PrimaryKeyRecord
 {
 	/// <summary>

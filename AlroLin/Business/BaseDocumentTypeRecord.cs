@@ -91,6 +91,7 @@ namespace AlroLin.Business
 /// </table>
 /// <seealso cref="DocumentTypeTable"/>
 /// </remarks>
+[Serializable]
 public class BaseDocumentTypeRecord : PrimaryKeyRecord
 {
 	/// <summary>

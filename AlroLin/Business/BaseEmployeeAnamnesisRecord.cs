@@ -14,6 +14,7 @@ namespace AlroLin.Business
 // for setting and getting the database column value properties.
 
 
+[System.Serializable]
 public class BaseEmployeeAnamnesisRecord : PrimaryKeyRecord
 {
   /// <summary>

@@ -11,6 +11,7 @@ namespace AlroLin.Business
   /// The generated superclass for the <see cref="EmployeeBloodTypeRecord"></see> class.
   /// Provides access to the schema information and record data of a database table or view.
   /// </summary>
+  [System.Serializable]
   public class BaseEmployeeBloodTypeRecord : PrimaryKeyRecord
   {
 

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 
 #region "Class AlroLin.Business.BaseEmployeeEducationTypeRecord"
 
+[Serializable]
 public class BaseEmployeeEducationTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	

@@ -5,6 +5,7 @@ using AlroLin.Business;
 namespace AlroLin.Business
 {
 // A class that represents a record in the 'EmployeeExperianceType' table.
+[System.Serializable]
 public class BaseEmployeeExperianceTypeRecord : PrimaryKeyRecord
 {
   

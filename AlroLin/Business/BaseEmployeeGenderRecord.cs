@@ -5,6 +5,7 @@ namespace AlroLin.Business
 #region BaseEmployeeGenderRecord
   
 // Base record class for a Business Logic business object.
+[Serializable]
 public class BaseEmployeeGenderRecord : BaseClasses.Data.PrimaryKeyRecord
 {
   

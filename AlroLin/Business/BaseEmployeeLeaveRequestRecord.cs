@@ -9,6 +9,7 @@ namespace AlroLin.Business
 /// <remarks>
 /// To customize, modify the derived class <see cref="EmployeeLeaveRequestRecord"/>.
 /// </remarks>
+[Serializable]
 public class BaseEmployeeLeaveRequestRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

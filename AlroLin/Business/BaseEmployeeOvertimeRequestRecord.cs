@@ -33,6 +33,7 @@ using AlroLin.Data;
 /// <seealso cref="EmployeeOvertimeRequestRecord">EmployeeOvertimeRequestRecord</seealso>
 /// <seealso cref="EmployeeOvertimeRequestTable">EmployeeOvertimeRequestTable</seealso>
 
+[Serializable]
 public class BaseEmployeeOvertimeRequestRecord : PrimaryKeyRecord
 {
 

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// used to provide typed access to the
 /// <see cref="EmployeePositionTreeTable"/> object.
 /// </summary>
+[Serializable]
 public class BaseEmployeePositionTreeRecord : PrimaryKeyRecord
 {
 

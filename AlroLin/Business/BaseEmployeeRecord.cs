@@ -3,6 +3,7 @@ using BaseClasses.Data;
 using AlroLin.Data;
 namespace AlroLin.Business
 {
+  [Serializable]
   public partial class BaseEmployeeRecord : PrimaryKeyRecord
   {
 		#region Constructors

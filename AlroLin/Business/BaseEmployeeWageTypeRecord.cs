@@ -7,6 +7,7 @@ namespace AlroLin.Business
   /// <summary>
   /// The BaseEmployeeWageTypeRecord class is a base class for records.
   /// </summary>
+  [Serializable]
   public class BaseEmployeeWageTypeRecord : PrimaryKeyRecord
   {      
     /// <summary>

@@ -8,6 +8,7 @@ namespace AlroLin.Business
     /// Record for one equipment maintenance plan row; every accessor reads or writes through the
     /// shared TableUtils column definitions, so column changes belong in the table class.
     /// </summary>
+    [System.Serializable]
     public class BaseEquipmentMaintenancePlanRecord : BaseClasses.Data.PrimaryKeyRecord
     {
         #region "Constructors"

@@ -31,6 +31,7 @@ namespace AlroLin.Business
   /// <seealso cref="EquipmentTable"/>
   /// <seealso cref="Equipment"/>
   
+  [Serializable]
   public class BaseEquipmentRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     // constructor

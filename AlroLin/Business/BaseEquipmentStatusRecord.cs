@@ -11,6 +11,7 @@ using AlroLin.Business;
 namespace AlroLin.Business
 {
 // A class that represents a record in the 'EquipmentStatus' table.
+[System.Serializable]
 public class BaseEquipmentStatusRecord : PrimaryKeyRecord
 {
   

@@ -18,6 +18,7 @@ namespace AlroLin.Business {
   /// <seealso cref="EquipmentTypeTable"/>
   /// <seealso cref="Business.EquipmentTypeRecord"/>
   /// <seealso cref="Business.EquipmentTypeTable"/>
+  [System.Serializable]
   public class BaseEquipmentTypeRecord : BaseClasses.Data.PrimaryKeyRecord {
     
 #region Constructors

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="GLPaymentMethodsTable"></seealso>
 	/// <seealso cref="GLPaymentMethodsRecord"></seealso>
+	[System.Serializable]
 	public class BaseGLPaymentMethodsRecord : BaseClasses.Data.PrimaryKeyRecord 
 	{
 	    

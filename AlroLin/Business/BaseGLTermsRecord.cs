@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="GLTermsTable"></seealso>
 /// <seealso cref="GLTermsRecord"></seealso>
+[System.Serializable]
 public class BaseGLTermsRecord : PrimaryKeyRecord
 {
 

@@ -19,6 +19,7 @@ namespace AlroLin.Business
     /// QuestionItem and Explanation columns, and every accessor reads or writes through the shared
     /// HRCompetenceDetailTable column definitions.
     /// </summary>
+    [Serializable]
     public class BaseHRCompetenceDetailRecord : PrimaryKeyRecord
     {
     

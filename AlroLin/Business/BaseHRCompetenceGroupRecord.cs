@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// <seealso cref="HRCompetenceGroupRecord"/>
 /// <seealso cref="HRCompetenceGroupTable"/>
 /// 
+[Serializable]
 public class BaseHRCompetenceGroupRecord : PrimaryKeyRecord
 {
 	/// <summary>

@@ -21,6 +21,7 @@ using BaseClasses.Data;
 /// Instead, make all modifications to the HRCompetenceRecord class in Business/HRCompetenceRecord.cs file.
 /// </remarks>
 /// <seealso cref="HRCompetenceRecord"/>
+[Serializable]
 public class BaseHRCompetenceRecord : PrimaryKeyRecord
 {
 

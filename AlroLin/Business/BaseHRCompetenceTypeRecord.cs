@@ -11,6 +11,7 @@ namespace AlroLin.Business
 /// The subclass should be defined (if necessary) in the file <see cref="HRCompetenceTypeRecord.cs"></see>
 /// </remarks>
 /// <seealso cref="HRCompetenceTypeRecord"></seealso>
+[System.Serializable]
 public class BaseHRCompetenceTypeRecord : PrimaryKeyRecord
 {
 	/// <summary>

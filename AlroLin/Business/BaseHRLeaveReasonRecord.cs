@@ -7,6 +7,7 @@ using BaseClasses.Utils;
 
 namespace AlroLin.Business
 {
+  [System.Serializable]
   public class BaseHRLeaveReasonRecord : PrimaryKeyRecord
   {
     /// <summary>

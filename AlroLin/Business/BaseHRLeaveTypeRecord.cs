@@ -31,6 +31,7 @@ namespace AlroLin.Business
 ///	</list>
 /// </para>
 /// </remarks>
+  [Serializable]
   public class BaseHRLeaveTypeRecord : PrimaryKeyRecord
   {
 		#region Shared Methods

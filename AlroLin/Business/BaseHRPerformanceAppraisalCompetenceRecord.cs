@@ -60,6 +60,7 @@ namespace AlroLin.Business
 /// <seealso cref="AlroLin.Business.HRPerformanceAppraisalCompetenceRecord"/>
 /// <seealso cref="BaseClasses.Data.PrimaryKeyRecord"/>
 /// <seealso cref="AlroLin.Business.HRPerformanceAppraisalCompetenceTable"/> 
+[Serializable]
 public class BaseHRPerformanceAppraisalCompetenceRecord : BaseClasses.Data.PrimaryKeyRecord
 {
     // Shared HRPerformanceAppraisalCompetenceTable instance that is used in this class for constants and other static members

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// Provides access to the record data of a database table or view named HRPerformanceAppraisal.
 /// </summary>
 
+  [Serializable]
   public class BaseHRPerformanceAppraisalRecord : PrimaryKeyRecord
   {
 		/// <summary>

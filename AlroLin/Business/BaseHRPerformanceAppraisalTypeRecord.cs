@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// use the methods of the <see cref="HRPerformanceAppraisalTypeRecord">HRPerformanceAppraisalTypeRecord</see> class.
 	/// </remarks>
 	/// <seealso cref="HRPerformanceAppraisalTypeRecord"></seealso>
+	[Serializable]
 	public class BaseHRPerformanceAppraisalTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 

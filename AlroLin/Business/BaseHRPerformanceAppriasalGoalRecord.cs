@@ -23,6 +23,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="HRPerformanceAppriasalGoalRecord"></seealso>
 /// <seealso cref="HRPerformanceAppriasalGoalTable"></seealso>
+[Serializable]
 public class BaseHRPerformanceAppriasalGoalRecord : PrimaryKeyRecord
 {
 	/// <summary>

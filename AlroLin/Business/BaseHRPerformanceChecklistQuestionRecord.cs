@@ -23,6 +23,7 @@ using BaseClasses.Data;
 /// <seealso cref="HRPerformanceChecklistQuestionRecord"></seealso>
 /// <seealso cref="HRPerformanceChecklistQuestionTable"></seealso>
 /// <seealso cref="HRPerformanceChecklistQuestionView"></seealso>
+[Serializable]
 public class BaseHRPerformanceChecklistQuestionRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

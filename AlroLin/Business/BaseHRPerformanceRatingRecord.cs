@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	///  this page is generated.  To extend this record, you should modify the HRPerformanceRatingRecord 
 	/// class which inherits the BaseHRPerformanceRatingRecord class.
 	/// </summary>
+	[System.Serializable]
 	public class BaseHRPerformanceRatingRecord : PrimaryKeyRecord
 	{
     #region Constructors

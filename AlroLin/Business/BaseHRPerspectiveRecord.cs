@@ -9,6 +9,7 @@ namespace AlroLin.Business
   /// <summary>
   /// A Record that represents a single row in the table <i>AlroLin.dbo.HRPerspective</i>.
   /// </summary>
+  [Serializable]
   public class BaseHRPerspectiveRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="HaccpDecisionDetailRecord"></seealso>
+	[System.Serializable]
 	public class BaseHaccpDecisionDetailRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// 
 	/// </summary>
 	
+	[Serializable]
 	public class BaseHaccpDecisionRecord : PrimaryKeyRecord
 	{
 		

@@ -12,6 +12,7 @@ namespace AlroLin.Business
   /// <summary>
   /// The BaseHaccpHazardAnalysisRecord class is a record class for the OSHADBDataset.
   /// </summary>
+  [Serializable]
   public class BaseHaccpHazardAnalysisRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -10,6 +10,7 @@ namespace AlroLin.Business
 /// PrimaryKeyRecord's value store, keyed by a column object taken from TableUtils, so the table's
 /// column set and this class must stay in step.
 /// </summary>
+[System.Serializable]
 public class BaseHaccpPlanDetailRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

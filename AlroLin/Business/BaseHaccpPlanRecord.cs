@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="HaccpPlanTable"></seealso>
 /// <seealso cref="HaccpPlanRecord"></seealso>
+[Serializable]
 public class BaseHaccpPlanRecord : PrimaryKeyRecord
 {
 

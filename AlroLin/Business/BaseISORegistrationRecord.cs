@@ -29,6 +29,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="ISORegistrationTable"/>
   /// <seealso cref="BaseISORegistrationRecord#TableUtils"/>
+  [Serializable]
   public class BaseISORegistrationRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -6,6 +6,7 @@ namespace AlroLin.Business
 	/// the shared ITAccountTable column definitions, so a column renamed there must be renamed here
 	/// too.
 	/// </summary>
+	[System.Serializable]
 	public class BaseITAccountRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

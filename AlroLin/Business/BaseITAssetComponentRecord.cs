@@ -17,6 +17,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="ITAssetComponentRecord"></seealso>
   /// <seealso cref="ITAssetComponentTable"></seealso>
+  [System.Serializable]
   public class BaseITAssetComponentRecord : PrimaryKeyRecord
   {
     /// <summary>

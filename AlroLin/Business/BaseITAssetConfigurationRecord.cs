@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="ITAssetConfigurationTable"></seealso>
 	/// <seealso cref="ITAssetConfigurationRecord"></seealso>
+	[System.Serializable]
 	public class BaseITAssetConfigurationRecord : PrimaryKeyRecord
 	{
 

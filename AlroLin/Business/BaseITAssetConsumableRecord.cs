@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// rather than in this class.
 /// </remarks>
 /// <seealso cref="ITAssetConsumableTable"/>
+[Serializable]
 public class BaseITAssetConsumableRecord : PrimaryKeyRecord
 {
 	/// <summary>

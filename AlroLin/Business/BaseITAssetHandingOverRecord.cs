@@ -32,6 +32,7 @@ namespace AlroLin.Business
 /// </code>
 /// </remarks>
 /// <seealso cref="ITAssetHandingOverRecord"/>
+[Serializable]
 public class BaseITAssetHandingOverRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>

@@ -27,6 +27,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="ITAssetIPAddressRecord" />
 /// <include file="Business/Examples.xml" path="examples/BaseGeneratedClass[@name=&quot;ITAssetIPAddress&quot;]/*" />
+[System.Serializable]
 public class BaseITAssetIPAddressRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>

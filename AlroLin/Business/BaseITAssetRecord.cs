@@ -21,6 +21,7 @@ namespace AlroLin.Business
 	/// <seealso cref="ITAsset"></seealso>
 	/// <seealso cref="ITAssetTable"></seealso>
 	
+	[Serializable]
 	public class BaseITAssetRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -36,6 +36,7 @@ namespace AlroLin.Business
 /// <seealso cref="ITAssetStatusRecord"></seealso>
 /// <seealso cref="ITAssetStatusTable"></seealso> 
 ///
+[Serializable]
 public class BaseITAssetStatusRecord : PrimaryKeyRecord
 {
   

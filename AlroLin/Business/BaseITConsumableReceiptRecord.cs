@@ -25,6 +25,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="ITConsumableReceiptRecord"/>
 /// 
+[Serializable]
 public class BaseITConsumableReceiptRecord : PrimaryKeyRecord
 {
   /// <summary>

@@ -24,6 +24,7 @@ using AlroLin.Data;
 /// to the underlying database fields in the row associated with instances of that class.
 /// </summary>
 /// <see cref="ITConsumableRecord">ITConsumableRecord</see>
+[Serializable]
 public class BaseITConsumableRecord : PrimaryKeyRecord
 {
         // The TableUtils instance for the table to which this record belongs.

@@ -18,6 +18,7 @@ using BaseClasses.Data.SqlProvider;
 /// It is usually better to manipulate data via the
 /// ITDomainRecord type which inherits from this type.
 /// </summary>
+[Serializable]
 public class BaseITDomainRecord : PrimaryKeyRecord
 {
   #region "Convenience methods to get/set values of fields based on their respective Column objects.

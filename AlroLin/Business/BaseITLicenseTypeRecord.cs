@@ -38,6 +38,7 @@ namespace AlroLin.Business
 /// Additionally, this methods are faster as they use already cached column indexes.
 /// </remarks>
 /// <seealso cref="ITLicenseTypeRecord"/>
+[System.Serializable]
 public class BaseITLicenseTypeRecord : PrimaryKeyRecord
 {
     /// <summary>

@@ -27,6 +27,7 @@ namespace AlroLin.Business
 /// Do not modify this class as any changes you make will be overwritten by the generated code.
 /// </summary>
   
+  [Serializable]
   public class BaseITOSTypeRecord : BaseClasses.Data.PrimaryKeyRecord
   {
   

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 	/// <remarks>
 	/// This superclass intended for internal use only -- please do not use.
 	/// </remarks>
+	[Serializable]
 	public class BaseITOSTypeRecord: PrimaryKeyRecord
 	{
 		/// <summary>

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="ITServerTable"></seealso>
 	/// <seealso cref="ITServerRecord"></seealso>
+	[Serializable]
 	public class BaseITServerRecord : PrimaryKeyRecord
 	{
 

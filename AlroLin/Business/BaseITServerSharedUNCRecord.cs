@@ -9,6 +9,7 @@ namespace AlroLin.Business
   /// <summary>
   /// A Record that represents a single row in the table <i>AlroLin.dbo.ITServerSharedUNC</i>.
   /// </summary>
+  [Serializable]
   public class BaseITServerSharedUNCRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -12,6 +12,7 @@ namespace AlroLin.Business
     /// the <see cref="ITSoftwareInventoryRecord"></see> class.
     /// </remarks>
     /// <seealso cref="ITSoftwareInventoryRecord"></seealso>
+    [System.Serializable]
     public class BaseITSoftwareInventoryRecord : BaseClasses.Data.PrimaryKeyRecord
     {
         

@@ -11,6 +11,7 @@ using BaseClasses.Data.SqlProvider;
 /// <summary>
 /// Record for one row of the software type table: an integer ID0 and a text Description.
 /// </summary>
+[Serializable]
 public class BaseITSoftwareTypeRecord : PrimaryKeyRecord
 {
 

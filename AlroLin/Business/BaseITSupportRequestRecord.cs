@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// <remarks>
 ///   This type extends the BaseClasses.Data.PrimaryKeyRecord and provides the base class for the BaseITSupportRequestRecord class
 /// </remarks>
+[Serializable]
 public class BaseITSupportRequestRecord : PrimaryKeyRecord
 {
 

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 /// The BaseITUserGroupMemberRecord class is an Record class specifc to the ITUserGroupMember
 /// table that maintains record level access to individual fields.
 /// </summary>
+[System.Serializable]
 public class BaseITUserGroupMemberRecord : PrimaryKeyRecord
 {
 	/// <summary>

@@ -17,6 +17,7 @@ using BaseClasses.Utils;
 /// Generated-style base record for one row of the ITUserGroupPermission table; every property reads
 /// or writes through the shared TableUtils column definitions rather than holding its own fields.
 /// </summary>
+[System.Serializable]
 public class BaseITUserGroupPermissionRecord : PrimaryKeyRecord
 {
 

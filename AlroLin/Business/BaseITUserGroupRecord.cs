@@ -17,6 +17,7 @@ namespace AlroLin.Business
 // need to make drastic changes to the business object which should not apply to all apps.
 
 
+[Serializable]
 public class BaseITUserGroupRecord : PrimaryKeyRecord
 {
 	/// <summary>

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	/// and represents a single data row in the [dbo].[InventoryUnitOfMeasurement] Table.
 	/// </summary>
     
+    [System.Serializable]
     public class BaseInventoryUnitOfMeasurementRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 		/// <seealso cref="IssueActionTable"></seealso>
 		/// <seealso cref="IssueActionRecord"></seealso>
 		
+		[Serializable]
 		public class BaseIssueActionRecord : PrimaryKeyRecord
 		{
 		

@@ -23,6 +23,7 @@ namespace AlroLin.Business
     /// <seealso cref="AlroLin.Data.IssueTable" />
 #pragma warning restore 1591
 
+    [System.Serializable]
     public class BaseIssueRecord : BaseClasses.Data.PrimaryKeyRecord
     {
     

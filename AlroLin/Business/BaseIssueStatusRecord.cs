@@ -9,6 +9,7 @@ namespace AlroLin.Business {
 	/// The base record class for the IssueStatus record.
 	/// </summary>
 	/// <seealso cref="BaseClasses.Data.PrimaryKeyRecord" />
+	[Serializable]
 	public class BaseIssueStatusRecord : BaseClasses.Data.PrimaryKeyRecord {
 		
 		

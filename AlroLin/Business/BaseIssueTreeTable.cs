@@ -5,6 +5,7 @@ namespace AlroLin.Business
     /// <summary>
     /// The base class that defines the basic data structure of a "IssueTree" record.
     /// </summary>
+	[System.Serializable]
 	public class BaseIssueTreeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
         #region Definition

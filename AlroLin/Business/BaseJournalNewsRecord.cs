@@ -11,6 +11,7 @@ namespace AlroLin.Business
 	/// through the shared table metadata in TableUtils, so the record holds values only, not
 	/// schema.
 	/// </summary>
+	[Serializable]
 	public class BaseJournalNewsRecord : PrimaryKeyRecord
 	{
 

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="JournalRecord"/>
 #pragma warning disable 1591
+	[Serializable]
 	public class BaseJournalRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

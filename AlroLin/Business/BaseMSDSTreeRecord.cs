@@ -11,6 +11,7 @@ using AlroLin.Business;
 namespace AlroLin.Business
 {
 // A class that represents a record in the 'MSDSTree' table.
+[System.Serializable]
 public class BaseMSDSTreeRecord : PrimaryKeyRecord
 {
   

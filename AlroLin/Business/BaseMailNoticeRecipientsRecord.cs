@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <see cref="MailNoticeRecipientsRecord" />
 /// <see cref="MailNoticeRecipientsTable" />
+  [System.Serializable]
   public class BaseMailNoticeRecipientsRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -7,6 +7,7 @@ namespace AlroLin.Business
 	/// Record for one row of the mail notice rule name table; every column access goes through the
 	/// shared TableUtils instance, so all records share one column definition.
 	/// </summary>
+	[System.Serializable]
 	public class BaseMailNoticeRuleNameRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 	

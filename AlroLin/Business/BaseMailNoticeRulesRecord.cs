@@ -14,6 +14,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// Inherited by the <see cref="AlroLin.Business.MailNoticeRulesRecord"/> class.
   /// </remarks>
+  [Serializable]
   public class BaseMailNoticeRulesRecord : PrimaryKeyRecord
   {
     #region Constructors

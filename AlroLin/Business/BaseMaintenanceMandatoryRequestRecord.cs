@@ -21,6 +21,7 @@ namespace AlroLin.Business {
     /// Typed wrapper over PrimaryKeyRecord. Each column has a raw ColumnValue getter, a typed
     /// getter, setter overloads, and a property with matching Specified and Default members.
     /// </summary>
+    [Serializable]
     public class BaseMaintenanceMandatoryRequestRecord : PrimaryKeyRecord
     {
          #region Constructors

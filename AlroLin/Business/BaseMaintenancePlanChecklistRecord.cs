@@ -2,6 +2,7 @@ namespace AlroLin.Business
 {
 
   // Base class for the MaintenancePlanChecklistRecord class.
+  [System.Serializable]
   public class BaseMaintenancePlanChecklistRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
     /// <summary>

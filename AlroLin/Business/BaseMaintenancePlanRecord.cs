@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="AlroLin.Business.MaintenancePlanTable"></seealso>
 /// <seealso cref="AlroLin.Business.MaintenancePlanRecord"></seealso>
+[Serializable]
 public class BaseMaintenancePlanRecord : PrimaryKeyRecord
 {
   /// <summary>

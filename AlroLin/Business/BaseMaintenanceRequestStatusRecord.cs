@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="MaintenanceRequestStatusTable"></seealso>
 /// <seealso cref="MaintenanceRequestStatusRecord"></seealso>
+[System.Serializable]
 public class BaseMaintenanceRequestStatusRecord : PrimaryKeyRecord
 {
 

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 {
 // This class is responsible for the management and storage of a record from the 'Maintenance Request Type' table.
 
+[Serializable]
 public class BaseMaintenanceRequestTypeRecord : PrimaryKeyRecord
 {
   //  Constructor

@@ -5,6 +5,7 @@ using AlroLin.Business;
 namespace AlroLin.Business
 {
 // A class that represents a record in the 'MaintenanceWorkOrderType' table.
+[System.Serializable]
 public class BaseMaintenanceWorkOrderTypeRecord : PrimaryKeyRecord
 {
   

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// <seealso cref="MaintenanceWorkorderChecklistView"></seealso>
 	/// <seealso cref="MaintenanceWorkorderChecklistRecord"></seealso>
 
+	[System.Serializable]
 	public class BaseMaintenanceWorkorderChecklistRecord : PrimaryKeyRecord
 	{
 

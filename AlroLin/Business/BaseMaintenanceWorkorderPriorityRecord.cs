@@ -60,6 +60,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="MaintenanceWorkorderPriorityTable"/>
   /// <seealso cref="MaintenanceWorkorderPriorityRecord"/>
+  [Serializable]
   public class BaseMaintenanceWorkorderPriorityRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -27,6 +27,7 @@ using AlroLin.Business;
 /// <seealso cref="MaintenanceWorkorderTable"></seealso>
 /// <seealso cref="MaintenanceWorkorderRecord"></seealso>
 
+[Serializable]
 public class BaseMaintenanceWorkorderRecord : PrimaryKeyRecord {
 
 	/// <summary>

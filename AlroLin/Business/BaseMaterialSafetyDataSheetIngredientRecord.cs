@@ -16,6 +16,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <creationdate>2/1/2023 10:10 AM</creationdate>
   /// <seealso cref="MaterialSafetyDataSheetIngredientRecord"></seealso>
+  [System.Serializable]
   public class BaseMaterialSafetyDataSheetIngredientRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// goes through the GetValue and SetValue calls that this class inherits, keyed by a column
 	/// object from TableUtils.
 	/// </summary>
+	[Serializable]
 	public class BaseMaterialSafetyDataSheetRecord : PrimaryKeyRecord
 	{
 	

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// The BaseOrganizationRecord class is the base class for the OrganizationRecord class
 /// that represents a record in the '[Organization]' table.
 /// </summary>
+[Serializable]
 public class BaseOrganizationRecord : PrimaryKeyRecord
 {
   

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	/// Do not make changes to this class. To customize the behavior of the
 	/// <see cref="ProcessCharacteristicRecord" /> class, modify that class instead.
     /// </remarks>
+	[System.Serializable]
 	public class BaseProcessCharacteristicRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -20,6 +20,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="ProcessChemicalInputsTable"></seealso>
   /// <seealso cref="ProcessChemicalInputsRecord"></seealso>
+  [Serializable]
   public class BaseProcessChemicalInputsRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     #region Constructors

@@ -16,6 +16,7 @@ using System;
 
   #endregion
 
+[Serializable]
 public class BaseProcessChemicalOutputsRecord : PrimaryKeyRecord
 {
     #region Constructors

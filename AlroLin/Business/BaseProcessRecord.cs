@@ -15,6 +15,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="ProcessTable"></seealso>
   /// <seealso cref="ProcessRecord"></seealso>
+  [Serializable]
   public class BaseProcessRecord : PrimaryKeyRecord
   {
         /// <summary>

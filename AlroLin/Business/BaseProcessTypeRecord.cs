@@ -7,6 +7,7 @@ namespace AlroLin.Business
     /// through the shared TableUtils column objects, so renaming a column there changes all the
     /// getters, setters and Specified checks below at once.
     /// </summary>
+    [Serializable]
     public class BaseProcessTypeRecord : BaseClasses.Data.PrimaryKeyRecord
     {
         /// <summary>

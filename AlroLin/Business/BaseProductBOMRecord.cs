@@ -17,6 +17,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="ProductBOMRecord"></seealso>
   /// <seealso cref="ProductBOMTable"></seealso>
+  [System.Serializable]
   public class BaseProductBOMRecord : PrimaryKeyRecord
   {
     /// <summary>

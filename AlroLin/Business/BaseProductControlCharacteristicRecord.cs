@@ -10,6 +10,7 @@ namespace AlroLin.Business
  /// Do not make changes to this class.  Instead, make changes to the derived ProductControlCharacteristicRecord class.
  /// </remarks>
  /// <seealso cref="ProductControlCharacteristicRecord"></seealso>
+  [System.Serializable]
   public class BaseProductControlCharacteristicRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     // Constructors 

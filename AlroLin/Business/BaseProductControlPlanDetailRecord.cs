@@ -63,6 +63,7 @@ using AlroLin.Business;
 	
 	
 	
+	[Serializable]
 	public class BaseProductControlPlanDetailRecord : KeylessRecord
 	{
 	

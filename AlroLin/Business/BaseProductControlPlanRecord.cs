@@ -20,6 +20,7 @@ namespace AlroLin.Business
 /// Typed record over ProductControlPlanTable. Every accessor reads or writes through the base
 /// PrimaryKeyRecord, using the column objects of that table.
 /// </summary>
+[Serializable]
 public class BaseProductControlPlanRecord : global::BaseClasses.Data.PrimaryKeyRecord
 {
 

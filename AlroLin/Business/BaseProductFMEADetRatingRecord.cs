@@ -12,6 +12,7 @@ namespace AlroLin.Business {
 	/// Typed accessors over ProductFMEADetRatingTable columns; every read and write goes through
 	/// the base record's column values.
 	/// </summary>
+	[System.Serializable]
 	public class BaseProductFMEADetRatingRecord : BaseClasses.Data.PrimaryKeyRecord {
 		
 		public static readonly AlroLin.Business.ProductFMEADetRatingTable TableUtils = AlroLin.Business.ProductFMEADetRatingTable.Instance;

@@ -150,6 +150,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="ProductFMEADetailTable"></seealso> 
 	/// <seealso cref="ProductFMEADetailRecord"></seealso>
+	[Serializable]
 	public class BaseProductFMEADetailRecord : PrimaryKeyRecord
 	{
 		

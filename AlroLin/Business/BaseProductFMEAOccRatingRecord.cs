@@ -6,6 +6,7 @@ namespace AlroLin.Business
 	/// <para>The generated superclass for the <see cref="ProductFMEAOccRatingRecord"></see> class.</para>
 	/// Models a record in the &quot;Product Development.mips_ProductFMEAOccRating&quot; table.
 	/// </summary>
+	[System.Serializable]
 	public class BaseProductFMEAOccRatingRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		#region Constructors

@@ -5,6 +5,7 @@ namespace AlroLin.Business
 #region BaseProductIngredientRecord
   
 // Base record class for a Business Logic business object.
+[Serializable]
 public class BaseProductIngredientRecord : BaseClasses.Data.PrimaryKeyRecord
 {
   

@@ -32,6 +32,7 @@ namespace AlroLin.Business
 /// <seealso cref="ProductView"></seealso>
 /// <seealso cref="BaseProductView"></seealso>
 /// 
+[Serializable]
 public class BaseProductRecord : PrimaryKeyRecord
 {
 #region Constructors

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// <seealso cref="ProductStatusRecord"></seealso>
 /// <seealso cref="ProductStatusTable"></seealso>
 /// 
+[Serializable]
 public class BaseProductStatusRecord : PrimaryKeyRecord
 {
 

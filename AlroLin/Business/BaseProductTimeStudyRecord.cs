@@ -14,6 +14,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="ProductTimeStudyRecord"></seealso>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("Iron Speed Designer", "4.8.72.0")]
+[System.Serializable]
 public class BaseProductTimeStudyRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 		

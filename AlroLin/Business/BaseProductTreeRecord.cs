@@ -15,6 +15,7 @@ namespace AlroLin.Business
     /// The BaseProductTreeRecord class is the base class for the ProductTree record objects.
     /// It is used to contain a typed row of data from the ProductTree table.
     /// </summary>
+    [Serializable]
     public class BaseProductTreeRecord : PrimaryKeyRecord
     {
         /// <summary>

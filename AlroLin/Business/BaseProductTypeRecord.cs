@@ -19,6 +19,7 @@ namespace AlroLin.Business
 /// <remarks>
 /// This class is generated from the database table ProductType.
 /// </remarks>
+[Serializable]
 public class BaseProductTypeRecord : PrimaryKeyRecord
 {
 	/// <summary>

@@ -26,6 +26,7 @@ namespace AlroLin.Business
 ///
 /// This type extends the PrimaryKeyRecord class.
 ///</summary>
+[Serializable()]
 public class BaseProductWorkStudyRecord: PrimaryKeyRecord
 {
 	/// <summary>

@@ -21,6 +21,7 @@ namespace AlroLin.Business
   /// the file BaseProductionOperationTypeRecord.cs); this is where any custom code should go. The Iron Speed Designer will never edit that file.
   /// </para>
   /// </remarks>
+  [Serializable]
   public class BaseProductionOperationTypeRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -18,6 +18,7 @@ using BaseClasses.Configuration;
 /// </remarks>
 /// <seealso cref="ProductionStandardOperationTable"/>
 /// <seealso cref="ProductionStandardOperationRecord"/>
+[Serializable]
 public class BaseProductionStandardOperationRecord : PrimaryKeyRecord
 {
 	

@@ -9,6 +9,7 @@ namespace AlroLin.Business
     /// <summary>
     /// The BaseProjectMilestoneRecord type implements the Record design pattern for the ProjectMilestone table.
     /// </summary>
+    [Serializable]
     public class BaseProjectMilestoneRecord : PrimaryKeyRecord
     {
 

@@ -5,6 +5,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// ADO.NET strong-type DataRecord for working with Projects
 	/// </summary>
+	[System.Serializable]
 	public class BaseProjectRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		// Constructors

@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// Provides access to the schema information and record data of a database row.
 	/// Methods and properties that are not overridable exist in this class.
 	/// </summary>
+	[Serializable]
 	public class BaseProjectTaskRecord : PrimaryKeyRecord
 	{
 

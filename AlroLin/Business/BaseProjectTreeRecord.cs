@@ -22,6 +22,7 @@ namespace AlroLin.Business
 /// <seealso cref="ProjectTreeTable"></seealso>
 /// <seealso cref="ProjectTreeRecord"></seealso>
 
+[Serializable]
 public class BaseProjectTreeRecord : PrimaryKeyRecord
 {
 	/// <summary>

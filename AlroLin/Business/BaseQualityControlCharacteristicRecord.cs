@@ -13,6 +13,7 @@ namespace AlroLin.Business {
     /// This does not include any of the fields that are reference fields (e.g. Precision).
     /// This is an excapsulation the data in one row in the QualityControlCharacteristic table.
     /// </remarks>
+    [Serializable]
     public class BaseQualityControlCharacteristicRecord : PrimaryKeyRecord {
         /// <summary>
         /// Use this static field when you need to create an instance of the object.

@@ -15,6 +15,7 @@ namespace AlroLin.Business {
 	/// This table or view has a single column primary key (called ID0). 
 	///
 	/// </summary>
+	[Serializable]
 	public class BaseQualityControlDefectRecord : PrimaryKeyRecord
 	{
 

@@ -16,6 +16,7 @@ namespace AlroLin.Business {
 /// cref="QualityControlFormRecord">QualityControlFormRecord</see> instead.
 /// 
 /// </summary>
+[Serializable]
 public class BaseQualityControlFormRecord :
       PrimaryKeyRecord {
     // The factory class for this BaseRecord subclass.

@@ -22,6 +22,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="QualityControlImportanceOfCharTable"></seealso>
 /// <seealso cref="QualityControlImportanceOfCharRecord"></seealso>
+[Serializable]
 public class BaseQualityControlImportanceOfCharRecord : PrimaryKeyRecord
 {
 	/// <summary>

@@ -33,6 +33,7 @@ using AlroLin.Data;
 /// base record's GetValue and SetValue, keyed by a column object taken from TableUtils, so this
 /// class holds no row data of its own.
 /// </summary>
+[Serializable]
 public class BaseQualityControlInspectionPlanRecord : PrimaryKeyRecord
 {
 

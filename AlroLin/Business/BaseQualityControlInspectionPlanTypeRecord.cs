@@ -5,6 +5,7 @@ namespace AlroLin.Business {
   /// <summary>
   /// Typed record over the inspection plan type table: an ID0 key and one text column.
   /// </summary>
+  [System.Serializable]
   public class BaseQualityControlInspectionPlanTypeRecord : BaseClasses.Data.PrimaryKeyRecord {
 
   #region "Constructors"

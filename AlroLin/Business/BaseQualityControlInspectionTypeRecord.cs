@@ -20,6 +20,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="QualityControlInspectionTypeTable"></seealso>
 /// <seealso cref="QualityControlInspectionTypeRecord"></seealso>
+  [Serializable]
   public class BaseQualityControlInspectionTypeRecord : PrimaryKeyRecord
   {
   

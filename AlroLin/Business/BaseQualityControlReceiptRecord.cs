@@ -13,6 +13,7 @@ namespace AlroLin.Business
     /// The base class for <see cref="QualityControlReceiptRecord"/> that
     /// represents a record in the <b>QualityControlReceipt</b> table in the database.
     /// </summary>
+    [Serializable]
     public class BaseQualityControlReceiptRecord : PrimaryKeyRecord
     {
 

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// The BaseQualityControlReturnDefectRecord type implements the Record for the QualityControlReturnDefect Business Object.
 	/// </summary>
 	
+	[Serializable]
 	public class BaseQualityControlReturnDefectRecord : PrimaryKeyRecord
 	{
         #region Constructors

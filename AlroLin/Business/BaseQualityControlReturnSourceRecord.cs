@@ -8,6 +8,7 @@ using BaseClasses.Data;
 /// <summary>
 /// Represents a record of the 'Quality Control Return Source' table.
 /// </summary>
+[System.Serializable]
 public class BaseQualityControlReturnSourceRecord : BaseClasses.Data.PrimaryKeyRecord 
 {
 

@@ -44,6 +44,7 @@ using AlroLin.Data;
   /// <seealso cref="AlroLin.Data.AlroLinQualityControlSamplingPlanTable"/>
   /// <seealso cref="BaseClasses.Data.SqlProvider.AbstractDataAccessProvider"/>
   /// <seealso cref="BaseClasses.Data.DataAccessProvider"/>
+	[Serializable()]
 	public class BaseQualityControlSamplingPlanRecord : PrimaryKeyRecord
 	{
 

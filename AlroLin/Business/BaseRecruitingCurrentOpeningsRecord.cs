@@ -11,6 +11,7 @@ namespace AlroLin.Business
 	/// <seealso cref="RecruitingCurrentOpeningsTable"></seealso>
 	/// <seealso cref="RecruitingCurrentOpeningsRecord"/>
 	/// <seealso cref="RecruitingCurrentOpeningsTable"/>
+	[System.Serializable]
 	public class BaseRecruitingCurrentOpeningsRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 	

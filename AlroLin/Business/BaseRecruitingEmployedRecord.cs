@@ -17,6 +17,7 @@ namespace AlroLin.Business
     /// use the methods of the <see cref="RecruitingEmployedRecord"></see> class.
     /// </remarks>
     /// <seealso cref="RecruitingEmployedRecord"></seealso>
+    [Serializable]
     public class BaseRecruitingEmployedRecord : PrimaryKeyRecord
     {
 

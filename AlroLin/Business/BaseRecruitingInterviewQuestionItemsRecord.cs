@@ -23,6 +23,7 @@ using BaseClasses.Data;
 /// <seealso cref="RecruitingInterviewQuestionItemsRecord"></seealso>
 /// <seealso cref="RecruitingInterviewQuestionItemsTable"></seealso>
 /// <seealso cref="RecruitingInterviewQuestionItemsView"></seealso>
+[Serializable]
 public class BaseRecruitingInterviewQuestionItemsRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

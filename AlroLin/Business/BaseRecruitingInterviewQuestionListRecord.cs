@@ -8,6 +8,7 @@ namespace AlroLin.Business
   /// A typed record over the RecruitingInterviewQuestionList table, with getters and setters that
   /// each pass through the shared TableUtils column objects.
   /// </summary>
+  [Serializable]
   public class BaseRecruitingInterviewQuestionListRecord : PrimaryKeyRecord
   {
 

@@ -10,6 +10,7 @@ namespace AlroLin.Business
 	/// This class is not intended to be instantiated directly.  To obtain an instance of this class, use the
 	/// <see cref="RecruitingJobQualificationRecord"></see> class.
 	/// </remarks>
+	[System.Serializable]
 	public class BaseRecruitingJobQualificationRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 /// </summary>
 /// <seealso cref="RecruitingJobRecord"></seealso>
 [System.CodeDom.Compiler.GeneratedCodeAttribute("Genesis", "3.30.5.1")]
+[Serializable]
 public class BaseRecruitingJobRecord : BaseClasses.Data.PrimaryKeyRecord
 {
   //  ---------------- Constructor ------------------

@@ -14,6 +14,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="RecruitingJobTypesRecord"/>
 
+  [System.Serializable]
   public class BaseRecruitingJobTypesRecord : PrimaryKeyRecord
   {
 

@@ -23,6 +23,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="RecruitingQualificationRecord"/>
 ///
+[Serializable]
 public class BaseRecruitingQualificationRecord : BaseClasses.Data.PrimaryKeyRecord
 {
   /// <summary>

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 	///
 	/// </remarks>
 	/// <seealso cref="RecruitingRecruiterRecord"></seealso>
+	[Serializable]
 	public class BaseRecruitingRecruiterRecord : PrimaryKeyRecord
 	{
 		

@@ -23,6 +23,7 @@ namespace AlroLin.Business
 /// Your record class inherits generic functionality from this class but you are encouraged
 /// to override these methods if needed: VirtualDelete and VirtualSave.
 /// </summary>
+[Serializable]
 public class BaseRecruitingTORVOTRAConditionStatusRecord : PrimaryKeyRecord
 {
 #region "Constructors / Initialization"

@@ -26,6 +26,7 @@ using BaseClasses.Utils;
 /// you should modify the <see cref="ReminderRecord"></see> class instead.
 /// </remarks>
 /// <seealso cref="ReminderRecord"></seealso>
+[Serializable]
 public class BaseReminderRecord : PrimaryKeyRecord
 {
 	/// <summary>

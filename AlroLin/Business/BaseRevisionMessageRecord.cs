@@ -10,6 +10,7 @@ using BaseClasses.Data;
 /// Record for one RevisionMessage row; every accessor goes through the shared RevisionMessageTable
 /// singleton, so column metadata is never held per record.
 /// </summary>
+[Serializable]
 public class BaseRevisionMessageRecord : PrimaryKeyRecord
 {
 	public static readonly RevisionMessageTable TableUtils = RevisionMessageTable.Instance;

@@ -12,6 +12,7 @@ namespace AlroLin.Business {
     /// typed getter, typed setters and a property with Specified and Default companions. Every
     /// accessor reads or writes through TableUtils, so all instances share one table definition.
     /// </summary>
+    [Serializable]
     public class BaseRevisionRecord : BaseClasses.Data.PrimaryKeyRecord {
         
         /// <summary>

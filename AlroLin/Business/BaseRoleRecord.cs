@@ -7,6 +7,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// The BaseRoleRecord type implements the CRecord object model for the CRole table.
 	/// </summary>
+	[Serializable]
 	public class BaseRoleRecord : PrimaryKeyRecord
 	{
 	#region Constructors

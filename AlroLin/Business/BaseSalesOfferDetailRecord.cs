@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// <seealso cref="SalesOfferDetailTable"></seealso>
 	/// <seealso cref="SalesOfferDetailRecord"></seealso>
 	///
+	[System.Serializable]
 	public class BaseSalesOfferDetailRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -12,6 +12,7 @@ namespace AlroLin.Business
   /// for the SalesOffer table through the associated 
   /// BaseSalesOfferTable class.
   /// </summary>
+  [Serializable]
   public class BaseSalesOfferRecord : BaseClasses.Data.PrimaryKeyRecord
   {
 		/// <summary>

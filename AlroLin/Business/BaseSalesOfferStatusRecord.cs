@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// Typed access to the SalesOfferStatus columns ID0 and Description, using the shared
 /// SalesOfferStatusTable instance.
 /// </summary>
+[System.Serializable]
 public class BaseSalesOfferStatusRecord : PrimaryKeyRecord
 {
 	public static readonly SalesOfferStatusTable TableUtils = SalesOfferStatusTable.Instance;

@@ -43,6 +43,7 @@ using AlroLin.Data;
   /// <seealso cref="AlroLin.Data.AlroLinSalesOfferTypeTable"/>
   /// <seealso cref="BaseClasses.Data.SqlProvider.AbstractDataAccessProvider"/>
   /// <seealso cref="BaseClasses.Data.DataAccessProvider"/>
+	[System.Serializable]
 	public class BaseSalesOfferTypeRecord : PrimaryKeyRecord
 	{
 

@@ -25,6 +25,7 @@ using AlroLin.Business;
 /// through GetValue or SetValue with a column taken from TableUtils. Each accessor must therefore
 /// name the column that matches its field.
 /// </summary>
+[Serializable]
 public class BaseShipmentTrackingRecord : PrimaryKeyRecord
 {
 

@@ -8,6 +8,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// The business logic layer class of VirtualRecord for ShowVDocumentListTablePage.
 	/// </summary>
+	[Serializable]
 	public class BaseShowVDocumentListTablePageRecord : BaseClasses.Data.VirtualRecord {
 		#region Constructors
 

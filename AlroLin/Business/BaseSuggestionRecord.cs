@@ -19,6 +19,7 @@ namespace AlroLin.Business
 {
 // This is a record definition class which is used as the base class for the
 // Suggestion table.  
+[Serializable]
 public class BaseSuggestionRecord : PrimaryKeyRecord
 {
 	

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// Typed record over the supplier address table; each column has ColumnValue and string get/set
 /// pairs plus a property with Specified and Default companions.
 /// </summary>
+[System.Serializable]
 public class BaseSupplierAddressRecord : PrimaryKeyRecord
 {
 

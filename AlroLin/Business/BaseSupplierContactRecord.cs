@@ -6,6 +6,7 @@ namespace AlroLin.Business {
   /// Typed record over the supplier contact table; every accessor reads or writes through the
   /// shared TableUtils column definitions, so a renamed column must change there, not here.
   /// </summary>
+  [System.Serializable]
   public class BaseSupplierContactRecord : BaseClasses.Data.PrimaryKeyRecord {
 
   #region "Constructors"

@@ -23,6 +23,7 @@ namespace AlroLin.Business
 /// <seealso cref="SupplierRecord"></seealso>
 
 	
+	[Serializable]
 	public class BaseSupplierRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -13,6 +13,7 @@ namespace AlroLin.Business
   /// This class is not intended to be instantiated directly.  To obtain an instance of this class, use the methods of the <see cref="SupplierTaskTable"/> class.
   /// </remarks>
   /// <seealso cref="SupplierTaskRecord"/>
+  [Serializable]
   public class BaseSupplierTaskRecord : PrimaryKeyRecord
   {
   

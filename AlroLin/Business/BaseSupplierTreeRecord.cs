@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// Typed accessors over one supplier tree row; every column is read and written through the
 	/// shared TableUtils schema singleton.
 	/// </summary>
+	[Serializable]
 	public class BaseSupplierTreeRecord : PrimaryKeyRecord
 	{
 		

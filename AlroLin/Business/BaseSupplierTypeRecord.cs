@@ -14,6 +14,7 @@ namespace AlroLin.Business
 	/// Provides access to the schema information and record data of a database table or view named 'Supplier_Type'.
 	/// The schema information includes both column and relationship-based metadata.
 	/// </summary>
+	[Serializable]
 	public class BaseSupplierTypeRecord : PrimaryKeyRecord
 	{
 

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// The generated superclass for the <see cref="SurveyQuestionChoiceRecord"></see> class.
 /// Provides access to the schema information and record data of a database table or view named SurveyQuestionChoice.
 /// </summary>
+[Serializable]
 public class BaseSurveyQuestionChoiceRecord : PrimaryKeyRecord 
 {
 

@@ -13,6 +13,7 @@ namespace AlroLin.Business
   /// The generated superclass for the <see cref="SurveyQuestionRecord"/> class.
   /// It holds the typed field accessors of the survey question data record.
   /// </summary>
+  [Serializable]
   public class BaseSurveyQuestionRecord : PrimaryKeyRecord
   {
     /// <summary>

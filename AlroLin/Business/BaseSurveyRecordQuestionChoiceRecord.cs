@@ -9,6 +9,7 @@ namespace AlroLin.Business
 /// <summary>
 /// The BaseSurveyRecordQuestionChoiceRecord type implements the Record Class for the SurveyRecordQuestionChoice database table
 /// </summary>
+[System.Serializable]
 public class BaseSurveyRecordQuestionChoiceRecord : PrimaryKeyRecord
 {
 	/// <summary>

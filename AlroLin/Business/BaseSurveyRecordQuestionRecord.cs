@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// <summary>
 /// The generated base implementation of SurveyRecordQuestionRecord.
 /// </summary>
+[Serializable]
 public class BaseSurveyRecordQuestionRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 #region Constructors

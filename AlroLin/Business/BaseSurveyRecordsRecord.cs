@@ -61,6 +61,7 @@ namespace AlroLin.Business
 	/// UpdatedTimeColumn</description></item>
 	/// </list></remarks>
 	/// <seealso cref="SurveyRecordsRecord"></seealso>
+	[Serializable]
 	public class BaseSurveyRecordsRecord : PrimaryKeyRecord
 	{
 	

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// with the database and middle-tier objects. It is not intended to be used directly, 
 /// but is wrapped by the TORVOTRAAccidentCauseRecord Class.
 /// </summary>
+[System.Serializable]
 public class BaseTORVOTRAAccidentCauseRecord : PrimaryKeyRecord
 
 {

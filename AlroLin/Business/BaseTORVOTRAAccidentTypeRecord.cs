@@ -8,6 +8,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// Base class for TORVOTRAAccidentTypeRecord.
 	/// </summary>
+	[System.Serializable]
 	public class BaseTORVOTRAAccidentTypeRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ namespace AlroLin.Business {
   /// ColumnValue, the typed Get and Set...FieldValue methods, and a property. All three read and
   /// write the same stored value, so the last write wins whichever path it came through.
   /// </summary>
+  [Serializable]
   public class BaseTORVOTRAAirWasteMeasurementRecord : PrimaryKeyRecord {
     
     /// <summary>

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// Put all your customizations in the <see cref="TORVOTRAAnnualEvaluationDetailRecord"/> class, which
 /// extends this class.
 /// </remarks>
+[System.Serializable]
 public class BaseTORVOTRAAnnualEvaluationDetailRecord : PrimaryKeyRecord
 {
 	

@@ -76,6 +76,7 @@ namespace AlroLin.Business
     /// </item>
     /// </remarks>
     /// <seealso cref="TORVOTRAAnnualEvaluationRecord"/>
+    [Serializable]
     public class BaseTORVOTRAAnnualEvaluationRecord : BaseClasses.Data.PrimaryKeyRecord
     {
     

@@ -21,6 +21,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="TORVOTRABodyPartTable"></seealso>
 /// <seealso cref="TORVOTRABodyPartRecord"></seealso>
+[Serializable]
 public class BaseTORVOTRABodyPartRecord : PrimaryKeyRecord
 {
     #region Constructors

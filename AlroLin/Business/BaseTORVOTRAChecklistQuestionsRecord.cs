@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// Do not modify this class because it will be overwritten if the code is regenerated.
 /// </remarks>
 /// <seealso cref="TORVOTRAChecklistQuestionsRecord"/>
+[Serializable]
 public class BaseTORVOTRAChecklistQuestionsRecord : BaseClasses.Data.PrimaryKeyRecord
 {
   

@@ -21,6 +21,7 @@ using BaseClasses.Web.UI.WebControls;
 	/// of that type.
 	/// Please use the derived class to add custom business logic to the record.
 	/// </summary>
+	[Serializable]
 	public class BaseTORVOTRAChecklistSubjectRecord : PrimaryKeyRecord
 	{
 		#region Constructors.

@@ -18,6 +18,7 @@ namespace AlroLin.Business {
   /// <seealso cref="TORVOTRAChemicalFactorTable"/>
   /// <seealso cref="Business.TORVOTRAChemicalFactorRecord"/>
   /// <seealso cref="Business.TORVOTRAChemicalFactorTable"/>
+  [System.Serializable]
   public class BaseTORVOTRAChemicalFactorRecord : BaseClasses.Data.PrimaryKeyRecord {
     
 #region Constructors

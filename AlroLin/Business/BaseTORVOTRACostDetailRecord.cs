@@ -20,6 +20,7 @@ namespace AlroLin.Business
 	/// <seealso cref="TORVOTRACostDetailTable"></seealso>
 	/// <seealso cref="TORVOTRACostDetailRecord"></seealso>
   
+	[System.Serializable]
 	public class BaseTORVOTRACostDetailRecord : PrimaryKeyRecord
 	{
 		#region Convenience methods to get/set values of fields

@@ -10,6 +10,7 @@ namespace AlroLin.Business {
 	/// <summary>
 	/// The base record class for representing a single record of the business object 'TORVOTRACost' in the UI.
 	/// </summary>
+	[Serializable]
 	public class BaseTORVOTRACostRecord : PrimaryKeyRecord
 	{
 		

@@ -8,6 +8,7 @@ using BaseClasses.Data;
 /// <summary>
 /// Represents a record of the 'TORVOTRA Crisis Records Detail' table.
 /// </summary>
+[System.Serializable]
 public class BaseTORVOTRACrisisRecordsDetailRecord : BaseClasses.Data.PrimaryKeyRecord 
 {
 

@@ -4,6 +4,7 @@ namespace AlroLin.Business {
     /// <summary>
     /// The generated superclass for the <see cref="TORVOTRACrisisRecordsRecord"></see> class.
     /// </summary>
+    [System.Serializable]
     public class BaseTORVOTRACrisisRecordsRecord : BaseClasses.Data.PrimaryKeyRecord {
         
         /// <summary>

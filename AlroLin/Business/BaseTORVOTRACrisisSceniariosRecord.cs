@@ -19,6 +19,7 @@ namespace AlroLin.Business
 	/// <seealso cref="TORVOTRACrisisSceniariosRecord"></seealso>
 	/// <seealso cref="BaseClasses.Data.PrimaryKeyRecord"></seealso>
 	/// <seealso cref="BaseClasses.Data.BaseRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRACrisisSceniariosRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRAExaminationCategoryRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAExaminationCategoryRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -10,6 +10,7 @@ namespace AlroLin.Business
 /// Typed field access for an eye examination result record; every accessor goes through the shared
 /// TableUtils singleton.
 /// </summary>
+[Serializable]
 public class BaseTORVOTRAExaminationEyeResultRecord : BaseClasses.Data.PrimaryKeyRecord  
 {
 

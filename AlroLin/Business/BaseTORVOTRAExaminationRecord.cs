@@ -17,6 +17,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="TORVOTRAExaminationTable"></seealso>
   /// <seealso cref="TORVOTRAExaminationRecord"></seealso>
+  [Serializable]
   public partial class BaseTORVOTRAExaminationRecord : PrimaryKeyRecord
   {
     

@@ -23,6 +23,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="TORVOTRAExaminationReservationTable"></seealso>
 /// <seealso cref="TORVOTRAExaminationReservationRecord"></seealso>
+[Serializable]
 public class BaseTORVOTRAExaminationReservationRecord : PrimaryKeyRecord {
     
     

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRAExaminationResultRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAExaminationResultRecord : PrimaryKeyRecord
 	{
 		#region Constructors

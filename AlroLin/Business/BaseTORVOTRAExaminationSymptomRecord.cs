@@ -19,6 +19,7 @@ namespace AlroLin.Business
 	/// 
 	/// <seealso cref="TORVOTRAExaminationSymptomRecord"/>
 	
+	[System.Serializable]
 	public class BaseTORVOTRAExaminationSymptomRecord : PrimaryKeyRecord
 	{
 	

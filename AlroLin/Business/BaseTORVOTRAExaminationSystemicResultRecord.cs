@@ -22,6 +22,7 @@ namespace AlroLin.Business
 /// <see cref="TORVOTRAExaminationSystemicResultTable"></see> class for more information
 /// about working with the underlying data itself.</p>
 /// </remarks>
+[System.Serializable]
 public class BaseTORVOTRAExaminationSystemicResultRecord : PrimaryKeyRecord {
 
   /// <summary>

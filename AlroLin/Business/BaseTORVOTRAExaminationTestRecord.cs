@@ -7,6 +7,7 @@ namespace AlroLin.Business {
     /// through the shared TableUtils column definitions, so each column name here must match a
     /// column that TORVOTRAExaminationTestTable exposes.
     /// </summary>
+    [Serializable]
     public class BaseTORVOTRAExaminationTestRecord : PrimaryKeyRecord {
         /// <summary>
         /// This is a convenience property that provides easy access to the table that the fields of this record belong to

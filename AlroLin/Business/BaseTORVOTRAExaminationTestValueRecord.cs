@@ -11,6 +11,7 @@ namespace AlroLin.Business
     /// The definition of the base get record class that provides access to underlying data using TORVOTRAExaminationTestValueTable.
     /// </summary>
     /// <seealso cref="TORVOTRAExaminationTestValueTable"></seealso>
+    [System.Serializable]
     public class BaseTORVOTRAExaminationTestValueRecord : PrimaryKeyRecord
     {
 

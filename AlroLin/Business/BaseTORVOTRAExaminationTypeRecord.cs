@@ -16,6 +16,7 @@ using BaseClasses.Data;
 /// Do not change this class. Any changes that you make should be done to the subclass, TORVOTRAExaminationTypeRecord.
 /// </remarks>
 /// <seealso cref="TORVOTRAExaminationTypeRecord"></seealso>
+[Serializable]
 public class BaseTORVOTRAExaminationTypeRecord : PrimaryKeyRecord
 {
 

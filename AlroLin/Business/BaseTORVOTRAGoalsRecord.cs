@@ -24,6 +24,7 @@ namespace AlroLin.Business
 	/// For more information, please review the documentation on <see cref="TORVOTRAGoalsRecord"/>
 	/// and <see cref="AlroLin.Business.TORVOTRAGoalsTable"/>.
 	/// </remarks>
+	[Serializable]
 	public class BaseTORVOTRAGoalsRecord : PrimaryKeyRecord
 	{
 

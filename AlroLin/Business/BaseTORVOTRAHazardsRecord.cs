@@ -7,6 +7,7 @@
 	/// to it's subclass. Do not provide business logic here, instead make modifications to the 
 	/// <see cref="TORVOTRAHazardsRecord">TORVOTRAHazards</see> class.
 	/// </summary>
+	[System.Serializable]
 	public class BaseTORVOTRAHazardsRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

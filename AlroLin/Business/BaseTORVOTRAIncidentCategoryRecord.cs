@@ -16,6 +16,7 @@ namespace AlroLin.Business
   ///  </list>
   /// </summary>
   /// <seealso cref="TORVOTRAIncidentCategoryRecord"></seealso>
+  [System.Serializable]
   public class BaseTORVOTRAIncidentCategoryRecord : PrimaryKeyRecord
   {
 	

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRAIncidentResultRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAIncidentResultRecord : PrimaryKeyRecord
 	{
 		#region Constructors

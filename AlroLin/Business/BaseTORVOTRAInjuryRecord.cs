@@ -8,6 +8,7 @@ using BaseClasses.Data.SqlProvider;
 
 namespace AlroLin.Business
 {
+  [Serializable]
   public class BaseTORVOTRAInjuryRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     

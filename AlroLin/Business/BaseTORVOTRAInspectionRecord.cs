@@ -38,6 +38,7 @@ using BaseClasses.Data.SqlProvider;
 	/// </list></remarks>
 	/// <seealso cref="TORVOTRAInspectionTable"></seealso>
 	/// <seealso cref="TORVOTRAInspectionRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAInspectionRecord : PrimaryKeyRecord
 	{
 

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRAInspectionSubjectRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAInspectionSubjectRecord : PrimaryKeyRecord
 	{
 		#region Constructors

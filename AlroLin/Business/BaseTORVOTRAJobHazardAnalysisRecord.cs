@@ -8,6 +8,7 @@ namespace AlroLin.Business
 /// The generated superclass for the <see cref="TORVOTRAJobHazardAnalysisRecord"></see> class.
 /// Provides access to the schema information and record data of a database table or view named TORVOTRAJobHazardAnalysis.
 /// </summary>
+[Serializable]
 public class BaseTORVOTRAJobHazardAnalysisRecord : PrimaryKeyRecord
 {
 	

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 #region TORVOTRAJobHazardAnalysisTasksRecord class
 
 
+[Serializable]
 public class BaseTORVOTRAJobHazardAnalysisTasksRecord : PrimaryKeyRecord
 {
   #region Constructors

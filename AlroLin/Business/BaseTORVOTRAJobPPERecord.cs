@@ -24,6 +24,7 @@ namespace AlroLin.Business
 /// It also provides useful async and disconnected features and strongly typed column name properties with 
 /// intellisense support.  
 /// </summary>
+[System.Serializable]
 public class BaseTORVOTRAJobPPERecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>

@@ -7,6 +7,7 @@ namespace AlroLin.Business {
     /// the shared TableUtils column definitions, so a column renamed in the table class must be
     /// renamed here as well.
     /// </summary>
+    [System.Serializable]
     public class BaseTORVOTRAMeasurementBiologicalDetailRecord : PrimaryKeyRecord {
         
         // Fields

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 /// The base class for <see cref="TORVOTRAMeasurementBiologicalRecord"/> that
 /// represents a record in the TORVOTRAMeasurementBiological database table.
 /// </summary>
+[Serializable]
 public class BaseTORVOTRAMeasurementBiologicalRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	

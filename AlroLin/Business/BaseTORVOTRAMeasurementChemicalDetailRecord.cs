@@ -6,6 +6,7 @@ namespace AlroLin.Business {
   /// <summary>
   /// The base class for <see cref="TORVOTRAMeasurementChemicalDetailRecord"/> that represents the Business Object.
   /// </summary>
+  [Serializable]
   public class BaseTORVOTRAMeasurementChemicalDetailRecord : PrimaryKeyRecord {
   
     #region Constructors

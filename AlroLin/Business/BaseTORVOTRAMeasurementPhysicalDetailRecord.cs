@@ -41,6 +41,7 @@ using BaseClasses.Utils;
     #region BaseTORVOTRAMeasurementPhysicalDetailRecord
     
     
+    [Serializable]
     public class BaseTORVOTRAMeasurementPhysicalDetailRecord : PrimaryKeyRecord
     {
     

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// providing a Business Model view of the TORVOTRAMeasurementPhysical table.
 /// </summary>
 
+[Serializable]
 public class BaseTORVOTRAMeasurementPhysicalRecord : PrimaryKeyRecord
 {
 

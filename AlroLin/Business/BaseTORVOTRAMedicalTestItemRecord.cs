@@ -9,6 +9,7 @@ namespace AlroLin.Business
   /// getter, a typed getter, setters and a property, and all of them go through TableUtils so that
   /// the column objects match the table's schema.
   /// </summary>
+  [System.Serializable]
   public class BaseTORVOTRAMedicalTestItemRecord : PrimaryKeyRecord
   {
     /// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRAMedicalTestRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAMedicalTestRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// Provides access to the schema information and record data of a database table or view.
 /// </summary>
 /// <remarks>Please do not directly modify this file. Instead, modify the TORVOTRAMedicationRecord class.</remarks>
+	[System.Serializable]
 	public class BaseTORVOTRAMedicationRecord : PrimaryKeyRecord
 	{
         /// <summary>

@@ -27,6 +27,7 @@ using BaseClasses;
 /// <br />
 /// </remarks>
 /// <see cref="TORVOTRAMeetingAgendaRecord"/>
+[Serializable]
 public class BaseTORVOTRAMeetingAgendaRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

@@ -21,6 +21,7 @@ namespace AlroLin.Business
 /// a design-time database (typically a development database) and a runtime database (typically a final production
 /// database), the schema of the design-time database should be kept in sync with the final production database.
 /// </remarks>
+[System.Serializable]
 public class BaseTORVOTRAMeetingAttendeesRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

@@ -19,6 +19,7 @@ namespace AlroLin.Business
 	/// Do not change the methods in this class.  Instead, change them in the
 	/// TORVOTRAMeetingNotesRecord Class.
 	/// </remarks>
+	[Serializable]
 	public class BaseTORVOTRAMeetingNotesRecord : PrimaryKeyRecord 
 	{
 		// To simplify the process of working with TORVOTRAMeetingNotesRecord Records, a 

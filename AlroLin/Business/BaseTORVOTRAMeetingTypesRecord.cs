@@ -8,6 +8,7 @@ namespace AlroLin.Business
   /// Base record class for rows within the TORVOTRAMeetingTypes table.
   /// </summary>
   /// <remarks>Each record corresponds to a single row within the TORVOTRAMeetingTypes table.</remarks>
+  [Serializable]
   public class BaseTORVOTRAMeetingTypesRecord : PrimaryKeyRecord
   {
     /// <summary>

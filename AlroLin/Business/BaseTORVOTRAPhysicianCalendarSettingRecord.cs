@@ -24,6 +24,7 @@ using AlroLin.Business;
   /// <seealso cref="TORVOTRAPhysicianCalendarSettingTable"></seealso>
   /// <seealso cref="TORVOTRAPhysicianCalendarSettingRecord"></seealso>
 	
+	[System.Serializable]
 	public class BaseTORVOTRAPhysicianCalendarSettingRecord : PrimaryKeyRecord {
 		
 		/// <summary>

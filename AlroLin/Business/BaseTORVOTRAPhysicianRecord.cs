@@ -7,6 +7,7 @@ namespace AlroLin.Business {
   /// base record using a column object taken from the shared table singleton, so column names and
   /// types are defined once in TableUtils.
   /// </summary>
+  [System.Serializable]
   public class BaseTORVOTRAPhysicianRecord : BaseClasses.Data.PrimaryKeyRecord {
     
     

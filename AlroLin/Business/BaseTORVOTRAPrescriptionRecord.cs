@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <version>4.2</version>
 
+	[System.Serializable]
 	public class BaseTORVOTRAPrescriptionRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -21,6 +21,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="TORVOTRAPreventionTable"></seealso>
 /// <seealso cref="TORVOTRAPreventionRecord"></seealso>
+[Serializable]
 public class BaseTORVOTRAPreventionRecord : PrimaryKeyRecord
 {
     #region Constructors

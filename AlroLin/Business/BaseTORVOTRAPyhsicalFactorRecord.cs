@@ -6,6 +6,7 @@ namespace AlroLin.Business
 	/// Provides access to the schema information and record data of a database table or view named TORVOTRAPyhsicalFactor.
 	/// </summary>
 	/// <seealso cref="TORVOTRAPyhsicalFactorRecord"></seealso>
+	[System.Serializable]
 	public class BaseTORVOTRAPyhsicalFactorRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 	

@@ -12,6 +12,7 @@ namespace AlroLin.Business {
   /// class that may be regenerated in the future.  Your customizations
   /// should go in the TORVOTRARegistrationRecord class.
   /// </remarks>
+  [Serializable]
   public class BaseTORVOTRARegistrationRecord : PrimaryKeyRecord {
 
 #region Constructors

@@ -14,6 +14,7 @@ namespace AlroLin.Business
   ///  This class is generated and cannot be modified. When customization is desired,
   ///  modify the inheriting class TORVOTRARegulationsRecord.
   /// </remarks>
+  [Serializable]
   public class BaseTORVOTRARegulationsRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     

@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// </summary>
   /// <seealso cref="TORVOTRARiskAnalysisCategoryRecord"/>
   /// <seealso cref="TORVOTRARiskAnalysisCategoryTable"/>
+  [System.Serializable]
   public class BaseTORVOTRARiskAnalysisCategoryRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     #region Constructors

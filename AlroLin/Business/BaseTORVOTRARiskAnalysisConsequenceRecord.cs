@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRARiskAnalysisConsequenceRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRARiskAnalysisConsequenceRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 /// Provides access to the schema information and record data of a database row.
 /// </summary>
 /// <seealso cref="TORVOTRARiskAnalysisDetailRecord"></seealso>
+  [System.Serializable]
   public class BaseTORVOTRARiskAnalysisDetailRecord : PrimaryKeyRecord
   {
 

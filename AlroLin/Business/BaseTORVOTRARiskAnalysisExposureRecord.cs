@@ -13,6 +13,7 @@ namespace AlroLin.Business
 /// Typed access to the ID0, Exposure and RiskPoint columns of TORVOTRARiskAnalysisExposureTable. Every
 /// read and write goes through TableUtils.
 /// </summary>
+[System.Serializable]
 public class BaseTORVOTRARiskAnalysisExposureRecord : PrimaryKeyRecord
 {
 

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRARiskAnalysisLikelihoodRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRARiskAnalysisLikelihoodRecord : PrimaryKeyRecord
 	{
 		#region Constructors

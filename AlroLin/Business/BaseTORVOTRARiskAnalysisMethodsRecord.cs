@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRARiskAnalysisMethodsRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRARiskAnalysisMethodsRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -9,6 +9,7 @@ namespace AlroLin.Business {
     /// <remarks>
     /// This file should not be modified.
     /// </remarks>
+    [System.Serializable]
     public class BaseTORVOTRARiskAnalysisRecord : BaseClasses.Data.PrimaryKeyRecord {
         /// <summary>
         /// Every record of this type shares this single table instance, so column lookups and

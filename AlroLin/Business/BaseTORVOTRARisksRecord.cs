@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// changes to the subclass, <see cref="TORVOTRARisksRecord"></see>.
 /// </remarks>
 /// <seealso cref="TORVOTRARisksRecord"></seealso>
+[Serializable]
 public class BaseTORVOTRARisksRecord:BaseClasses.Data.PrimaryKeyRecord
 {
   /// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRASectorRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRASectorRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// Typed access to one row of TORVOTRASolidWasteMeasurementDetail. Unlike the keyless view record,
 	/// it derives from PrimaryKeyRecord, so rows are identified by key.
 	/// </summary>
+	[System.Serializable]
 	public class BaseTORVOTRASolidWasteMeasurementDetailRecord : PrimaryKeyRecord
 	{
 		

@@ -22,6 +22,7 @@ namespace AlroLin.Business {
   /// </remarks>
   /// <seealso cref="TORVOTRASolidWasteMeasurementTable"></seealso>
   /// <seealso cref="TORVOTRASolidWasteMeasurementRecord"></seealso>
+  [Serializable]
   public class BaseTORVOTRASolidWasteMeasurementRecord : PrimaryKeyRecord {
 
 

@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// </summary>
   /// <seealso cref="TORVOTRASymptomRecord"/>
   /// <seealso cref="TORVOTRASymptomTable"/>
+  [System.Serializable]
   public class BaseTORVOTRASymptomRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     #region Constructors

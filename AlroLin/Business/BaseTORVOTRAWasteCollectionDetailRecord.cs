@@ -5,6 +5,7 @@ namespace AlroLin.Business
 	/// An instance of <see cref="TORVOTRAWasteCollectionDetailRecord">TORVOTRAWasteCollectionDetailRecord</see> Record class represents a row in the '<b>TORVOTRA_WasteCollectionDetail</b>' table with its columns mapped as properties.
 	/// To add a record to the database first create an instance of this class, populate data using properties/methods, then call <see cref="BaseClasses.Data.BaseRecord.Save()">Save()</see> method. 
 	/// </summary>
+	[System.Serializable]
 	public class BaseTORVOTRAWasteCollectionDetailRecord : BaseClasses.Data.PrimaryKeyRecord
 	{	
 		#region Constructors

@@ -25,6 +25,7 @@ using BaseClasses.Data.SqlProvider;
 using BaseClasses.Utils;
 using BaseClasses.Web.UI.WebControls;
 			
+[System.Serializable]
 public class BaseTORVOTRAWasteCollectionRecord : PrimaryKeyRecord
 {
 	

@@ -21,6 +21,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="TORVOTRAWasteDisposalDetailRecord"></seealso>
 /// <seealso cref="TORVOTRAWasteDisposalDetailTable"></seealso>
+  [System.Serializable]
   public class BaseTORVOTRAWasteDisposalDetailRecord : PrimaryKeyRecord  {
 
 // Constructors

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 /// The generated superclass for the <see cref="TORVOTRAWasteDisposalMethodRecord"/> class.
 /// Provides access to the record data of the waste disposal method table.
 /// </summary>
+  [System.Serializable]
   public class BaseTORVOTRAWasteDisposalMethodRecord : PrimaryKeyRecord
   {
     /// <summary>

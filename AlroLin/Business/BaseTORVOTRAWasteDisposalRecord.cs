@@ -19,6 +19,7 @@ using AlroLin.Business;
 #endregion
 
 
+[Serializable]
 public class BaseTORVOTRAWasteDisposalRecord : PrimaryKeyRecord
 {
 	#region Constructors

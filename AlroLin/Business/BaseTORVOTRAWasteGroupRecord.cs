@@ -27,6 +27,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="TORVOTRAWasteGroupRecord" />
 /// <include file="Business/Examples.xml" path="examples/BaseGeneratedClass[@name=&quot;TORVOTRAWasteGroup&quot;]/*" />
+[System.Serializable]
 public class BaseTORVOTRAWasteGroupRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 	/// <seealso cref="TORVOTRAWasteTable"></seealso>
 	/// <seealso cref="TORVOTRAWasteRecord"></seealso>
 	
+    [Serializable]
     public class BaseTORVOTRAWasteRecord : PrimaryKeyRecord
     {
 		

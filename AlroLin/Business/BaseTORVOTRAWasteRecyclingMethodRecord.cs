@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TORVOTRAWasteRecyclingMethodRecord"></seealso>
+	[Serializable]
 	public class BaseTORVOTRAWasteRecyclingMethodRecord : PrimaryKeyRecord
 	{
 		#region Constructors

@@ -18,6 +18,7 @@ namespace AlroLin.Business
     /// <see cref="TORVOTRAWasteTypeTable" />
     /// <see cref="TORVOTRAWasteTypeRecord" />
     
+    [System.Serializable]
     public class BaseTORVOTRAWasteTypeRecord : PrimaryKeyRecord
     {
         /// <summary>

@@ -14,6 +14,7 @@ namespace AlroLin.Business
 /// <seealso cref="TORVOTRAWaterWasteMeasurementRecord"></seealso>
 /// <seealso cref="TORVOTRAWaterWasteMeasurementTable"></seealso>
   
+[Serializable]
 public class BaseTORVOTRAWaterWasteMeasurementRecord : PrimaryKeyRecord
   {
    

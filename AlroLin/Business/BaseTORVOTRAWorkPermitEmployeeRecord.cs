@@ -12,6 +12,7 @@ using BaseClasses.Data.SqlProvider;
 /// Record for one row of the work permit employee table, with typed access to ID0, WorkPermitID,
 /// Explanations and EmployeeID.
 /// </summary>
+[Serializable]
 public class BaseTORVOTRAWorkPermitEmployeeRecord : PrimaryKeyRecord
 {
 

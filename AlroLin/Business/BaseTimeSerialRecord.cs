@@ -26,6 +26,7 @@ namespace AlroLin.Business
 	/// UpdatedTime              
 	/// 
 	/// </summary>
+	[Serializable]
 	public class BaseTimeSerialRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

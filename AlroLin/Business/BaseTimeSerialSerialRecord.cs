@@ -10,6 +10,7 @@ namespace AlroLin.Business
 /// Typed wrapper over one TimeSerialSerialTable row. Every accessor reads or writes through
 /// TableUtils column metadata, so column names live in one place.
 /// </summary>
+[System.Serializable]
 public class BaseTimeSerialSerialRecord : PrimaryKeyRecord
 {
 

@@ -18,6 +18,7 @@ namespace AlroLin.Business
     /// </remarks>
     /// <seealso cref="TrainingCourseTable"></seealso>
     /// <seealso cref="TrainingCourseRecord"></seealso>
+    [Serializable]
     public class BaseTrainingCourseRecord : PrimaryKeyRecord
     {
         

@@ -6,6 +6,7 @@ namespace AlroLin.Business
 {
 // BaseTrainingEventQuizQuestionRecord
 // (Record base class)
+[System.Serializable]
 public class BaseTrainingEventQuizQuestionRecord : PrimaryKeyRecord
 {
 	/// <summary>

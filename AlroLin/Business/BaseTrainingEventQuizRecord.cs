@@ -15,6 +15,7 @@ using BaseClasses.Utils;
 /// Typed record over the TrainingEventQuiz table; every accessor reads or writes a column through
 /// the shared TableUtils instance, so column metadata is never held per record.
 /// </summary>
+[Serializable]
 public class BaseTrainingEventQuizRecord : PrimaryKeyRecord {
 		
 	/// <summary>

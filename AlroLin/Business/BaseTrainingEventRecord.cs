@@ -25,6 +25,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="TrainingEventRecord"/>
 /// <seealso cref="TrainingEventTable"/>
+[Serializable]
 public class BaseTrainingEventRecord : PrimaryKeyRecord
 {
 #region Shared accessor

@@ -11,6 +11,7 @@ using AlroLin.Data;
 	#endregion
 	
 	// the base class for the TrainingEventResourceRecord business object
+	[System.Serializable]
 	public class BaseTrainingEventResourceRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 // Generator: ISD Version: 4.2,  Template: CSharp-Record-RT-Codebehind-Portable, Date: 22.09.2020 3:18:58
 
 
+[Serializable]
 public class BaseTrainingEventStatusRecord : PrimaryKeyRecord {
 
 	/// <summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="TrainingEventTypeRecord"></seealso>
+	[Serializable]
 	public class BaseTrainingEventTypeRecord : PrimaryKeyRecord
 	{
 		#region Constructors

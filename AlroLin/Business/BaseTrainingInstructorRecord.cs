@@ -10,6 +10,7 @@ namespace AlroLin.Business
 	/// so the column objects used here must belong to the same table instance the base record was
 	/// built with.
 	/// </summary>
+	[Serializable]
 	public class BaseTrainingInstructorRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// <remarks>
 	/// DevelopmentServer - AlroLin.TrainingJobTrainingRequirementsRecord
 	/// </remarks>
+	[System.Serializable]
 	public class BaseTrainingJobTrainingRequirementsRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -25,6 +25,7 @@ namespace AlroLin.Business
 /// 
 /// </remarks>
 ///</thermodel>
+	[System.Serializable]
 	public class BaseTrainingQuizQuestionChoiceRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		/// <summary>

@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// Typed record over one TrainingQuiz row; every accessor reads or writes through the column
   /// objects held by TableUtils, so a column renamed there changes every accessor here.
   /// </summary>
+  [Serializable]
   public class BaseTrainingQuizRecord : BaseClasses.Data.PrimaryKeyRecord
   {
 	

@@ -26,6 +26,7 @@ namespace AlroLin.Business
     /// <seealso cref="TrainingRequestTable" />
     /// <seealso cref="TrainingRequestRecord" />
     /// </remarks>
+    [Serializable]
     public class BaseTrainingRequestRecord : PrimaryKeyRecord
     {
 

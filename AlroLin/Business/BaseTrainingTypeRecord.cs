@@ -49,6 +49,7 @@ namespace AlroLin.Business
   /// <seealso cref="BaseClasses.Data.BaseColumn"></seealso>
   /// <seealso cref="BaseClasses.Data.ColumnValue"></seealso>
   /// <seealso cref="BaseClasses.Data.ColumnList"></seealso>
+  [Serializable]
   public class BaseTrainingTypeRecord : PrimaryKeyRecord
   {
 

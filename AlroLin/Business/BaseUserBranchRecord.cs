@@ -3,6 +3,7 @@ namespace AlroLin.Business
   /// <summary>
   /// The UserBranchRecord record class. This class can be used in a generic way to manipulate records of the UserBranch table. This class extends the BaseClasses.Data.PrimaryKeyRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseUserBranchRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     /// <summary>

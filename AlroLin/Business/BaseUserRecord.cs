@@ -22,6 +22,7 @@ namespace AlroLin.Business
 /// <remarks>
 /// To customize this class, you should customize its derived class: <see cref="P:/AlroLin.Business.UserRecord" />.
 /// </remarks>
+  [Serializable]
   public class BaseUserRecord
     : PrimaryKeyRecord
     , IUserIdentityRecord

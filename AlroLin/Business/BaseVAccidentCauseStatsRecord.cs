@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// The BaseVAccidentCauseStatsRecord Record base class.
   /// This class should not be directly instantiated.  Instead use the derived VAccidentCauseStatsRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseVAccidentCauseStatsRecord : BaseClasses.Data.KeylessRecord
   {
     

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// <see cref="VAccidentCountTrendRecord" />
 /// <see cref="VAccidentCountTrendView" />
 /// <see cref="VAccidentCountTrendTable" />
+  [System.Serializable]
   public class BaseVAccidentCountTrendRecord : KeylessRecord
   {
     /// <summary>

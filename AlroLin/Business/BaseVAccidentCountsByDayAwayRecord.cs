@@ -17,6 +17,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// </remarks>
   /// <seealso cref="VAccidentCountsByDayAwayRecord"></seealso>
+  [System.Serializable]
   public class BaseVAccidentCountsByDayAwayRecord : BaseClasses.Data.KeylessRecord
   {
     /// <summary>

@@ -21,6 +21,7 @@ namespace AlroLin.Business
 /// 
 /// <seealso cref="VAccidentDepartmentStats"></seealso>
 /// 
+[Serializable]
 public class BaseVAccidentDepartmentStatsRecord : KeylessRecord
 {
 

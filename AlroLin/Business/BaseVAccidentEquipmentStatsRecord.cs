@@ -35,6 +35,7 @@ namespace AlroLin.Business
 /// <see cref="VAccidentEquipmentStatsView"/>
 /// <see cref="AlroLinCommonDB"/>
 /// <see cref="BaseClasses.Data.DatabaseConnection.ConnectionDetails"/>
+[System.Serializable]
 public class BaseVAccidentEquipmentStatsRecord : KeylessRecord
 {
 

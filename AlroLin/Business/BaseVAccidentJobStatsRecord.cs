@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// The BaseVAccidentJobStatsRecord Record base class.
   /// This class should not be directly instantiated.  Instead use the derived VAccidentJobStatsRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseVAccidentJobStatsRecord : BaseClasses.Data.KeylessRecord
   {
     

@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// Holds all methods for handling a keyless record of a table.
 	/// </summary>
+	[System.Serializable]
 	public class BaseVAccidentMSDSStatsRecord : KeylessRecord
 	{
 		#region Constructors

@@ -10,6 +10,7 @@ namespace AlroLin.Business
     /// Row of the accident statistics view, giving a count and a percentage per standard operation
     /// and branch. It derives from KeylessRecord, so it carries no primary key of its own.
     /// </summary>
+    [System.Serializable]
     public class BaseVAccidentOperationStatsRecord: KeylessRecord
     {
 

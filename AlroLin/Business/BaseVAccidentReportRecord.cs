@@ -9,6 +9,7 @@ using BaseClasses.Data;
 namespace AlroLin.Business
 {
 // Base class for the VAccidentReportRecord record.
+[Serializable]
 public class BaseVAccidentReportRecord : KeylessRecord
 {
       #region "Constructors"

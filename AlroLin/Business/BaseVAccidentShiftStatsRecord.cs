@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// The BaseVAccidentShiftStatsRecord Record base class.
   /// This class should not be directly instantiated.  Instead use the derived VAccidentShiftStatsRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseVAccidentShiftStatsRecord : BaseClasses.Data.KeylessRecord
   {
     

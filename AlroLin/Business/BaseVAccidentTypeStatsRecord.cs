@@ -12,6 +12,7 @@ namespace AlroLin.Business {
     /// </remarks>
     /// <seealso cref="VAccidentTypeStatsRecord"></seealso>
     /// <seealso cref="VAccidentTypeStatsView"></seealso>
+    [System.Serializable]
     public class BaseVAccidentTypeStatsRecord : BaseClasses.Data.KeylessRecord {
         /// <summary>
         /// Static field initializers run before any instance constructor, so TableUtils is already

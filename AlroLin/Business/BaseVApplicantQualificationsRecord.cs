@@ -21,6 +21,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// Base class for the vApplicantQualificationsView record class.
   /// <seealso cref="VApplicantQualificationsView"></seealso>
+  [Serializable]
   public class BaseVApplicantQualificationsRecord : KeylessRecord
   {
 

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 /// Row of a view with no primary key, hence KeylessRecord. Instances come only through subclasses,
 /// since both constructors are protected.
 /// </summary>
+[System.Serializable]
 public class BaseVCARByCustomerRecord : KeylessRecord
 {
 	

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	///  this page is generated.  To extend this record, you should modify the VCARByStatusRecord 
 	/// class which inherits the BaseVCARByStatusRecord class.
 	/// </summary>
+	[System.Serializable]
 	public class BaseVCARByStatusRecord : KeylessRecord
 	{
     #region Constructors

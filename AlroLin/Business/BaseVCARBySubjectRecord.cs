@@ -4,6 +4,7 @@ namespace AlroLin.Business
   
 
 // Base Class for Record Class
+	[System.Serializable]
 	public class BaseVCARBySubjectRecord : BaseClasses.Data.KeylessRecord
 	{
 		/// <summary>

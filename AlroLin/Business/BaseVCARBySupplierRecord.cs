@@ -21,6 +21,7 @@ namespace AlroLin.Business {
 	/// 
 	/// </remarks>
 	/// <seealso cref="VCARBySupplierRecord"/>
+	[Serializable]
 	public class BaseVCARBySupplierRecord : BaseClasses.Data.KeylessRecord {
 		/// <summary>
 		/// Binds the new record to the shared view instance through TableUtils. The cast to

@@ -9,6 +9,7 @@ namespace AlroLin.Business{
 	/// row of data, and is used for single record operations such as create, 
 	/// update, and delete. 
 	/// </summary>
+  [Serializable]
   public class BaseVCARByTypeRecord : KeylessRecord
   {
 		#region "Constructors"

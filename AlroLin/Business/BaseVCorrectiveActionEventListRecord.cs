@@ -19,6 +19,7 @@ namespace AlroLin.Business {
   ///VCorrectiveActionEventListRecord VCorrectiveActionEventListRecord = new VCorrectiveActionEventListRecord();
   /// </code>
   /// </remarks>
+  [Serializable]
   public class BaseVCorrectiveActionEventListRecord : BaseClasses.Data.KeylessRecord {
 
     #region Construction

@@ -9,6 +9,7 @@ namespace AlroLin.Business
   /// (no view of its own is defined, so it reads the TORVOTRACrisisRecordsDetail table).
   /// This class should not be directly instantiated.  Instead use the derived VCrisisRecordsDetailRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseVCrisisRecordsDetailRecord : BaseTORVOTRACrisisRecordsDetailRecord
   {
 

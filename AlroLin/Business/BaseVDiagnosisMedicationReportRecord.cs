@@ -10,6 +10,7 @@ namespace AlroLin.Business
 /// carry no primary key, and every accessor reads or writes through a column object taken from
 /// TableUtils.
 /// </summary>
+[Serializable]
 public class BaseVDiagnosisMedicationReportRecord : BaseClasses.Data.KeylessRecord
 {
 

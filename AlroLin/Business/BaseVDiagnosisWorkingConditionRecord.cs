@@ -6,6 +6,7 @@ namespace AlroLin.Business
     /// <summary>
     ///  The generated base class for VDiagnosisWorkingConditionRecord instances.
     /// </summary>
+    [System.Serializable]
     public class BaseVDiagnosisWorkingConditionRecord : BaseClasses.Data.KeylessRecord
     {
         

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 	/// It provides all the base functionality to retrieve the records, persist the records, access field values for the record, validate the data, handle relationships and inheritance.
 	/// The clients should not use this class directly instead should use the VDocumentApprovalListRecord class. The VDocumentApprovalListRecord class extends BaseVDocumentApprovalListRecord class.
 	/// </summary>
+	[Serializable]
 	public class BaseVDocumentApprovalListRecord : KeylessRecord
 	{
 

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// This class is generated from the VDocumentDraftList table.
 /// </summary>
 // To add custom functionality to this class extend the <see cref="VDocumentDraftListRecord"></see> class.
+[Serializable]
 public class BaseVDocumentDraftListRecord : BaseClasses.Data.KeylessRecord
 {
 	

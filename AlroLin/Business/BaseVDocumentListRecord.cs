@@ -33,6 +33,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="VDocumentListRecord"/>
 /// 
+[Serializable]
 public class BaseVDocumentListRecord : KeylessRecord
 {
 #region Constructors

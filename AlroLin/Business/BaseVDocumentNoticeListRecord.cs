@@ -6,6 +6,7 @@ namespace AlroLin.Business
 /// <summary>
 /// Provides a strongly-typed unit of data for the VDocumentNoticeList view.
 /// </summary>
+[System.Serializable]
 public partial class BaseVDocumentNoticeListRecord : BaseClasses.Data.KeylessRecord
 {
 	#region Default Constructor

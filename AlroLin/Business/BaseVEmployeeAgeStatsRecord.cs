@@ -12,6 +12,7 @@ namespace AlroLin.Business
   /// The generated superclass for the <see cref="VEmployeeAgeStatsRecord"></see> class.
   /// Provides access to the schema information and record data of a database row. 
   /// </summary>
+  [Serializable]
   public class BaseVEmployeeAgeStatsRecord : KeylessRecord
   {
     /// <summary>

@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// The BaseVEmployeeBloodTypeStatsRecord type maps a record in the '-- Unspecified Database --..VW_EMPLOYEE_BLOOD_TYPE_STATS' table to an object.
 	/// Note: this is a keyless data object type, so it does not support data aware binding
 	/// </summary>
+	[System.Serializable]
 	public class BaseVEmployeeBloodTypeStatsRecord : BaseClasses.Data.KeylessRecord
 	{
 

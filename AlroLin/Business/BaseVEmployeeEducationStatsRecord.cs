@@ -6,6 +6,7 @@ namespace AlroLin.Business {
     /// <summary>
     /// Represents the records in the 'v_Employee_Education_Stats' view.
     /// </summary>
+    [System.Serializable]
     public class BaseVEmployeeEducationStatsRecord : BaseClasses.Data.KeylessRecord
     {
         /// <summary>

@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 namespace AlroLin.Business {
 // Base class for the VEmployeeExperienceStatsRecord business object.
 // This class is intended to be used only through the VEmployeeExperienceStatsRecord class itself.
+[System.Serializable]
 public class BaseVEmployeeExperienceStatsRecord : BaseClasses.Data.KeylessRecord
 {
 	/// <summary>

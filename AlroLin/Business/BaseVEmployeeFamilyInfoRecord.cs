@@ -12,6 +12,7 @@ namespace AlroLin.Business
 	/// the shared TableUtils column definitions, so a column renamed in the view must be renamed
 	/// here too.
 	/// </summary>
+	[Serializable]
 	public class BaseVEmployeeFamilyInfoRecord : BaseClasses.Data.KeylessRecord 
 	{
 	

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// The generated Record class implementing the business logic for the table VEmployeeGenderStats
 /// </summary>
 
+[Serializable]
 public class BaseVEmployeeGenderStatsRecord : KeylessRecord
 
 {

@@ -14,6 +14,7 @@ namespace AlroLin.Business
 	/// through the shared TableUtils column objects, so a column renamed in the view must be
 	/// renamed there as well.
 	/// </summary>
+	[Serializable]
 	public class BaseVEmployeeHabitsReportRecord : KeylessRecord
 	{
 		

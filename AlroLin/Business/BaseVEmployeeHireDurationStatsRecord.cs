@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// See the <see cref="VEmployeeHireDurationStatsRecord"></see> class for an example.<br />
 /// </remarks>
 /// <seealso cref="VEmployeeHireDurationStatsView"></seealso>
+  [System.Serializable]
   public class BaseVEmployeeHireDurationStatsRecord : KeylessRecord
   {
 

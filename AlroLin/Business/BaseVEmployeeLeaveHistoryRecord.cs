@@ -16,6 +16,7 @@ namespace AlroLin.Business
   /// BaseVEmployeeLeaveHistoryRecord acts as the base KeylessRecord Object for the V_EmployeeLeaveHistory table.
   /// </summary>
 
+  [Serializable]
   public class BaseVEmployeeLeaveHistoryRecord : KeylessRecord
   {
 

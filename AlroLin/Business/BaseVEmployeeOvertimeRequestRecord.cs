@@ -8,6 +8,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// The BaseVEmployeeOvertimeRequestRecord type implements the Record object for the '&lt;code&gt;vEmployeeOvertimeRequest&lt;/code&gt;' view.
 	/// </summary>
+	[System.Serializable]
 	public class BaseVEmployeeOvertimeRequestRecord : KeylessRecord
 	{
 		/// <summary>

@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// This means that the methods in this class will literally do what they say
   /// and will not attempt to enforce rules or behaviors.
   /// </summary>
+  [Serializable]
   public class BaseVEmployeePPEHistoryRecord : KeylessRecord
   {
     /// <summary>

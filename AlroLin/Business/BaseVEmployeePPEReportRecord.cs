@@ -22,6 +22,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="VEmployeePPEReportRecord"></seealso>
   /// 
+  [Serializable]
   public class BaseVEmployeePPEReportRecord : KeylessRecord
   {
 

@@ -16,6 +16,7 @@ namespace AlroLin.Business
   /// @see VEmployeePPEStatsRecord
   /// </summary>
   /// 
+  [System.Serializable]
   public class BaseVEmployeePPEStatsRecord : KeylessRecord
   {
     /// <summary>

@@ -37,6 +37,7 @@ using AlroLin.Business;
 	/// </remarks>
 	/// <seealso cref="VEmployeePhysicalView"></seealso>
 	/// <seealso cref="VEmployeePhysicalTable"></seealso>
+	[Serializable]
 	public class BaseVEmployeePhysicalRecord : BaseClasses.Data.KeylessRecord
 	{
 		#region Constructors...

@@ -14,6 +14,7 @@ namespace AlroLin.Business
 	/// ColumnValue getter, a typed getter, setter overloads, a typed property, a Specified flag and
 	/// a Default string.
 	/// </summary>
+	[Serializable]
 	public class BaseVEmployeeTrainingHistoryRecord : BaseClasses.Data.KeylessRecord
 	{
 				

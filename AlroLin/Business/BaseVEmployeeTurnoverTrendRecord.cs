@@ -6,6 +6,7 @@ namespace AlroLin.Business
 /// Rows of a keyless view: each column gets a raw ColumnValue getter, typed getter and setter
 /// overloads, plus a property with Specified and Default companions.
 /// </summary>
+[System.Serializable]
 public class BaseVEmployeeTurnoverTrendRecord : KeylessRecord
 {
 	/// <summary>

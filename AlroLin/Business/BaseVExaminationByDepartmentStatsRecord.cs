@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// with the database and middle-tier objects. It is not intended to be used directly, 
 /// but is wrapped by the VExaminationByDepartmentStatsRecord Class.
 /// </summary>
+[Serializable]
 public class BaseVExaminationByDepartmentStatsRecord : KeylessRecord
 
 {

@@ -39,6 +39,7 @@ using AlroLin.Business;
 /// Each instance represents a row in the the database and each field in the record represents a column in the database row.
 /// </remarks>
 /// <seealso cref="VExaminationByEmployerStatsRecord"></seealso>
+[Serializable]
 public class BaseVExaminationByEmployerStatsRecord : KeylessRecord
 {
 

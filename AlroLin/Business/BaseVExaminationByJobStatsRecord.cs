@@ -8,6 +8,7 @@ using System.Data.SqlClient;
 namespace AlroLin.Business {
 // Base class for the VExaminationByJobStatsRecord business object.
 // This class is intended to be used only through the VExaminationByJobStatsRecord class itself.
+[System.Serializable]
 public class BaseVExaminationByJobStatsRecord : BaseClasses.Data.KeylessRecord
 {
 	/// <summary>

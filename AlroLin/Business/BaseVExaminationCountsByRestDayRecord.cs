@@ -10,6 +10,7 @@ namespace AlroLin.Business {
 	/// than three. Every column goes through the shared TableUtils view, so a column added to the
 	/// view gets no accessor here until one is written.
 	/// </summary>
+	[System.Serializable]
 	public class BaseVExaminationCountsByRestDayRecord : KeylessRecord {
 
 		/// <summary>

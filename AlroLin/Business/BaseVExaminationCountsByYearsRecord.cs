@@ -9,6 +9,7 @@ namespace AlroLin.Business
 	/// <remarks>
 	/// DevelopmentServer - AlroLin.VExaminationCountsByYearsRecord
 	/// </remarks>
+	[System.Serializable]
 	public class BaseVExaminationCountsByYearsRecord : BaseClasses.Data.KeylessRecord
 	{
 		/// <summary>

@@ -58,6 +58,7 @@ namespace AlroLin.Business
 	/// code when the generated code is updated.
 	/// </summary>
 
+	[System.Serializable]
 	public class BaseVExaminationMedicationStatsRecord : KeylessRecord
 	{
 

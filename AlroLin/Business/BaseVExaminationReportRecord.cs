@@ -7,6 +7,7 @@ namespace AlroLin.Business
 /// <summary>
 /// This class is an record wrapper for the VExaminationReport view.
 /// </summary>
+[Serializable]
 public class BaseVExaminationReportRecord : BaseClasses.Data.KeylessRecord
 {
 

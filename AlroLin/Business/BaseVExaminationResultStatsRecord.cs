@@ -10,6 +10,7 @@ using BaseClasses.Utils;
 // AlroLin.Business.vExaminationResultStatsRecord
 // BaseVExaminationResultStatsRecord
 //
+[System.Serializable]
 public class BaseVExaminationResultStatsRecord : KeylessRecord
 {
 	// make the table object available as a static

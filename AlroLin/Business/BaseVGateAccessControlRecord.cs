@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// <see cref="VGateAccessControlRecord" />
 /// <see cref="VGateAccessControlView" />
 /// <see cref="VGateAccessControlTable" />
+  [System.Serializable]
   public class BaseVGateAccessControlRecord : KeylessRecord
   {
     /// <summary>

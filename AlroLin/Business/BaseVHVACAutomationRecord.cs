@@ -20,6 +20,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="VHVACAutomationView"></seealso>
 /// <seealso cref="VHVACAutomationRecord"></seealso>
+  [Serializable]
   public class BaseVHVACAutomationRecord : KeylessRecord
   {
   

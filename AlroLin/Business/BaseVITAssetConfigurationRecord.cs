@@ -17,6 +17,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="VITAssetConfigurationView"></seealso>
   /// <seealso cref="VITAssetConfigurationRecord"></seealso>
+  [Serializable]
   public class BaseVITAssetConfigurationRecord : KeylessRecord
   {
 

@@ -12,6 +12,7 @@ namespace AlroLin.Business {
 /// Record for one row of the software inventory view, with no primary key; every accessor reads or
 /// writes a column through the shared TableUtils, so the column set is whatever that view defines.
 /// </summary>
+[Serializable]
 public class BaseVITSoftwareInventoryRecord : KeylessRecord
 {
 	/// <summary>

@@ -12,6 +12,7 @@ namespace AlroLin.Business
   /// column values alone. Every accessor resolves its column through TableUtils, so the column set
   /// comes from VIllnessRestDaysView.
   /// </summary>
+  [Serializable]
   public class BaseVIllnessRestDaysRecord : KeylessRecord
   {
     

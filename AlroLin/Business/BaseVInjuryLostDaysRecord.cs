@@ -19,6 +19,7 @@ namespace AlroLin.Business
   /// <summary>
   /// The BaseVInjuryLostDaysRecord type implements the CRecord object for working with vInjuryLostDays
   /// </summary>
+  [Serializable]
   public class BaseVInjuryLostDaysRecord : KeylessRecord
   {
     #region Constructors

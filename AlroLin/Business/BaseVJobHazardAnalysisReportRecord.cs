@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	/// The generated superclass for the <see cref="VJobHazardAnalysisReportRecord"></see> class.
 	/// Provides access to the schema information and record data of a database row.
 	/// </summary>
+	[Serializable]
 	public class BaseVJobHazardAnalysisReportRecord : KeylessRecord
 	{
 				

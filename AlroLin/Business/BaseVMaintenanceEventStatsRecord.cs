@@ -11,6 +11,7 @@ namespace AlroLin.Business
 {
 // Base class for the VMaintenanceEventStatsRecord business object. This class is generated and cannot be modified - all customizations
 // should be made to this derived class - VMaintenanceEventStatsRecord.
+[Serializable]
 public class BaseVMaintenanceEventStatsRecord : KeylessRecord
 {
     

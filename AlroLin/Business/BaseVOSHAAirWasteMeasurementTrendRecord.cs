@@ -11,6 +11,7 @@ namespace AlroLin.Business
 	/// row of the 'VOSHAAirWasteMeasurementTrend' Table. Its table is
 	/// given by <see cref="VOSHAAirWasteMeasurementTrendView"/>.
 	/// </summary>
+	[System.Serializable]
 	public class BaseVOSHAAirWasteMeasurementTrendRecord : BaseClasses.Data.KeylessRecord
 	{
 		/// <summary>

@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// This class contains the column objects in the 
 /// view. 
 /// </summary>	
+[System.Serializable]
 public class BaseVOSHACostTrendRecord : KeylessRecord
 
 	{

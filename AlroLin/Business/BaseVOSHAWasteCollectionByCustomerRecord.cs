@@ -22,6 +22,7 @@ using BaseClasses.Utils;
   /// </remarks>
   /// <seealso cref="VOSHAWasteCollectionByCustomerRecord" />
   /// <seealso cref="VOSHAWasteCollectionByCustomerView" />
+  [System.Serializable]
   public class BaseVOSHAWasteCollectionByCustomerRecord : KeylessRecord
   {
 

@@ -14,6 +14,7 @@ namespace AlroLin.Business {
     /// <summary>
     ///  The BaseVOSHAWasteCollectionByProductRecord type implements the Record object for working with VOSHA Waste Collection By Product.
     /// </summary>
+    [System.Serializable]
     public class BaseVOSHAWasteCollectionByProductRecord : BaseClasses.Data.KeylessRecord
     {
         

@@ -11,6 +11,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// Base class for VOSHAWasteCollectionStatsRecord.
 	/// </summary>
+	[Serializable]
 	public class BaseVOSHAWasteCollectionStatsRecord : BaseClasses.Data.KeylessRecord
 	{
 		/// <summary>

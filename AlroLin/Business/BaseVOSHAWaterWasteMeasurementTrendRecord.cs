@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// from its <see cref="VOSHAWaterWasteMeasurementTrendView.Instance">Instance</see> property, and call the <see
 /// cref="BaseClasses.Data.KeylessTable.CreateRecord()"></see> methods.
 /// </remarks>
+[System.Serializable]
 public class BaseVOSHAWaterWasteMeasurementTrendRecord : KeylessRecord {
 	
 	/// <summary>

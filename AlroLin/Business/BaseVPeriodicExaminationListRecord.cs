@@ -26,6 +26,7 @@ namespace AlroLin.Business
 /// <seealso cref="VPeriodicExaminationListRecord"  />
 /// <seealso cref="BaseClasses.Data.KeylessRecord"  />
 /// <seealso cref="VPeriodicExaminationListView"  />
+[Serializable]
 public class BaseVPeriodicExaminationListRecord : KeylessRecord
 {
     

@@ -15,6 +15,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="VRiskAnalysisReportRecord"></seealso>
   /// 
+  [Serializable]
   public class BaseVRiskAnalysisReportRecord : KeylessRecord 
   {
 	

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// use the methods of the <see cref="VSymptomDiagnosisReportView"></see> class.
 /// </remarks>
 /// <seealso cref="VSymptomDiagnosisReportRecord"></seealso>
+[Serializable]
 public class BaseVSymptomDiagnosisReportRecord : KeylessRecord
 {
 

@@ -23,6 +23,7 @@ namespace AlroLin.Business {
     /// </remarks>
     /// <seealso cref="VTrainingCourseCostStatsView"/>
     /// <seealso cref="VTrainingCourseCostStatsRecord"/>
+    [Serializable]
     public class BaseVTrainingCourseCostStatsRecord : KeylessRecord {
 
         /// <summary>

@@ -6,6 +6,7 @@ namespace AlroLin.Business
 /// Base record for one row of the training-hours view; it has no primary key, so rows are read and
 /// shaped here but cannot be fetched or deleted by key.
 /// </summary>
+[System.Serializable]
 public class BaseVTrainingCourseHourStatsRecord : BaseClasses.Data.KeylessRecord
 {
 	#region "Constructors"

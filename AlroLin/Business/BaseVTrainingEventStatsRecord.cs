@@ -5,6 +5,7 @@ namespace AlroLin.Business
 #region BaseVTrainingEventStatsRecord
   
 // Base record class for a Business Logic business object.
+[Serializable]
 public class BaseVTrainingEventStatsRecord : BaseClasses.Data.KeylessRecord
 {
   

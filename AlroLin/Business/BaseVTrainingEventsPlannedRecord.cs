@@ -45,6 +45,7 @@ using AlroLin.Data;
 ///  which is why you shouldn't add any customizations to the generated class!).        
 /// </remarks>
 
+	[Serializable]
 	public class BaseVTrainingEventsPlannedRecord : KeylessRecord
 	{
 		/// <summary>

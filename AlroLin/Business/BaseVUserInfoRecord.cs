@@ -19,6 +19,7 @@ namespace AlroLin.Business
 /// You should not put code in this class. Use the VUserInfoRecord class instead
 /// since this class can get regenerated.
 /// </remarks>
+[Serializable]
 public class BaseVUserInfoRecord : PrimaryKeyRecord
 {
   

@@ -26,6 +26,7 @@ namespace AlroLin.Business
 /// use the methods of the <see cref="VWasteCollectionReportView"></see> class.
 /// </remarks>
 /// <seealso cref="VWasteCollectionReportRecord"></seealso>
+[Serializable]
 public class BaseVWasteCollectionReportRecord : BaseClasses.Data.KeylessRecord
 {
   /// <summary>

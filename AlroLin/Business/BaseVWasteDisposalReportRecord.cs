@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// </summary>
   /// <seealso cref="VWasteDisposalReportRecord" />
   /// <seealso cref="BaseClasses.Data.KeylessRecord" />
+  [Serializable]
   public class BaseVWasteDisposalReportRecord : KeylessRecord
   {
     /// <summary>

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 // Base class for the VehicleRecord business object. It is recommended that you edit the VehicleRecord
 // class and not the BaseVehicleRecord class.
 
+[Serializable]
 public class BaseVehicleRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

@@ -28,6 +28,7 @@ namespace AlroLin.Business
     /// If you need to extend the class, extend the AlroLin.Business.VehicleUseRequestRecord class.
 	/// </remarks>
 	/// <seealso cref="VehicleUseRequestRecord" />
+	[Serializable]
 	public class BaseVehicleUseRequestRecord : PrimaryKeyRecord
 	{
 		

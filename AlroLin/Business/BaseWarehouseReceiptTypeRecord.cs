@@ -12,6 +12,7 @@ namespace AlroLin.Business
   /// The BaseWarehouseReceiptTypeRecord Record base class.
   /// This class should not be directly instantiated.  Instead use the derived WarehouseReceiptTypeRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseWarehouseReceiptTypeRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     

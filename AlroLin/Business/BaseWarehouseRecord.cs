@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// The BaseWarehouseRecord Record base class.
   /// This class should not be directly instantiated.  Instead use the derived WarehouseRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseWarehouseRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     

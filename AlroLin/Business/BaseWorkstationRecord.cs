@@ -10,6 +10,7 @@ namespace AlroLin.Business
   /// The BaseWorkstationRecord Record base class.
   /// This class should not be directly instantiated.  Instead use the derived WorkstationRecord class.
   /// </summary>
+  [System.Serializable]
   public class BaseWorkstationRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     

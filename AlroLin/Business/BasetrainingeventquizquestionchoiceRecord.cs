@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// <remarks>
 /// <seealso cref="TrainingEventQuizQuestionChoiceRecord"/>
 /// </remarks>
+[System.Serializable]
 public class BaseTrainingEventQuizQuestionChoiceRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

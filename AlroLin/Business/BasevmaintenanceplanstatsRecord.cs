@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// <remarks>
 /// <seealso cref="VMaintenancePlanStatsRecord"/>
 /// </remarks>
+[System.Serializable]
 public class BaseVMaintenancePlanStatsRecord : BaseClasses.Data.KeylessRecord
 {
 

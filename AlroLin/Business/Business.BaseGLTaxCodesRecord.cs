@@ -2,6 +2,7 @@ namespace AlroLin.Business
 {
 #region BaseGLTaxCodesRecord
 
+[System.Serializable]
 public class BaseGLTaxCodesRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	

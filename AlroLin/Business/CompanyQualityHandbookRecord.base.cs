@@ -20,6 +20,7 @@ namespace AlroLin.Business
 /// <summary>
 /// The BaseVOSHAWasteCollectionByProcessRecord type implements the Record Object for the VOSHAWasteCollectionByProcess view.
 /// </summary>
+[Serializable]
 public class BaseVOSHAWasteCollectionByProcessRecord : KeylessRecord
 {
 

@@ -13,6 +13,7 @@ namespace AlroLin.Business
 	/// </para>
 	/// </remarks>
 	/// <seealso cref="CompanyQualityHandbookRecord"/>
+	[System.Serializable]
 	public class BaseCompanyQualityHandbookRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

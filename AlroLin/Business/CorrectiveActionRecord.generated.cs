@@ -32,6 +32,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="CorrectiveActionRecord" />
 /// <seealso cref="CorrectiveActionTable" />
+	[Serializable]
 	public class BaseCorrectiveActionRecord : PrimaryKeyRecord
 	{
     /// <summary>

@@ -19,6 +19,7 @@ namespace AlroLin.Business
 /// </remarks>
 /// <seealso cref="CustomerTable"></seealso>
 /// <seealso cref="Customer"></seealso>
+[Serializable]
 public class BaseCustomerRecord : PrimaryKeyRecord
 {
 

@@ -18,6 +18,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// This class represents a single record of the 'DocumentTreeFormatted' table in the 'bradaLioTORVOTRA' database.
   /// </remarks>
+[Serializable]
 public class BaseDocumentTreeFormattedRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

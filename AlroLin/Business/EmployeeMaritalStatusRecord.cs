@@ -12,6 +12,7 @@ namespace AlroLin.Business
 {
 	#region "BaseEmployeeMaritalStatusRecord Class "
 
+	[Serializable]
 	public class BaseEmployeeMaritalStatusRecord : PrimaryKeyRecord
 	{
 

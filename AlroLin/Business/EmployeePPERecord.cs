@@ -14,6 +14,7 @@ namespace AlroLin.Business
   /// Do not make changes to this class as it is intended to be overwritten by the Strongly Typed DataSet Wizard. Add your customizations to the 'EmployeePPERecord' class instead.
   /// </remarks>
   /// <see cref="EmployeePPERecord"/>
+  [Serializable]
   public class BaseEmployeePPERecord : PrimaryKeyRecord
   {
     /// <summary>

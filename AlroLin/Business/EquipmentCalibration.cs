@@ -18,6 +18,7 @@ namespace AlroLin.Business
 /// This class encapsulates all of the data access to the 'EquipmentCalibration' table. The table has 7 columns, including 1 primary key(s). <p></p>
 /// Internal notes: To add additional business logic to this class, edit the file: /DataAccessLayer/EquipmentCalibration.cs.
 /// </summary>
+    [Serializable]
     public class BaseEquipmentCalibrationRecord : PrimaryKeyRecord
     {
         /// <summary> 

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 /// of a property on an underlying class (i.e. BaseSimpleAlroLinRecord). If so, the database Table name will be prepended to the property name.
 /// Each property will have the type and value of the corresponding columns of the database row.
 /// </remarks>
+[Serializable]
 public class BaseHRPerformanceAppraisalCheckListRecord : PrimaryKeyRecord
 {
 #region "Convenience methods to get/set values of fields"

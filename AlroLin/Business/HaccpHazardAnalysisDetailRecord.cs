@@ -15,6 +15,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// The BaseHaccpHazardAnalysisDetailRecord type implements the CRecord Object for the HaccpHazardAnalysisDetail_ table
 	/// </summary>
+	[Serializable]
 	public class BaseHaccpHazardAnalysisDetailRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// Record for one account-type row; both the column metadata and the storage go through the shared
 /// ITAccountTypeTable singleton.
 /// </summary>
+[Serializable]
 public class BaseITAccountTypeRecord : PrimaryKeyRecord
 {
 

@@ -30,6 +30,7 @@ namespace AlroLin.Business
   /// </remarks>
   /// <seealso cref="BaseClasses.Data.BaseRecord"/>
   
+  [Serializable]
   public class BaseITAssetInstalledLicenseRecord : PrimaryKeyRecord
   {
     

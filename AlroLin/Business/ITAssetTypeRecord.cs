@@ -18,6 +18,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// This class represents a single record of the 'ITAssetType' table in the 'bradaLioTORVOTRA' database.
   /// </remarks>
+[Serializable]
 public class BaseITAssetTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 

@@ -8,6 +8,7 @@ namespace AlroLin.Business
 
 #region "Base Class: Table 'dbo.ITSoftware'"
 
+	[System.Serializable]
 	public class BaseITSoftwareRecord : BaseClasses.Data.PrimaryKeyRecord 
 	{
 		/// <summary>

@@ -14,6 +14,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// Typed access to one IT support status record, bound to the shared table instance.
 	/// </summary>
+	[Serializable]
 	public class BaseITSupportStatusRecord : PrimaryKeyRecord
 	{
 		/// <summary>

@@ -17,6 +17,7 @@ namespace AlroLin.Business
 	/// ITUserPermissionTable column metadata. Each field has a raw ColumnValue getter, a typed
 	/// getter, typed setters and a property trio: value, Specified flag and Default.
 	/// </summary>
+	[Serializable]
 	public class BaseITUserPermissionRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		protected BaseITUserPermissionRecord() : base(TableUtils)

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 /// </summary>
 /// <seealso cref="ITUser"></seealso>
 /// <seealso cref="ITUserRecord"></seealso>
+[Serializable]
 public class BaseITUserRecord : PrimaryKeyRecord
 {
 	/// <summary>

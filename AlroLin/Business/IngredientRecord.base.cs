@@ -24,6 +24,7 @@ namespace AlroLin.Business
 /// <remarks>
 /// To customize, you should override methods in the <see cref="IngredientRecord"/>.
 /// </remarks>
+[System.Serializable]
 public class BaseIngredientRecord : PrimaryKeyRecord
 {
         

@@ -19,6 +19,7 @@ namespace AlroLin.Business
     /// <remarks>
     /// This base class should never be directly modified or used.
     /// </remarks>
+    [Serializable()]
     public class BaseJournalPageRecord : BaseClasses.Data.PrimaryKeyRecord
     {
         /// <summary>

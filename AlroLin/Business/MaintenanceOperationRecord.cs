@@ -21,6 +21,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// This class should not be used directly. Instead, use or inherit the <see cref="MaintenanceOperationRecord"/> class.
   /// </remarks>
+  [Serializable()]
   public class BaseMaintenanceOperationRecord : PrimaryKeyRecord
   {
     #region Constructors

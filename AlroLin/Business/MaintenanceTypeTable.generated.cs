@@ -7,6 +7,7 @@ namespace AlroLin.Business
 	/// <summary>
 	/// The generated base class for a set of MaintenanceTypeRecord objects.
 	/// </summary>
+	[System.Serializable()]
 	public class BaseMaintenanceTypeRecord : BaseClasses.Data.PrimaryKeyRecord
 	{
 		

@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// The BaseMaintenanceWorkorderStatusRecord type implements the Record for the MaintenanceWorkorderStatus Table/View in the database
 /// </summary>
     
+[System.Serializable]
 public class BaseMaintenanceWorkorderStatusRecord : PrimaryKeyRecord
 {
 

@@ -44,6 +44,7 @@ namespace AlroLin.Business {
     /// <seealso cref="OSHAPPETable"/>
     /// <seealso cref="BaseClasses.Data.BaseTable"/>
     /// <seealso cref="BaseClasses.Data.BaseColumn"/>
+    [Serializable]
     public class BaseOSHAPPERecord : PrimaryKeyRecord
     {
   

@@ -6,7 +6,7 @@ namespace AlroLin.Business
 {
   /// <summary>
   /// Marked serializable so a record can be stored where serialization is required. The base class
-  /// carries no such attribute here.
+  /// carries the attribute too.
   /// </summary>
   [Serializable]
   public class RecruitingInterviewQuestionListRecord : BaseRecruitingInterviewQuestionListRecord

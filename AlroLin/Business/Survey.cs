@@ -15,6 +15,7 @@ namespace AlroLin.Business
 /// <p>It provides typed access to the columns of a single Survey record: getting and setting field values,
 /// checking whether a field holds a value and reading the column defaults.</p>
 /// </summary>
+    [Serializable]
     public class BaseSurveyRecord: PrimaryKeyRecord    {
     
         /// <summary>

@@ -15,6 +15,7 @@ namespace AlroLin.Business
     //	
 	// BaseTORVOTRACostTypeRecord
 	//
+    [System.Serializable()]
     public class BaseTORVOTRACostTypeRecord : PrimaryKeyRecord
     {
         /// <summary>

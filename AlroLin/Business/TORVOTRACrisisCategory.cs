@@ -13,6 +13,7 @@ namespace AlroLin.Business
 /// Typed access to the TORVOTRACrisisCategory columns ID0, PARENT_ID and Category, built on the shared
 /// TORVOTRACrisisCategoryTable instance.
 /// </summary>
+[Serializable()]
 public class BaseTORVOTRACrisisCategoryRecord : PrimaryKeyRecord
 {
 	/// <summary>

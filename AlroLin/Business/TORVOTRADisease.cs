@@ -29,6 +29,7 @@ namespace AlroLin.Business
   /// http://msdn.microsoft.com/library/default.asp?url=/library/en-us/cpgenref/html/cpcondisposealgorithm.asp.
   /// </summary>
   ///
+  [Serializable]
   public class BaseTORVOTRADiseaseRecord : BaseClasses.Data.PrimaryKeyRecord
   {
 

@@ -17,6 +17,7 @@ namespace AlroLin.Business
     /// <summary>
     /// The BaseTORVOTRAInspectionDetailRecord type implements the base record for the TORVOTRAInspectionDetail table.
     /// </summary>
+    [Serializable()]
     public class BaseTORVOTRAInspectionDetailRecord : BaseClasses.Data.PrimaryKeyRecord
     {
   

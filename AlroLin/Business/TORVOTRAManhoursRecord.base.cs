@@ -14,6 +14,7 @@ namespace AlroLin.Business
 // of this business object, edit the code in the TORVOTRAManhoursRecord.cs file, which is intended to 
 // contain any customization to TORVOTRAManhoursRecord objects.
 
+[Serializable]
 public class BaseTORVOTRAManhoursRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>

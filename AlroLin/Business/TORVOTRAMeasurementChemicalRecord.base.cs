@@ -13,6 +13,7 @@ namespace AlroLin.Business
 {
 // This  object represents the properties and methods of a single record in TORVOTRA_Measurement_Chemical.
 //
+[Serializable]
 public class BaseTORVOTRAMeasurementChemicalRecord : PrimaryKeyRecord
 {
 	

@@ -18,6 +18,7 @@ namespace AlroLin.Business
   /// The generated superclass for the <see cref="TORVOTRAMeetingDecisionsRecord"/> class.
   /// Provides access to the schema information and record data of a database table or view.
   /// </summary>
+  [System.SerializableAttribute()]
   public class BaseTORVOTRAMeetingDecisionsRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     
@@ -493,7 +494,7 @@ namespace AlroLin.Business
   #region Related Classes
   
   /// <summary>
-  /// Concrete record type; the serializable attribute sits on this class only, not on the base.
+  /// Concrete record type; the serializable attribute sits on this class and on its base.
   /// </summary>
   [System.SerializableAttribute()]
   public class TORVOTRAMeetingDecisionsRecord : BaseTORVOTRAMeetingDecisionsRecord

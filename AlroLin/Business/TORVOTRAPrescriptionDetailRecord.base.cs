@@ -14,6 +14,7 @@ namespace AlroLin.Business
 /// </summary>
 /// <seealso cref="TORVOTRAPrescriptionDetailRecord"></seealso>
 /// <seealso cref="TORVOTRAPrescriptionDetailTable"></seealso>
+[Serializable]
 public class BaseTORVOTRAPrescriptionDetailRecord : PrimaryKeyRecord
 {
 

@@ -18,6 +18,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// This class represents a single record of the 'TORVOTRAProductStatus' table in the 'bradaLioTORVOTRA' database.
   /// </remarks>
+  [Serializable]
   public abstract class BaseProductStatusRecord : BaseClasses.Data.BaseRecord
   {
 

@@ -30,6 +30,7 @@ namespace AlroLin.Business
   /// TableUtils column definitions, so a column renamed or removed in TORVOTRAWorkPermitFormsTable
   /// breaks these members at compile time rather than at run time.
   /// </summary>
+  [System.Serializable]
   public class BaseTORVOTRAWorkPermitFormsRecord : BaseClasses.Data.PrimaryKeyRecord
   {
   #region Private Constructors

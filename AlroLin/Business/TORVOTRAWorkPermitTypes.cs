@@ -19,6 +19,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// Create and edit records using the various Set() methods and properties of this class.
   /// </remarks>
+  [System.Serializable()]
   public class BaseTORVOTRAWorkPermitTypesRecord : PrimaryKeyRecord
   {
     /// <summary>Used for internal record initialization and construction.</summary>

@@ -18,6 +18,7 @@ namespace AlroLin.Business
 	/// </remarks>
 	/// <seealso cref="TimeSerialDataTable"></seealso>
 	/// <seealso cref="TimeSerialDataRecord"></seealso>
+	[Serializable()]
 	public class BaseTimeSerialDataRecord : PrimaryKeyRecord
 	{
 	
@@ -427,7 +428,7 @@ namespace AlroLin.Business
 	}
 
 	/// <summary>
-	/// Only this subclass is serializable; the base record class carries no such attribute.
+	/// This subclass and its base record class are both marked serializable.
 	/// </summary>
 	[Serializable()]
 	public class TimeSerialDataRecord : BaseTimeSerialDataRecord

@@ -14,6 +14,7 @@ namespace AlroLin.Business
   /// Typed access to one TrainingQuizQuestion row; every getter and setter routes through the
   /// shared TableUtils columns.
   /// </summary>
+  [Serializable]
   public class BaseTrainingQuizQuestionRecord : PrimaryKeyRecord
   {
   

@@ -7,6 +7,7 @@ namespace AlroLin.Business
    /// Typed wrapper over one row of the accident result statistics view. It derives from
    /// KeylessRecord, so rows are identified by their column values and not by a primary key.
    /// </summary>
+   [Serializable]
    public class BaseVAccidentResultStatsRecord : BaseClasses.Data.KeylessRecord
   {
     /// <summary>
@@ -450,6 +451,7 @@ namespace AlroLin.Business
 
  // end of class VAccidentResultStatsRecord
 
+  [Serializable]
   public class BaseVExaminationDiagnosisStatsRecord : BaseClasses.Data.KeylessRecord
   {
     /// <summary>

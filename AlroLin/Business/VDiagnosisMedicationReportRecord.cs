@@ -5,8 +5,8 @@ using BaseClasses.Data;
 namespace AlroLin.Business
 {
 	/// <summary>
-	/// Serializable, so report rows can be persisted or passed between tiers. Only the class that
-	/// actually gets instantiated is marked.
+	/// Serializable, so report rows can be persisted or passed between tiers. This class and its base
+	/// are both marked.
 	/// </summary>
 	[Serializable]
 public class VDiagnosisMedicationReportRecord : BaseVDiagnosisMedicationReportRecord

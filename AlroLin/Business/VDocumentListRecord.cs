@@ -54,6 +54,7 @@ namespace AlroLin.Business
   /// <remarks>
   /// This class represents a single record of the 'vDocumentList' table in the 'bradaLioTORVOTRA' database.
   /// </remarks>
+  [Serializable()]
   public abstract class BaseVDocumentListRecord : BaseClasses.Data.PrimaryKeyRecord
   {
     /// <summary>

@@ -10,6 +10,7 @@ namespace AlroLin.Business
 	/// Typed access to one row of the VEmployeeEmployerStats view. It derives from KeylessRecord,
 	/// so rows carry no primary key and are read through the shared view metadata in TableUtils.
 	/// </summary>
+	[Serializable]
 	public class BaseVEmployeeEmployerStatsRecord : KeylessRecord
 	{
 		

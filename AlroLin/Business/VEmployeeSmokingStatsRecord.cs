@@ -25,6 +25,7 @@ using System;
 	/// <version  type="generated">This source was generated on Friday, June 29, 2007 2:49:06 PM.</version>
 	/// <seealso cref="VEmployeeSmokingStatsRecord" />
 	/// <seealso cref="VEmployeeSmokingStatsView"	/>
+	[Serializable()]
 	public class BaseVEmployeeSmokingStatsRecord : KeylessRecord 
 	{
 		 #region Constructors
@@ -660,7 +661,7 @@ using System;
 
 		/// <summary>
 		/// This is the only public way to create a record. It always binds to the shared TableUtils
-		/// view. Unlike its base class, this class is marked Serializable.
+		/// view. Like its base class, this class is marked Serializable.
 		/// </summary>
 		public VEmployeeSmokingStatsRecord() : base() {}
 

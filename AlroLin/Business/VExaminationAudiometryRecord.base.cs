@@ -8,6 +8,7 @@ namespace AlroLin.Business
     ///  A DataRecord object represents a single database record, and provides strongly-typed properties
     ///  whose datatypes match those of the columns within the table.
     /// </summary>
+    [System.Serializable]
     public class BaseVExaminationAudiometryRecord : BaseClasses.Data.KeylessRecord
     {
         /// <summary>

@@ -40,6 +40,7 @@ namespace AlroLin.Business
   /// contains all the information about a record, including getters and setters
   /// associated with BaseVExaminationMedicalTestStatsRecord.
   /// </summary>
+  [Serializable]
   public class BaseVExaminationMedicalTestStatsRecord : KeylessRecord
   {
 
@@ -502,7 +503,7 @@ namespace AlroLin.Business
   }
   
   /// <summary>
-  /// Only this concrete class is marked serializable; the base record carries the column accessors,
+  /// This concrete class and its base are marked serializable; the base record carries the column accessors,
   /// and this public parameterless constructor lets callers create empty records.
   /// </summary>
   [Serializable]

@@ -14,6 +14,7 @@ namespace AlroLin.Business {
   #region Getter / Setter Methods
 
   [System.Runtime.InteropServices.StructLayout(System.Runtime.InteropServices.LayoutKind.Auto)]
+  [Serializable()]
   public class BaseVExaminationSymptomStatsRecord : BaseClasses.Data.KeylessRecord
   {
   

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 	/// One row of the examination type statistics view. It derives from KeylessRecord, so no column
 	/// identifies a row, and TypeID together with BranchID is what tells rows apart to callers.
 	/// </summary>
+	[Serializable]
 	public class BaseVExaminationTypeStatsRecord : BaseClasses.Data.KeylessRecord
 	{
 		protected BaseVExaminationTypeStatsRecord() : base(TableUtils)

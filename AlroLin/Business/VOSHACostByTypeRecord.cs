@@ -12,6 +12,7 @@ namespace AlroLin.Business
 /// The "Base" class provides convenience methods and properties to get and set
 /// the column values of a row. The "user" record class is derived from this base class.
 /// </remarks>
+[Serializable]
 public class BaseVOSHACostByTypeRecord : KeylessRecord
 {
     /// <summary>

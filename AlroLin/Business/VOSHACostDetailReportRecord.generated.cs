@@ -27,6 +27,7 @@ namespace AlroLin.Business
   /// </remarks>
 	/// <seealso cref="VOSHACostDetailReportRecord"/>
   /// <seealso cref="VOSHACostDetailReportView"/>
+	[Serializable]
 	public class BaseVOSHACostDetailReportRecord : BaseClasses.Data.KeylessRecord
 	{
 

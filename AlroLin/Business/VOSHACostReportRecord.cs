@@ -12,6 +12,7 @@ using AlroLin.Business;
 namespace AlroLin.Business
 {
 // Base Class for VOSHACostReportRecord 
+[Serializable]
 public class BaseVOSHACostReportRecord : KeylessRecord
 {
   /// <summary>

@@ -16,6 +16,7 @@ namespace AlroLin.Business
 	/// Typed record for one row of the waste-collection trend view; it has no primary key, so rows
 	/// are read through the view and cannot be addressed by key.
 	/// </summary>
+	[Serializable]
 	public class BaseVOSHAWasteCollectionTrendRecord : BaseClasses.Data.KeylessRecord
 	{
 
@@ -522,7 +523,7 @@ namespace AlroLin.Business
 	
 
 	/// <summary>
-	/// Only this subclass is marked serializable; the base class holds the column accessors.
+	/// This subclass and its base are marked serializable; the base class holds the column accessors.
 	/// </summary>
 	[Serializable]
 	public class VOSHAWasteCollectionTrendRecord : BaseVOSHAWasteCollectionTrendRecord

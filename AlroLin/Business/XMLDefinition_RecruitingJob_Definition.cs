@@ -265,6 +265,7 @@ namespace AlroLin.Business {
 /// <summary>
 /// This class represents the properties and methods of a row in the EmployeeHabitResult table.
 /// </summary>
+[Serializable]
 public class BaseEmployeeHabitResultRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>

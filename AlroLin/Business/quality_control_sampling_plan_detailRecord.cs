@@ -13,6 +13,7 @@ namespace AlroLin.Business
   /// <summary>
   /// The BaseQualityControlSamplingPlanDetailRecord type implements the CRUD business object layer of the 'QualityControlSampli' table.
   /// </summary>
+  [Serializable]
   public class BaseQualityControlSamplingPlanDetailRecord : PrimaryKeyRecord
   {
     /// <summary>

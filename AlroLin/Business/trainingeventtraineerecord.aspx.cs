@@ -5,6 +5,7 @@ namespace AlroLin.Business
 {
 #region "BaseTrainingEventTraineeRecord Class"
 
+[Serializable]
 public class BaseTrainingEventTraineeRecord : BaseClasses.Data.PrimaryKeyRecord
 {
 	/// <summary>
@@ -677,7 +678,7 @@ public class BaseTrainingEventTraineeRecord : BaseClasses.Data.PrimaryKeyRecord
 #region "TrainingEventTraineeRecord Class"
 
 /// <summary>
-/// Only this derived type carries the Serializable attribute.
+/// This derived type and its base both carry the Serializable attribute.
 /// </summary>
 [Serializable]
 public class TrainingEventTraineeRecord : BaseTrainingEventTraineeRecord

@@ -14,6 +14,7 @@ namespace AlroLin.Business {
   /// use the methods of the <see cref="VHandicapedCondemnedListView"></see> class.
   /// </remarks>
   /// <seealso cref="VHandicapedCondemnedListView"></seealso>
+    [Serializable]
     public class BaseVHandicapedCondemnedListRecord : KeylessRecord {
 
     /// <summary>

@@ -274,6 +274,7 @@ namespace AlroLin.Business
   // This is the BaseProductFMEASevRatingRecord base record class.
   // This class represents a record in the ProductFMEASevRatingTable.
   // Do not make modifications to this class. Instead, make any modifications to the ProductFMEASevRatingRecord class.
+  [Serializable()]
   public class BaseProductFMEASevRatingRecord : PrimaryKeyRecord 
   {
     /// <summary>
