@@ -560,7 +560,7 @@ public class BaseTORVOTRAWasteCollectionDetailTable : PrimaryKeyTable
 	{
 		bool found = true;
 		try {
-			GetRecord(kv, false);
+			found = (GetRecord(kv, false) != null);
 		} catch (System.Exception) {
 			found = false;
 		}

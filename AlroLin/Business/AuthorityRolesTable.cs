@@ -427,7 +427,7 @@ namespace AlroLin.Business
       try
       {
         // Any exception, including connection failures, is reported as the record not existing.
-        GetRecord(kv, false);
+        ret = (GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

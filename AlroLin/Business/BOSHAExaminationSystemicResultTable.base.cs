@@ -615,8 +615,8 @@ public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv) {
     // existing.
     bool exists = true;
     try {
-        // Loads the record read-only just to probe for it; the loaded value is thrown away.
-        TORVOTRAExaminationSystemicResultTable.GetRecord(kv, false);
+        // Loads the record read-only just to probe for it; a null value means no record.
+        exists = (TORVOTRAExaminationSystemicResultTable.GetRecord(kv, false) != null);
     } catch (Exception) {
         exists = false;
     }

@@ -503,7 +503,7 @@ public class BaseAnnouncementTable : PrimaryKeyTable
             bool bExists = true;
             try
             {
-                GetRecord(kv, false);
+                bExists = (GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

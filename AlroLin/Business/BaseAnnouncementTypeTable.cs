@@ -375,7 +375,7 @@ public class BaseAnnouncementTypeTable : PrimaryKeyTable
 		bool ret = true;
 		try {
 			// Any exception, including connection errors, makes this report false.
-			GetRecord(kv, false);
+			ret = (GetRecord(kv, false) != null);
 		} catch(Exception) {
 			ret = false;
 		}

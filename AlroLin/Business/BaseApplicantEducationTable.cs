@@ -559,7 +559,7 @@ public class BaseApplicantEducationTable : PrimaryKeyTable
     	bool exists = true;
     	try {
     	   // Any exception, including a connection failure, is reported as "does not exist".
-    	   GetRecord(kv, false);
+    	   exists = (GetRecord(kv, false) != null);
     	} catch (Exception) {
     	  exists = false;
     	}

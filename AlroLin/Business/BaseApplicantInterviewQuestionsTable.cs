@@ -403,7 +403,7 @@ public class BaseApplicantInterviewQuestionsTable : PrimaryKeyTable
     bool exists = true;
     try
     {
-      GetRecord(kv, false);
+      exists = (GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

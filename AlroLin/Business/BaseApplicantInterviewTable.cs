@@ -495,7 +495,7 @@ public class BaseApplicantInterviewTable : PrimaryKeyTable
 		bool bExists = true;
 		try
 		{			
-			GetRecord(kv, false);
+			bExists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

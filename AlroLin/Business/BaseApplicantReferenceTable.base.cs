@@ -412,7 +412,7 @@ public class BaseApplicantReferenceTable : PrimaryKeyTable
     bool _exists = true;
     try
     {
-      GetRecord(kv, false);
+      _exists = (GetRecord(kv, false) != null);
     }
     catch(System.Exception)
     {

@@ -652,7 +652,7 @@ using System.Collections;
             bool bHasRec = true;
             try
             {
-                GetRecord(kv, false);
+                bHasRec = (GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

@@ -339,7 +339,7 @@ namespace AlroLin.Business
       bool tf = true;
       try
       { 
-        GetRecord(kv, false);
+        tf = (GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

@@ -477,7 +477,7 @@ public class BaseApprovalTable : PrimaryKeyTable
         bool exists = true;
         try
         {
-            GetRecord(kv, false);
+            exists = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

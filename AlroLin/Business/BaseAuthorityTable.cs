@@ -357,7 +357,7 @@ public class BaseAuthorityTable: PrimaryKeyTable, IUserRoleTable, IUserTable, IT
 			// Any exception from the lookup, not only a missing row, makes the result false.
 			try
 			{
-				AuthorityTable.GetRecord(kv, false);
+				exists = (AuthorityTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

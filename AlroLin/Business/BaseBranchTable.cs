@@ -953,7 +953,7 @@ public class BaseBranchTable : PrimaryKeyTable
         // false.
         bool returnVal = true;
         try {
-            GetRecord(kv, false);
+            returnVal = (GetRecord(kv, false) != null);
         } catch (Exception) {
             returnVal = false;
         }

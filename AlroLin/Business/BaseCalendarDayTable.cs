@@ -315,7 +315,7 @@ namespace AlroLin.Business
 			
 			try
 			{
-				GetRecord(kv, false);
+				recExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

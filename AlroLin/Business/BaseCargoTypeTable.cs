@@ -635,15 +635,15 @@ public class BaseCargoTypeTable : BaseClasses.Data.PrimaryKeyTable
     /// <returns>True if the record exists.</returns>
     public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
     {
-        // The record is presumed to exist unless the lookup throws; a lookup that returns without
-        // throwing is taken as existing.
+        // The record is presumed to exist unless the lookup throws or returns null; a lookup that
+        // returns a record is taken as existing.
         bool recordExists = true;
 
         // Any exception from the lookup counts as "not found", so a failed connection or a
         // malformed key also reports false rather than surfacing the error.
         try
         {
-            GetRecord(kv, false);
+            recordExists = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

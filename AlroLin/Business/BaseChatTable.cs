@@ -533,7 +533,7 @@ public class BaseChatTable : PrimaryKeyTable
 		bool rtn = true;
 		try {
 			// Any exception, not only a missing row, is reported as the record not existing.
-			GetRecord(kv, false);
+			rtn = (GetRecord(kv, false) != null);
 		} catch (Exception) {
 			rtn = false;
 		}

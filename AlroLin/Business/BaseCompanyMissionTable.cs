@@ -494,12 +494,12 @@ namespace AlroLin.Business
     /// <returns>Returns true if the record exists in this table.</returns>
     public static bool DoesRecordExist(KeyValue kv)
     {
-      // Existence is inferred from whether the lookup throws. Any exception, including a
+      // Existence is inferred from whether the lookup throws or returns null. Any exception, including a
       // connection failure, is reported as "does not exist".
       bool bRecordExists = true;
       
       try {
-        CompanyMissionTable.GetRecord(kv, false);
+        bRecordExists = (CompanyMissionTable.GetRecord(kv, false) != null);
       } catch (Exception) {
         bRecordExists = false;
       }

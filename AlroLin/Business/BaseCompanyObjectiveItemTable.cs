@@ -644,13 +644,13 @@ namespace AlroLin.Business
     /// <returns>Whether the record exists in the database.</returns>
     public static bool DoesRecordExist(KeyValue kv)
     {
-      // Existence is inferred from whether the lookup throws, so any failure, including a
+      // Existence is inferred from whether the lookup throws or returns null, so any failure, including a
       // connection error, reads as "not found".
       bool retValue = true;
 
       try
       {
-        GetRecord(kv, false);
+        retValue = (GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

@@ -713,7 +713,7 @@ namespace AlroLin.Business {
 			// Any exception from the lookup, not only "not found", is treated as "does not exist",
 			// so connection errors also return false.
 			try {
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			} catch (Exception) {
 				exists = false;
 			}

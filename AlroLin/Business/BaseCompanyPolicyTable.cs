@@ -631,13 +631,13 @@ namespace AlroLin.Business
 
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// A missing record is detected only by GetRecord throwing. Any other exception, such
+			// A missing record is detected by GetRecord throwing or returning null. Any other exception, such
 			// as a connection failure, is also reported as "does not exist".
 			bool bExists = true;
 			
 			try
 			{
-				GetRecord(kv, false);
+				bExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -521,7 +521,7 @@ namespace AlroLin.Business
       bool exists = true;
       try
       {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -508,7 +508,7 @@ namespace AlroLin.Business
 		bool exists = true;
 		try
 		{
-			CompanyQualityHandbookTable.GetRecord(kv, false);
+			exists = (CompanyQualityHandbookTable.GetRecord(kv, false) != null);
 		}
 		catch(Exception)
 		{

@@ -523,7 +523,7 @@ public class BaseCompanyValuesTable: PrimaryKeyTable
         bool bRecordExists = true; 
         try
         {
-            GetRecord(kv, false);
+            bRecordExists = (GetRecord(kv, false) != null);
         } catch(Exception)
         {
             bRecordExists = false;

@@ -394,7 +394,7 @@ public class BaseCompanyVisionTable
       }
 
       /// <summary>
-      /// A record counts as existing only if GetRecord(kv, false) returns without throwing. Any
+      /// A record counts as existing only if GetRecord(kv, false) returns a record without throwing. Any
       /// exception, including a connection or query failure, is reported as false, so a false
       /// result does not prove the row is absent.
       /// </summary>
@@ -403,7 +403,7 @@ public class BaseCompanyVisionTable
           bool exists = true;
           try
           {
-              GetRecord(kv, false);
+              exists = (GetRecord(kv, false) != null);
           }
           catch (System.Exception)
           {

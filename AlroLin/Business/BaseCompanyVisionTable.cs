@@ -643,7 +643,7 @@ public static bool DoesRecordExist(KeyValue kv)
 
 	try
 	{
-		TORVOTRARegulationsTable.GetRecord(kv, false);
+		bResult = (TORVOTRARegulationsTable.GetRecord(kv, false) != null);
 	}
 	catch (Exception)
 	{

@@ -804,11 +804,11 @@ namespace AlroLin.Business
 		/// <returns>True indicates the record exists  otherwise false.</returns>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// The record is assumed to exist unless the lookup throws.
+			// The record is assumed to exist unless the lookup throws or returns null.
 			bool bRecordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				bRecordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

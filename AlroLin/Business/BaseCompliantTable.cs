@@ -516,12 +516,12 @@ namespace AlroLin.Business
 		/// <param name="kv">The primary Key value of the record.</param>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is inferred from whether GetRecord throws, so any failure, including a
+			// Existence is inferred from whether GetRecord throws or returns null, so any failure, including a
 			// connection error, reports false.
 			bool found = true;
 			
 			try {
-				GetRecord(kv, false);
+				found = (GetRecord(kv, false) != null);
 			}
 			catch (Exception) {
 				found = false;

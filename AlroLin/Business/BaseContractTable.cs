@@ -540,7 +540,7 @@ public class BaseContractTable : PrimaryKeyTable
 		bool result = true;
 		try
 		{
-			ContractTable.GetRecord(kv, false);
+			result = (ContractTable.GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

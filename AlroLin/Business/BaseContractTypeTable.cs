@@ -511,7 +511,7 @@ namespace AlroLin.Business
       
       try
       {
-      	GetRecord(kv, false);
+      	exists = (GetRecord(kv, false) != null);
       }
       catch(System.Exception)
       {

@@ -321,7 +321,7 @@ public class BaseCorrectiveActionActionTypeTable : PrimaryKeyTable
 		bool exists = true;
 		try
 		{
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

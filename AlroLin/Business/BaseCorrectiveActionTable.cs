@@ -795,7 +795,7 @@ namespace AlroLin.Business
 	  bool recordExists = true;
 	  try
 	  {
-		 AlroLin.Business.CorrectiveActionTable.GetRecord(kv, false);
+		 recordExists = (AlroLin.Business.CorrectiveActionTable.GetRecord(kv, false) != null);
 	  }
 	  catch (System.Exception)
 	  {

@@ -627,12 +627,12 @@ string CustomerIDValue, string AddressTitleValue, string StreetValue, string Str
 
         public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
         {
-            // Existence is inferred from whether a read-only fetch throws, so any failure in
+            // Existence is inferred from whether a read-only fetch throws or returns null, so any failure in
             // GetRecord, not only a missing row, is reported as "does not exist".
             bool ret = true;
             try
             {
-                GetRecord(kv, false);
+                ret = (GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

@@ -463,7 +463,7 @@ namespace AlroLin.Business
       // we consider any exception thrown here to mean that the record does not exist.
       try
       {
-        CustomerContactTable.GetRecord(kv, false);
+        recordExists = (CustomerContactTable.GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

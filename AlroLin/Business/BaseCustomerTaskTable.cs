@@ -730,8 +730,8 @@ namespace AlroLin.Business
 			bool recordExists = true;
 			try
 			{
-				// Fetched read-only because only success or failure matters here.
-				GetRecord(kv, false);
+				// Fetched read-only because only whether a record comes back matters here.
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

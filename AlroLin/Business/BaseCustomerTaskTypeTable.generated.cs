@@ -337,10 +337,10 @@ public class BaseCustomerTaskTypeTable : PrimaryKeyTable
 	public static bool DoesRecordExist(KeyValue kv)
 	{
 		bool retVal = true;
-		// Existence is inferred from whether the lookup throws. Any failure, including a
+		// Existence is inferred from whether the lookup throws or returns null. Any failure, including a
 		// connection error, reports false.
 		try {
-           CustomerTaskTypeTable.GetRecord(kv, false);
+           retVal = (CustomerTaskTypeTable.GetRecord(kv, false) != null);
         }
         catch (Exception) {
 			retVal = false;        

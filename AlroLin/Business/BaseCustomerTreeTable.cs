@@ -801,7 +801,7 @@ namespace AlroLin.Business
       bool doesExist = true;
       try
       {
-        GetRecord(kv, false);
+        doesExist = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -520,7 +520,7 @@ namespace AlroLin.Business {
         // not existing.
         bool recordExists = true;
         try {
-            GetRecord(kv, false);
+            recordExists = (GetRecord(kv, false) != null);
         }
         catch (Exception) {
             recordExists = false;

@@ -675,12 +675,12 @@ public class BaseDistributionTable : PrimaryKeyTable
     /// <returns>True if one or more records exist in the database with the specified key value(s).</returns>
     public static bool DoesRecordExist(KeyValue kv)
     {
-        // Existence is judged by whether the lookup throws; any exception, including a connection
+        // Existence is judged by whether the lookup throws or returns null; any exception, including a connection
         // failure, is reported as false.
         bool exists = true;
         try
         {
-            GetRecord(kv, false);
+            exists = (GetRecord(kv, false) != null);
         }
         catch(Exception)
         {

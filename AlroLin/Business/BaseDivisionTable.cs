@@ -375,7 +375,7 @@ namespace AlroLin.Business
 			bool result = true;
 			try
 			{
-				GetRecord(kv, false);
+				result = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

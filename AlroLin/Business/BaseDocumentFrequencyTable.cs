@@ -327,14 +327,14 @@ namespace AlroLin.Business {
     }
 
     /// <summary>
-    /// Existence is inferred from whether the key lookup throws; any exception, including a
+    /// Existence is inferred from whether the key lookup throws or returns null; any exception, including a
     /// connection failure, reports false.
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv) {
       bool ret = true;
       try {
-        GetRecord(kv,
-          false);
+        ret = (GetRecord(kv,
+          false) != null);
       } catch (Exception) {
         ret = false;
       }

@@ -480,7 +480,7 @@ namespace AlroLin.Business
  
 			try
 			{
-				AlroLin.Business.DocumentRetainTable.GetRecord(kv, false);
+				exists = (AlroLin.Business.DocumentRetainTable.GetRecord(kv, false) != null);
 			}
 			catch(System.Exception) 
 			{ 

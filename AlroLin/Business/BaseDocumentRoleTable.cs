@@ -477,7 +477,7 @@ namespace AlroLin.Business
 			bool exists = true;
 			try
 			{
-				DocumentRoleTable.GetRecord(kv, false);
+				exists = (DocumentRoleTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

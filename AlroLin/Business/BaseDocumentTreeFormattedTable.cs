@@ -379,7 +379,7 @@ public class BaseDocumentTreeFormattedTable : BaseClasses.Data.PrimaryKeyTable
 			
 			try
 			{
-				GetRecord(kv, false);
+				bRecordExists = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

@@ -533,7 +533,7 @@ namespace AlroLin.Business
 			// have nothing to do with the key.
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

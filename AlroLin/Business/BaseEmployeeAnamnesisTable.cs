@@ -1947,7 +1947,7 @@ public class BaseEmployeeAnamnesisTable : PrimaryKeyTable
 		bool blnExists = true;
 		try
 		{
-			GetRecord(kv, false);
+			blnExists = (GetRecord(kv, false) != null);
 		}
 		catch(Exception)
 		{

@@ -435,7 +435,7 @@ namespace AlroLin.Business
       try
       {  
         // Any exception while loading, not only a missing record, makes this report false.
-        GetRecord(kv, false);
+        result = (GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

@@ -365,7 +365,7 @@ namespace AlroLin.Business
 		public static bool DoesRecordExist(KeyValue kv) {
 			bool exists = true;
 			try {
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch(Exception) {
 				exists = false;

@@ -735,7 +735,7 @@ namespace AlroLin.Business
 			bool bExists = true;
 			try
 			{
-				EmployeeLeaveRequestTable.GetRecord(kv, false);
+				bExists = (EmployeeLeaveRequestTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

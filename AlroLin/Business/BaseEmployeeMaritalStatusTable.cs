@@ -396,7 +396,7 @@ public class BaseEmployeeMaritalStatusTable: BaseClasses.Data.PrimaryKeyTable
     bool ret = true;
     try
     {
-      EmployeeMaritalStatusTable.GetRecord(kv, false);
+      ret = (EmployeeMaritalStatusTable.GetRecord(kv, false) != null);
     } 
     catch (Exception)
     {

@@ -658,7 +658,7 @@ using System.Collections;
       
       try
       {
-          GetRecord(kv, false);
+          ret = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -489,7 +489,7 @@ namespace AlroLin.Business
       // permission errors also yield false.
       try
       {
-        GetRecord(kv, /* bSafeReadOnly = */ false);
+        tmp = (GetRecord(kv, /* bSafeReadOnly = */ false) != null);
       }
       catch(Exception)
       {

@@ -383,7 +383,7 @@ public class BaseEquipmentStatusTable : BaseClasses.Data.PrimaryKeyTable
     // existing.
     try
     {
-      GetRecord(kv, false);
+      exists = (GetRecord(kv, false) != null);
     }
     catch (Exception)
     {

@@ -591,7 +591,7 @@ namespace AlroLin.Business
       
       try
       {
-        GetRecord(kv, false);
+        ret = (GetRecord(kv, false) != null);
       }
       catch (Exception) 
       {

@@ -385,7 +385,7 @@ namespace AlroLin.Business
       bool recExists = true;
       try
       {
-      GetRecord( kv, false);  // This will throw an exception if the row is not found
+      recExists = (GetRecord( kv, false) != null);  // This returns null if the row is not found
       } catch (Exception) 
       { 
         recExists = false;

@@ -441,7 +441,7 @@ public class BaseGLTermsTable : PrimaryKeyTable
 				// connection also reports false.
 				try
 				{
-					GetRecord(kv, false);
+					exists = (GetRecord(kv, false) != null);
 				}
 				catch (System.Exception)
 				{

@@ -343,7 +343,7 @@ public class BaseHRCompetenceDetailTable : BaseClasses.Data.PrimaryKeyTable
 		{
 			// Any exception from the lookup, not only "not found", is reported as the record not
 			// existing.
-			GetRecord(kv, false);
+			b = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

@@ -517,7 +517,7 @@ public class BaseHRPerformanceAppraisalCompetenceTable : PrimaryKeyTable
 		// to the key, such as a lost connection.
 		bool retVal = true;
 		try {
-			GetRecord(kv, false);
+			retVal = (GetRecord(kv, false) != null);
 		} catch (Exception) {
 			retVal = false;
 		}

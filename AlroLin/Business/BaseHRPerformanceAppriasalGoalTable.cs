@@ -808,7 +808,7 @@ namespace AlroLin.Business
 			bool bRetVal = true;
 			try
 			{
-				GetRecord(kv, false);
+				bRetVal = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

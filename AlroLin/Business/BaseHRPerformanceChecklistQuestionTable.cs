@@ -413,7 +413,7 @@ namespace AlroLin.Business
       bool exists = true;
       try
       {
-        HRPerformanceChecklistQuestionTable.GetRecord(kv, false);
+        exists = (HRPerformanceChecklistQuestionTable.GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -326,8 +326,8 @@ namespace AlroLin.Business
 			bool exists = true;
 			try
 			{
-				// throws exception when not found
-				GetRecord(kv, false);
+				// returns null when not found
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -396,7 +396,7 @@ public class BaseHRPerspectiveTable : PrimaryKeyTable
 			bool recordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			
 			catch (Exception)  

@@ -534,7 +534,7 @@ namespace AlroLin.Business
 			bool bExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				bExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

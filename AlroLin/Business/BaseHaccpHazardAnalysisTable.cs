@@ -534,11 +534,11 @@ namespace AlroLin.Business
 		/// </summary>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Only an exception means absent: any failure, including a database error, yields
-			// false, while a null result from GetRecord still yields true.
+			// An exception or a null result means absent: any failure, including a database error, yields
+			// false, as does a null result from GetRecord.
 			bool exists = true;
 			try {
-				HaccpHazardAnalysisTable.GetRecord(kv, false);
+				exists = (HaccpHazardAnalysisTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception) {
 				exists = false;

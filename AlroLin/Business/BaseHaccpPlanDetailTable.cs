@@ -718,8 +718,8 @@ using AlroLin.Data;
 			try
 			{
 				// The read-only fetch is used only to test whether the row exists; the record
-				// itself is thrown away.
-				HaccpPlanDetailTable.GetRecord(kv, false);
+				// itself is only compared with null.
+				retVal = (HaccpPlanDetailTable.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

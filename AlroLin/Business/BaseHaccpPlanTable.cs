@@ -487,12 +487,12 @@ public class BaseHaccpPlanTable : PrimaryKeyTable
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv)
     {
-        // Existence is inferred from whether the lookup throws; any exception, not just a missing
+        // Existence is inferred from whether the lookup throws or returns null; any exception, not just a missing
         // row, gives false.
         bool recordExists = true;
         try
         {
-            GetRecord(kv, false);
+            recordExists = (GetRecord(kv, false) != null);
         }
         catch(Exception)
         {

@@ -582,8 +582,8 @@ namespace AlroLin.Business
 			
 			try
 			{
-				// it will throw exception if the record is not found
-				GetRecord(kv, false);
+				// it returns null if the record is not found
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

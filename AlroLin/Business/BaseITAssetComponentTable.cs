@@ -450,7 +450,7 @@ namespace AlroLin.Business
 			bool ret = true;
 			try
 			{
-				ITAssetComponentTable.GetRecord(kv, false);
+				ret = (ITAssetComponentTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -330,7 +330,7 @@ public class BaseITAssetConsumableTable : PrimaryKeyTable
         bool exists = true;
         try
         {
-            GetRecord(kv, false);
+            exists = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

@@ -443,7 +443,7 @@ namespace AlroLin.Business
       
       try
       {
-      	GetRecord(kv, false);
+      	bRetVal = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -584,14 +584,14 @@ public static StringColumn Notes
 /// <returns><c>True</c> if the record is found, or <c>False</c> if not found.</returns>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is judged only by whether GetRecord throws: any exception, including a
+		// Existence is judged by whether GetRecord throws or returns null: any exception, including a
 		// connection or parse failure, is reported as "not found".
 		bool bResult = true;
 		try
 		{
-			// The record is fetched read-only because only the success of the lookup matters and
-			// the returned record is discarded.
-			GetRecord(kv, false);
+			// The record is fetched read-only because only whether a record comes back matters and
+			// the returned record is only compared with null.
+			bResult=(GetRecord(kv, false) != null);
 		}
 		catch (Exception)  
 		{

@@ -699,7 +699,7 @@ namespace AlroLin.Business
 			bool result = true;
 			try
 			{
-				GetRecord(kv, false);
+				result = (GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

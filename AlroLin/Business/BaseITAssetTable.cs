@@ -919,13 +919,13 @@ namespace AlroLin.Business
 		/// </summary>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Existence is decided by whether GetRecord throws, so any failure, including a lost
+			// Existence is decided by whether GetRecord throws or returns null, so any failure, including a lost
 			// connection, is reported as "does not exist".
 			bool bExists = true;
 			try
 			{
-				// The record is fetched read-only just to test for it; the result is discarded.
-				GetRecord (kv, false);
+				// The record is fetched read-only just to test for it; the result is only compared with null.
+				bExists = (GetRecord (kv, false) != null);
 			}
 		
 			catch (System.Exception)

@@ -394,7 +394,7 @@ public class BaseITAssetTypeTable : PrimaryKeyTable
     public static bool DoesRecordExist(KeyValue kv) {
 		bool recordExists = true;
 		try {
-			GetRecord(kv, false);
+			recordExists = (GetRecord(kv, false) != null);
 		} catch(Exception) {
 			recordExists = false;
 		}

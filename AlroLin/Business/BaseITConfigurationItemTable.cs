@@ -442,7 +442,7 @@ namespace AlroLin.Business
             try {
                 // Any exception from the lookup counts as not found, including connection or
                 // parsing failures.
-                GetRecord(kv, false);
+                recExists = (GetRecord(kv, false) != null);
             } catch(Exception ) {
                 recExists = false;
             }

@@ -396,12 +396,12 @@ namespace AlroLin.Business
 
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is inferred from whether the lookup throws, so any failure, including a
+			// Existence is inferred from whether the lookup throws or returns null, so any failure, including a
 			// lost connection or a malformed key, is reported as the record not existing.
 			bool recordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

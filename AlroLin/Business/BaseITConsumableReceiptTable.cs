@@ -460,7 +460,7 @@ public static DateColumn UpdatedTime
                 bool ret = true;
 		try
 		{
-	        	GetRecord(kv, false);
+	        	ret = (GetRecord(kv, false) != null);
 		} 
 		catch(Exception)
 		{

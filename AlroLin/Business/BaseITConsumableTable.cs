@@ -586,7 +586,7 @@ namespace AlroLin.Business
             try
             {
                 // Try to retrieve the record with the specified key
-                ITConsumableTable.GetRecord(kv, false);
+                recordExists = (ITConsumableTable.GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

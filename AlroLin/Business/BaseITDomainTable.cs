@@ -487,7 +487,7 @@ namespace AlroLin.Business
 			// permission failures.
 			bool _doesRecordExist = true;
 			try {
-				GetRecord(kv, false);
+				_doesRecordExist = (GetRecord(kv, false) != null);
 			} catch (Exception) {
 				_doesRecordExist = false;
 			}

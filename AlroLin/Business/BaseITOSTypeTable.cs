@@ -447,7 +447,7 @@ namespace AlroLin.Business
       // not existing.
       try
       {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -365,7 +365,7 @@ public class BaseITPermissionTypeTable : PrimaryKeyTable
 	
 		try
 		{
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

@@ -606,7 +606,7 @@ namespace AlroLin.Business
  
 			try
 			{
-				AlroLin.Business.ITServerSharedUNCTable.GetRecord(kv, false);
+				exists = (AlroLin.Business.ITServerSharedUNCTable.GetRecord(kv, false) != null);
 			}
 			catch(System.Exception) 
 			{ 

@@ -752,7 +752,7 @@ namespace AlroLin.Business
 		bool ret = true;
 		try
 		{
-			ITSoftwareInventoryTable.GetRecord(kv, false);
+			ret = (ITSoftwareInventoryTable.GetRecord(kv, false) != null);
 		}
 		catch (System.Exception)
 		{

@@ -392,7 +392,7 @@ public class BaseITSupportStatusTable : PrimaryKeyTable
 		{
 			// Any exception from the lookup counts as "does not exist", including connection or
 			// query failures.
-			GetRecord(kv, false);
+			rc = (GetRecord(kv, false) != null);
 	    }
 	    catch (Exception)
 	    {

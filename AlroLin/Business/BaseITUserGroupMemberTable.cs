@@ -384,7 +384,7 @@ namespace AlroLin.Business {
             // Any exception from the lookup, not only a missing row, makes this return false.
             bool ret = true;
             try {
-                AlroLin.Business.ITUserGroupMemberTable.GetRecord(kv, false);
+                ret = (AlroLin.Business.ITUserGroupMemberTable.GetRecord(kv, false) != null);
             }
             catch (Exception) {
                 ret = false;

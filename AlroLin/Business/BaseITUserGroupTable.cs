@@ -488,7 +488,7 @@ public class BaseITUserGroupTable : BaseClasses.Data.PrimaryKeyTable
 			bool returnValue = true;
 			try 
 			{
-				GetRecord(kv, false);
+				returnValue = (GetRecord(kv, false) != null);
 			} 
 			catch(System.Exception)
 			{

@@ -422,12 +422,12 @@ public class BaseITUserPermissionTable : PrimaryKeyTable
 	///	</remarks>
   public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
   {
-    // Existence is judged only by whether the lookup throws. Any exception, not just a missing
+    // Existence is judged by whether the lookup throws or returns null. Any exception, not just a missing
     // row, makes this return false.
     bool retv = true;
     try
     {
-       GetRecord(kv, false);
+       retv = (GetRecord(kv, false) != null);
     }
     catch (System.Exception)
     {

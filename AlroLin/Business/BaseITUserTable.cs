@@ -500,7 +500,7 @@ namespace AlroLin.Business
         // Any failure of the lookup, not only a missing row, is reported as false.
         try
         {
-            ITUserTable.GetRecord(kv, false);
+            result = (ITUserTable.GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

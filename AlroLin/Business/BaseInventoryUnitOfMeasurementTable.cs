@@ -524,7 +524,7 @@ public class BaseInventoryUnitOfMeasurementTable : BaseClasses.Data.PrimaryKeyTa
 		bool ok = true;
 		try
 		{
-			GetRecord(kv,false);
+			ok=(GetRecord(kv,false) != null);
 		}
 		catch(Exception)
 		{

@@ -793,7 +793,7 @@ public class BaseIssueActionTable : BaseClasses.Data.PrimaryKeyTable
 
     try
     {
-      GetRecord(kv, false);
+      bExists = (GetRecord(kv, false) != null);
     }
     catch (Exception)
     {

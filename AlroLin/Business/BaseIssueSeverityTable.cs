@@ -555,7 +555,7 @@ public class BaseIssueSeverityTable : PrimaryKeyTable
         try
         {
             // The record is read without being made mutable, because only its presence is checked.
-            IssueSeverityTable.GetRecord(kv, false);
+            ret = (IssueSeverityTable.GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

@@ -386,7 +386,7 @@ public class BaseIssueStatusTable : PrimaryKeyTable
 		try {
 			// Any exception, not only "not found", is taken as absence, so connection failures
 			// also return false.
-			GetRecord(kv, false);
+			ret = (GetRecord(kv, false) != null);
 		} catch(Exception) {
 			ret = false;
 		}

@@ -1224,7 +1224,7 @@ public static BaseColumn GetColumn(string uniqueColumnName)
       // parsing errors also make this return false.
       try
       {
-        IssueTable.GetRecord(kv, false);
+        recordExists = (IssueTable.GetRecord(kv, false) != null);
       }
       catch(System.Exception)
       {

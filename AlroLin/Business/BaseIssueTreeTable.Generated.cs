@@ -296,7 +296,7 @@ public class BaseIssueTreeTable : PrimaryKeyTable
 		bool bIdValid = true;
 		// Any exception, not only a missing row, makes the key count as absent.
 		try {
-			IssueTreeTable.GetRecord(kv, false);
+			bIdValid = (IssueTreeTable.GetRecord(kv, false) != null);
 		}
 		catch (Exception) {
 			bIdValid = false;

@@ -500,7 +500,7 @@ namespace AlroLin.Business
       bool recExists = true;
       try
       {
-        GetRecord(kv, false);
+        recExists = (GetRecord(kv, false) != null);
       }catch(Exception)
       {
         recExists = false;

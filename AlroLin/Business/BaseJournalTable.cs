@@ -1043,13 +1043,13 @@ namespace AlroLin.Business
     /// <param name="kv">The key of the record to find.</param>
     public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
     {
-      // Existence is inferred from whether the lookup throws: any exception, including a
-      // connection or parse failure, is reported as "does not exist", and only a completed lookup
+      // Existence is inferred from whether the lookup throws or returns null: any exception, including a
+      // connection or parse failure, is reported as "does not exist", and only a lookup that returns a record
       // counts as found.
       bool ret = true;
       try
       {
-        GetRecord(kv, false);
+        ret = (GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

@@ -422,7 +422,7 @@ public class BaseMSDSTreeTable : PrimaryKeyTable
 
 		try
 		{
-			MSDSTreeTable.GetRecord(kv, false);
+			retVal = (MSDSTreeTable.GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

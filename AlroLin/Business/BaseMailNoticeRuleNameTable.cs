@@ -536,13 +536,13 @@ namespace AlroLin.Business
 		/// <returns>True if the record is found, false otherwise.</returns>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Existence is inferred only from GetRecord not throwing, so any failure, including a
+			// Existence is inferred from GetRecord returning a record without throwing, so any failure, including a
 			// lost connection, counts as not found.
 			bool ret = true;
 
 			try
 			{
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

@@ -443,7 +443,7 @@ namespace AlroLin.Business
 	     	bool exists = true;
 			try
 			{
-				MaintenanceOperationTable.GetRecord(kv, false);
+				exists = (MaintenanceOperationTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -385,7 +385,7 @@ namespace AlroLin.Business
 			bool exists = true; 
 			try
 			{
-				MaintenanceRequestTypeTable.GetRecord(kv, false);
+				exists = (MaintenanceRequestTypeTable.GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

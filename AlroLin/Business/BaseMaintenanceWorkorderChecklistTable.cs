@@ -376,7 +376,7 @@ namespace AlroLin.Business
      // existing.
      try
      {
-       GetRecord(kv, false);
+       exists = (GetRecord(kv, false) != null);
      } 
      catch (Exception)
      {

@@ -1069,14 +1069,14 @@ namespace AlroLin.Business
 		/// <param name="kv">A BaseClasses.Data.KeyValue object that holds the primary key of the row.</param>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{      
-			// The record is assumed to exist unless the lookup throws.
+			// The record is assumed to exist unless the lookup throws or returns null.
 			bool bExists = true;
 		
 			try 
 			{
-				// The record is read without being made mutable, because only the success or
-				// failure of the lookup matters.
-				MaterialSafetyDataSheetIngredientTable.GetRecord(kv, false);
+				// The record is read without being made mutable, because only whether a record
+				// comes back matters.
+				bExists = (MaterialSafetyDataSheetIngredientTable.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception) 
 			{ 

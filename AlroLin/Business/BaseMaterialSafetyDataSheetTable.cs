@@ -1640,9 +1640,9 @@ public class BaseMaterialSafetyDataSheetTable: BaseClasses.Data.PrimaryKeyTable
         bool exists = true;
         try
         {
-            // The record is fetched read-only (false) and then discarded. Only whether the call
-            // throws matters.
-            AlroLin.Business.MaterialSafetyDataSheetTable.GetRecord((KeyValue)kv, false);
+            // The record is fetched read-only (false) and only compared with null. Only whether the call
+            // throws or returns null matters.
+            exists = (AlroLin.Business.MaterialSafetyDataSheetTable.GetRecord((KeyValue)kv, false) != null);
         }
         catch (Exception)
         {

@@ -505,11 +505,11 @@ namespace AlroLin.Business {
         }
 
         public static bool DoesRecordExist(KeyValue kv) {
-            // Existence is decided only by whether the lookup throws; any exception, including a
+            // Existence is decided by whether the lookup throws or returns null; any exception, including a
             // lost connection, counts as the record being absent.
             bool ret = true;
             try {
-                AlroLin.Business.OSHAPPETable.GetRecord(kv, false);
+                ret = (AlroLin.Business.OSHAPPETable.GetRecord(kv, false) != null);
             }
             catch (Exception) {
                 ret = false;

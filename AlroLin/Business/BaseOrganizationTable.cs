@@ -368,7 +368,7 @@ public class BaseOrganizationTable : PrimaryKeyTable
     #region  misc methods
 
     /// <summary>
-    /// Existence is inferred from whether the lookup throws. Any exception, including a connection
+    /// Existence is inferred from whether the lookup throws or returns null. Any exception, including a connection
     /// failure, reports the record as missing.
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv)
@@ -376,7 +376,7 @@ public class BaseOrganizationTable : PrimaryKeyTable
         bool exists = true;
         try
         {
-            GetRecord(kv, false);
+            exists = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

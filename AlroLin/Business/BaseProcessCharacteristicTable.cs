@@ -373,7 +373,7 @@ namespace AlroLin.Business
       bool recordExist = true;
       try
       {
-	      GetRecord(kv, false);
+	      recordExist = (GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

@@ -408,7 +408,7 @@ public static BaseColumn GetColumn(string uniqueColumnName) {
 	{
 		bool recordExists = true;
 		try {
-			GetRecord(kv, false);
+			recordExists = (GetRecord(kv, false) != null);
 		} catch (Exception) {
 			recordExists = false;
 		}

@@ -540,7 +540,7 @@ namespace AlroLin.Business
 			// failures also return false.
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch(System.Exception)
 			{

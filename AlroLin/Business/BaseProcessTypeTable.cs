@@ -605,11 +605,11 @@ namespace AlroLin.Business
 		public static bool DoesRecordExist(KeyValue kv)
 		{
 			// Any exception from the lookup, whatever its cause, is read as "does not exist". A
-			// lookup that returns null without throwing leaves this true.
+			// lookup that returns null also makes this false.
 			bool exists = true;
 			try
 			{
-				ProcessTypeTable.GetRecord(kv, false);
+				exists = (ProcessTypeTable.GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

@@ -378,7 +378,7 @@ namespace AlroLin.Business
 			bool bRet = true;
 			try
 			{
-        GetRecord(kv, false);
+        bRet = (GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

@@ -400,7 +400,7 @@ namespace AlroLin.Business
       bool exists = true;
       try 
       {
-        ProductFMEADetRatingTable.GetRecord(kv, false);
+        exists = (ProductFMEADetRatingTable.GetRecord(kv, false) != null);
       }catch(System.Exception){
         exists = false;
       }

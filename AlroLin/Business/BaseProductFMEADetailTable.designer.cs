@@ -730,7 +730,7 @@ namespace AlroLin.Business {
     public static bool DoesRecordExist(KeyValue kv) {
       bool bExists = true;
       try {
-        GetRecord(kv, false);
+        bExists = (GetRecord(kv, false) != null);
       } catch (Exception) {
         bExists = false;
       }

@@ -387,7 +387,7 @@ public class BaseProductFMEASevRatingTable : BaseClasses.Data.PrimaryKeyTable
     
     try
     {
-      ProductFMEASevRatingTable.GetRecord(kv, false);
+      Exists = (ProductFMEASevRatingTable.GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

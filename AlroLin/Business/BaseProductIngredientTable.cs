@@ -352,7 +352,7 @@ namespace AlroLin.Business
             // record not existing.
             try
             {
-                GetRecord(kv, false);
+                returnValue = (GetRecord(kv, false) != null);
             }
             catch(System.Exception)
             {

@@ -584,8 +584,8 @@ public class BaseProductProcessTable : BaseClasses.Data.PrimaryKeyTable
         // false does not prove the row is absent.
         try
         {
-            // Call the GetRecord method and catch the exception if the record doesn't exist
-            GetRecord(kv, false);
+            // Call the GetRecord method and check for null if the record doesn't exist
+            bRetVal = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

@@ -403,15 +403,15 @@ public class BaseProductStatusTable : PrimaryKeyTable
 #region DoesRecordExist
 
     /// <summary>
-    /// Existence is judged by whether the lookup throws: any exception, whatever its cause, gives
-    /// false, and a lookup that returns without throwing gives true.
+    /// Existence is judged by whether the lookup throws or returns null: any exception, whatever its cause, gives
+    /// false, and so does a null result; a record returned gives true.
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv)
     {
       bool exists = true;
       try
       {
-          GetRecord(kv, false);
+          exists = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

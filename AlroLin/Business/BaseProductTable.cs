@@ -941,7 +941,7 @@ namespace AlroLin.Business
       // Any exception from the lookup, including a connection error, is reported as "does not
       // exist", not only a missing row.
       bool ret = true;
-      try { GetRecord(kv, false); }
+      try { ret = (GetRecord(kv, false) != null); }
       catch (Exception) { ret = false; }
       return ret;
     }

@@ -689,7 +689,7 @@ namespace AlroLin.Business
       bool recFound = true;
       try
       {
-        GetRecord(kv, false);
+        recFound = (GetRecord(kv, false) != null);
       }
       catch(System.Exception)
       {

@@ -442,7 +442,7 @@ namespace AlroLin.Business
 		public static bool DoesRecordExist(KeyValue kv)
 		{
 			bool exists = true;
-			try { GetRecord(kv, false); }
+			try { exists = (GetRecord(kv, false) != null); }
 			catch (System.Exception)
 			{
 				exists = false;

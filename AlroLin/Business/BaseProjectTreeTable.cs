@@ -485,12 +485,12 @@ namespace AlroLin.Business
 		
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is judged only by whether the lookup throws, so any failure, such as a
+			// Existence is judged by whether the lookup throws or returns null, so any failure, such as a
 			// lost connection, also reports false.
 			bool ret = true;
 			try
 			{
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

@@ -613,16 +613,16 @@ public class BaseQualityControlCharacteristicTable: PrimaryKeyTable
 	/// <returns>True, if a record already exists</returns>
 	public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 	{
-		// Existence is judged only by whether loading the record throws: any failure while
+		// Existence is judged by whether loading the record throws or returns null: any failure while
 		// loading, including a lost connection, reads as "does not exist", and a load that returns
-		// without throwing reads as "exists".
+		// a record reads as "exists".
 		bool exists = true;
 
 		try
 		{
 			// The record is loaded read-only, since it is used only as a probe and is never
 			// changed or saved.
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

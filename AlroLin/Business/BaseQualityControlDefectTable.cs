@@ -368,7 +368,7 @@ public class BaseQualityControlDefectTable : PrimaryKeyTable
 			try {
 				// Any failure, including a connection error, is reported as a missing record, not
 				// only a lookup miss.
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			} catch (Exception) {
 				exists = false;
 			}

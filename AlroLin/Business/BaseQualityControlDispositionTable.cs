@@ -347,7 +347,7 @@ protected virtual void Initialize()
     try
     {
       // Any exception during lookup, not only "not found", is reported as a missing record.
-      GetRecord(kv, false);
+      exists = (GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

@@ -725,7 +725,7 @@ public static BaseClasses.Data.BaseColumn GetColumn(string uniqueColumnName)
 			bool exists = true;
 			try
 			{
-				QualityControlFormTable.GetRecord(kv, false);
+				exists = (QualityControlFormTable.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

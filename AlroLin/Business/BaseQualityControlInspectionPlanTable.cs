@@ -692,7 +692,7 @@ namespace AlroLin.Business
         }
 
         /// <summary>
-        /// Existence is inferred from whether GetRecord throws; any exception, including a
+        /// Existence is inferred from whether GetRecord throws or returns null; any exception, including a
         /// connection failure, reads as "does not exist".
         /// </summary>
         public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
@@ -700,7 +700,7 @@ namespace AlroLin.Business
             bool returnValue = true;
             try
             {
-                GetRecord(kv, false);
+                returnValue = (GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

@@ -565,11 +565,11 @@ namespace AlroLin.Business
         ///</returns>
         public static bool DoesRecordExist(KeyValue kv)
         {
-            // Existence is inferred from GetRecord not throwing. Any exception, not only a missing
+            // Existence is inferred from GetRecord returning a record without throwing. Any exception, not only a missing
             // row, yields false.
             bool success = true;
             try {
-                GetRecord(kv, false);
+                success = (GetRecord(kv, false) != null);
             } catch (Exception) {
                 success = false;
             }

@@ -475,8 +475,8 @@ public class BaseQualityControlInspectionTypeTable : PrimaryKeyTable
     bool result = true;
     try
     {
-      // bMutable is false because only the lookup's success matters here.
-      GetRecord(kv, false);
+      // bMutable is false because only whether a record comes back matters here.
+      result = (GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

@@ -722,7 +722,7 @@ namespace AlroLin.Business
 			bool recordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

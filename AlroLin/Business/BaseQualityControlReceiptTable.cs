@@ -1431,14 +1431,14 @@ public class BaseQualityControlReceiptTable : BaseClasses.Data.PrimaryKeyTable
     /// <param name="kv">Key object identitying the record.</param>
 	public static bool DoesRecordExist(KeyValue kv)
     {
-		// Existence is decided only by whether GetRecord throws. Any exception, including a
+		// Existence is decided by whether GetRecord throws or returns null. Any exception, including a
 		// connection or parsing failure, is reported as the record not existing.
 		bool exists = true;
 		try
 		{
 			// The lookup is done read-only (bMutable false), since only the outcome matters and
-			// the record is discarded.
-			GetRecord(kv, false);
+			// the record is only compared with null.
+			exists=(GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

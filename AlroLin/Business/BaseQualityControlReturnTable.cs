@@ -927,12 +927,12 @@ namespace AlroLin.Business
 	    /// <param name="kv">The primary key of this record.</param>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is decided only by whether GetRecord throws; any exception, including a
+			// Existence is decided by whether GetRecord throws or returns null; any exception, including a
 			// connection failure, is reported as "does not exist", and a lookup that returns
-			// without throwing counts as found.
+			// a record counts as found.
 			bool recordExists = true;
 			try {
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			} catch (Exception) {
 				recordExists = false;
 			}

@@ -542,7 +542,7 @@ namespace AlroLin.Business
       try
       {
          // bMutable false, so a successful check may leave the record in the cache.
-         GetRecord(kv, false);
+         exists = (GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

@@ -515,7 +515,7 @@ public class BaseQualityControlSamplingPlanTable : BaseClasses.Data.PrimaryKeyTa
     bool result = true;
     try
     {  
-      QualityControlSamplingPlanTable.GetRecord(kv, false);
+      result = (QualityControlSamplingPlanTable.GetRecord(kv, false) != null);
     }
     catch(Exception)
     {  

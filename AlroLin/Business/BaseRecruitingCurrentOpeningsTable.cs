@@ -941,13 +941,13 @@ namespace AlroLin.Business
     
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-	  // Existence is inferred from whether the lookup throws, so any failure, including a
+	  // Existence is inferred from whether the lookup throws or returns null, so any failure, including a
 	  // connection error, reports false.
 	  bool doesExist = true;
 	
 	  try
 	  {
-		GetRecord(kv, false);
+		doesExist = (GetRecord(kv, false) != null);
 	  }
 	  catch (Exception)
 	  {

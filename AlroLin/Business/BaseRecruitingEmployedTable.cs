@@ -401,7 +401,7 @@ public class BaseRecruitingEmployedTable : BaseClasses.Data.PrimaryKeyTable
         bool exists = true;
         
         try {
-            RecruitingEmployedTable.GetRecord(kv, false);
+            exists = (RecruitingEmployedTable.GetRecord(kv, false) != null);
         }
         catch(Exception) {
             exists = false;

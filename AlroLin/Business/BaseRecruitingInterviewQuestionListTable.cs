@@ -469,7 +469,7 @@ namespace AlroLin.Business
 			bool res = true;
 			try
 			{
-				GetRecord(kv,false);
+				res = (GetRecord(kv,false) != null);
 			}
 			catch (Exception)
 			{

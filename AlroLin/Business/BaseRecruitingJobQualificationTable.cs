@@ -315,7 +315,7 @@ namespace AlroLin.Business
 			// Any exception from the lookup, not only a missing row, is reported as "does not
 			// exist".
 			try {
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			} catch (System.Exception) {
 				exists = false;
 			} 

@@ -892,7 +892,7 @@ namespace AlroLin.Business
 
 			try
 			{
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

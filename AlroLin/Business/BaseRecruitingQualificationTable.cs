@@ -611,7 +611,7 @@ namespace AlroLin.Business
       // Any exception from the lookup is reported as "does not exist", including errors that have
       // nothing to do with the key.
       try {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       } catch (Exception) { 
         exists = false;
       }

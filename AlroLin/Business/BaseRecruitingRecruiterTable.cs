@@ -699,11 +699,11 @@ namespace AlroLin.Business
 		/// <param name="kv">The key value.</param>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Existence is inferred from GetRecord throwing. Any exception, including a failed
+			// Existence is inferred from GetRecord throwing or returning null. Any exception, including a failed
 			// connection, reports false.
 			bool exists = true;
 			try {
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			} catch (Exception) {
 				exists = false;
 			}

@@ -532,7 +532,7 @@ namespace AlroLin.Business
 
           try
           {
-            GetRecord(kv, false);
+            bExists = (GetRecord(kv, false) != null);
           }
           catch(Exception)
           {

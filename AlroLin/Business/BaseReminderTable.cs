@@ -434,7 +434,7 @@ namespace AlroLin.Business
       // also reports false rather than propagating.
       bool exists = true;
       try {
-           GetRecord(kv, false);
+           exists = (GetRecord(kv, false) != null);
       }
       catch (Exception) {
            exists = false;

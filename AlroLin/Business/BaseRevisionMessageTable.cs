@@ -351,7 +351,7 @@ namespace AlroLin.Business
       // Any exception counts as absent, including connection faults, not only a missing row.
       try
       {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

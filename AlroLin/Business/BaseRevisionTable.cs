@@ -629,7 +629,7 @@ namespace AlroLin.Business
       bool row = true;
       try
       {
-        GetRecord(kv, false);
+        row = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

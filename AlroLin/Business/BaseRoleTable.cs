@@ -289,7 +289,7 @@ namespace AlroLin.Business
     }
 
     /// <summary>
-    /// Existence is inferred from whether the lookup throws; any exception, including a connection
+    /// Existence is inferred from whether the lookup throws or returns null; any exception, including a connection
     /// failure, reads as "does not exist".
     /// </summary>
     public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
@@ -297,7 +297,7 @@ namespace AlroLin.Business
       bool doesRecordExist = true;
       
       try {
-        GetRecord(kv, false);
+        doesRecordExist = (GetRecord(kv, false) != null);
       } catch (Exception) {
         doesRecordExist = false;
       }

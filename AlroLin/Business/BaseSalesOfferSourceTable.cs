@@ -517,7 +517,7 @@ namespace AlroLin.Business
 			bool exists = true;
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

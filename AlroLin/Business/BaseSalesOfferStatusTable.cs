@@ -311,7 +311,7 @@ public class BaseSalesOfferStatusTable : PrimaryKeyTable
 		bool exists = true;
 		try
 		{
-			SalesOfferStatusTable.GetRecord(kv, false);
+			exists = (SalesOfferStatusTable.GetRecord(kv, false) != null);
 		}
 		catch (System.Exception)
 		{

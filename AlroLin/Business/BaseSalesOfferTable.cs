@@ -934,15 +934,15 @@ public class BaseSalesOfferTable : PrimaryKeyTable
 	}
 
 	/// <summary>
-	/// Existence is inferred from GetRecord throwing: any exception, including a connection or
-	/// parse failure, is reported as "does not exist", and no exception means true.
+	/// Existence is inferred from GetRecord throwing or returning null: any exception, including a connection or
+	/// parse failure, is reported as "does not exist", and a record returned means true.
 	/// </summary>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
 		bool exists = true;
 		try 
 		{
-			GetRecord(kv,false);
+			exists = (GetRecord(kv,false) != null);
 		}	
 		catch (Exception) 
 		{

@@ -595,7 +595,7 @@ namespace AlroLin.Business {
         public static bool DoesRecordExist(KeyValue kv) {
             bool result = true;
             try {
-                ShipmentTrackingTable.GetRecord(kv, false);
+                result = (ShipmentTrackingTable.GetRecord(kv, false) != null);
             }
             catch (Exception) {
                 result = false;

@@ -797,7 +797,7 @@ public static string Export(string where)
       bool retval = true;
       try
       {
-        GetRecord(kv, false);
+        retval = (GetRecord(kv, false) != null);
       } 
       catch (Exception)
       {

@@ -377,11 +377,11 @@ public class BaseSuggestionTreeTable : PrimaryKeyTable
 
    public static bool DoesRecordExist(KeyValue kv)
    {
-        // This assumes the record exists unless the lookup throws.
+        // This assumes the record exists unless the lookup throws or returns null.
         bool recordExists = true;
         try
         {
-            SuggestionTreeTable.GetRecord(kv, false);
+            recordExists = (SuggestionTreeTable.GetRecord(kv, false) != null);
         }
         catch (Exception )
         {

@@ -742,12 +742,12 @@ namespace AlroLin.Business
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
 			// Any exception from the lookup, including a connection failure, is reported as "does
-			// not exist". A lookup that returns null without throwing is still reported as
+			// not exist". A lookup that returns null is also reported as not
 			// existing.
 			bool doesExist = true;
 			try
 			{
-				GetRecord(kv, false);
+				doesExist = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

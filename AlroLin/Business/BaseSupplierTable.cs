@@ -1777,11 +1777,11 @@ namespace AlroLin.Business
 		/// </remarks>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is assumed until the lookup fails.
+			// Existence is assumed until the lookup fails or returns null.
 			bool result = true;
 			// The record is loaded only to test for it. A read-only load is enough.
 			try {
-				GetRecord(kv, false);
+				result = (GetRecord(kv, false) != null);
 			} 
 			catch(Exception) {
 				// Any exception counts as "does not exist", including connection or SQL failures,

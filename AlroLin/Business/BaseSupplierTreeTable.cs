@@ -747,8 +747,8 @@ namespace AlroLin.Business
     public static bool DoesRecordExist(KeyValue kv) {
       bool exists = true;
       try {
-        // Relies on GetRecord throwing when the key is missing.
-        GetRecord(kv, false);
+        // GetRecord returns null, or throws, when the key is missing.
+        exists = (GetRecord(kv, false) != null);
       } catch(Exception) {
         // Any exception counts as not found, including connection or parsing failures, so false
         // does not prove that the row is absent.

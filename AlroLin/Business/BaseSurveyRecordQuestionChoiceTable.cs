@@ -567,7 +567,7 @@ namespace AlroLin.Business
       {
 				// A record exists when this lookup does not throw; any exception, including a
 				// connection failure, reports false.
-				SurveyRecordQuestionChoiceTable.GetRecord(kv, false);
+				b = (SurveyRecordQuestionChoiceTable.GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

@@ -332,7 +332,7 @@ public class BaseSurveyRecordQuestionTable: PrimaryKeyTable
         }
         
         /// <summary>
-        /// Existence is inferred from whether the lookup throws, so any failure, including a
+        /// Existence is inferred from whether the lookup throws or returns null, so any failure, including a
         /// connection error, reports false.
         /// </summary>
         public static bool DoesRecordExist(KeyValue kv)
@@ -341,7 +341,7 @@ public class BaseSurveyRecordQuestionTable: PrimaryKeyTable
             
             try
             {
-                GetRecord(kv, false);
+                exists = (GetRecord(kv, false) != null);
             }
             catch (Exception) 
             {

@@ -583,7 +583,7 @@ public class BaseSurveyRecordsTable : PrimaryKeyTable
   }
 
   /// <summary>
-  /// Existence is inferred from GetRecord not throwing, so any failure, including a lost
+  /// Existence is inferred from GetRecord returning a record without throwing, so any failure, including a lost
   /// connection, reads as "does not exist".
   /// </summary>
   public static bool DoesRecordExist(KeyValue kv)
@@ -591,7 +591,7 @@ public class BaseSurveyRecordsTable : PrimaryKeyTable
     bool recordExists = true;
     try
     {
-     SurveyRecordsTable.GetRecord(kv, false);
+     recordExists = (SurveyRecordsTable.GetRecord(kv, false) != null);
     }
     catch (System.Exception)
     {

@@ -556,7 +556,7 @@ public class BaseSurveyTable : BaseClasses.Data.PrimaryKeyTable
       // Any exception from the lookup counts as not found, including connection errors.
       bool bExists = true;
       try {
-        SurveyTable.GetRecord(kv, false);
+        bExists = (SurveyTable.GetRecord(kv, false) != null);
       }
       catch (System.Exception) {
         bExists = false;

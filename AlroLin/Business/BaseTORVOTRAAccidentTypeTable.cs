@@ -416,7 +416,7 @@ public class BaseTORVOTRAAccidentTypeTable : PrimaryKeyTable
       bool bReturn = true;
       try
       {
-        GetRecord(kv, false);
+        bReturn = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -826,7 +826,7 @@ public class BaseTORVOTRAAirWasteMeasurementTable : PrimaryKeyTable
 	  // reads the same as a missing record.
 	  bool bTest = true;
 		try {
-    	GetRecord(kv, false);
+    	bTest = (GetRecord(kv, false) != null);
     } catch (Exception) {
     		bTest = false;
 		}

@@ -696,13 +696,13 @@ public class BaseTORVOTRAAnnualEvaluationDetailTable : PrimaryKeyTable
 	/// </summary>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is inferred from GetRecord succeeding: any exception, including a connection
+		// Existence is inferred from GetRecord returning a record: any exception, including a connection
 		// failure, reads as not found.
 		bool bRet = true;
 		
 		try
 		{
-			GetRecord(kv, false);
+			bRet = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

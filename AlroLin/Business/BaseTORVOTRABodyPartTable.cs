@@ -663,7 +663,7 @@ public class BaseTORVOTRABodyPartTable : PrimaryKeyTable
       try {
           // Any exception, including a connection failure, is reported as "does not exist", so
           // false does not prove the row is absent.
-          TORVOTRABodyPartTable.GetRecord(kv, false);
+          exists = (TORVOTRABodyPartTable.GetRecord(kv, false) != null);
       }catch (Exception)  {
           exists = false;
       }

@@ -715,7 +715,7 @@ namespace AlroLin.Business
 			bool doesRecordExist = true;
 			try
 			{
-				GetRecord(kv, false);
+				doesRecordExist = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{				

@@ -437,7 +437,7 @@ public class BaseTORVOTRAChecklistSubjectTable : PrimaryKeyTable
 		bool exists = true;
 		try
 		{
-		  GetRecord(kv, false);  
+		  exists = (GetRecord(kv, false) != null);  
 		}
 		catch (Exception)
 		{

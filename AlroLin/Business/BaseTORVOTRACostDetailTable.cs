@@ -534,12 +534,12 @@ namespace AlroLin.Business
 	/// <returns>True if the specified record exists.</returns>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is inferred from whether GetRecordData throws. Any exception, including a
+		// Existence is inferred from whether GetRecordData throws or returns null. Any exception, including a
 		// connection failure, is reported as "does not exist".
 		bool result=true;
 		try
 		{
-			GetRecord(kv, false);
+			result=(GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

@@ -608,13 +608,13 @@ public class BaseTORVOTRACostTypeTable : PrimaryKeyTable
 	/// <returns>true if this primary key value identifies a valid record</returns>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// The result depends only on whether the lookup throws. Any exception, including a
-		// connection or query failure, is reported as false. The returned record is never
-		// inspected, so a lookup that returns without throwing counts as existing.
+		// The result depends on whether the lookup throws or returns null. Any exception, including a
+		// connection or query failure, is reported as false. The returned record is only
+		// compared with null, so a lookup that returns a record counts as existing.
 		bool result = true;
 		try
 		{
-			TORVOTRACostTypeTable.GetRecord(kv, false);
+			result = (TORVOTRACostTypeTable.GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

@@ -349,7 +349,7 @@ namespace AlroLin.Business
 
       try
       {
-        GetRecord(kv, false);
+        result = (GetRecord(kv, false) != null);
 
       }
       catch (System.Exception)

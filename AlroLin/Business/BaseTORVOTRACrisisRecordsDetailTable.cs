@@ -512,7 +512,7 @@ namespace AlroLin.Business
          // existing.
          bool recordExists = true;
          try {
-            GetRecord(kv, false);
+            recordExists = (GetRecord(kv, false) != null);
          } catch (System.Exception) {
             recordExists = false;
          }

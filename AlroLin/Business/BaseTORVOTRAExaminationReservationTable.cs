@@ -496,7 +496,7 @@ public class BaseTORVOTRAExaminationReservationTable : BaseClasses.Data.PrimaryK
 		bool boolRecordExists = true;
 		try
 		{
-			GetRecord(kv, false);
+			boolRecordExists = (GetRecord(kv, false) != null);
 		}
 		catch(Exception)
 		{

@@ -364,7 +364,7 @@ namespace AlroLin.Business
 			bool ret = true;
 			try	
 			{
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

@@ -912,14 +912,14 @@ public class BaseTORVOTRAExaminationTestTable : PrimaryKeyTable
 		/// </summary>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// The record counts as existing unless GetRecord throws. Any exception, including a
+			// The record counts as existing unless GetRecord throws or returns null. Any exception, including a
 			// connection failure, makes this method return false.
 			bool ret = true;
 			
 			try
 			{
 				// Try to get the record.
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -509,8 +509,8 @@ namespace AlroLin.Business
 
       try
       {
-        // The result is discarded; only whether the lookup throws counts.
-        GetRecord(kv, false);
+        // The result is only compared with null; a throw or a null result counts as absent.
+        success = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -901,14 +901,14 @@ public class BaseTORVOTRAGoalsTable : PrimaryKeyTable
 	/// <returns>A boolean where true means the record exists and false otherwise</returns>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is inferred from whether GetRecord throws, so any other failure, such as a
+		// Existence is inferred from whether GetRecord throws or returns null, so any other failure, such as a
 		// lost connection, also reports false.
 		bool exists = true;
 		try
 		{
-			// The record is fetched read-only and thrown away; only the absence of an exception
-			// matters.
-			GetRecord(kv, false);
+			// The record is fetched read-only and only compared with null; an exception or a null
+			// result means absent.
+			exists=(GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

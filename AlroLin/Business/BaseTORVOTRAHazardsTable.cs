@@ -682,7 +682,7 @@ namespace AlroLin.Business
 			// For now, we have to try to get the record to see if it exists or not.
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

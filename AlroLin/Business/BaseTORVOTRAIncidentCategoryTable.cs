@@ -480,7 +480,7 @@ public class BaseTORVOTRAIncidentCategoryTable : BaseClasses.Data.PrimaryKeyTabl
 		bool exists = true;
 		try 
 		{ 
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

@@ -1943,14 +1943,14 @@ public class BaseTORVOTRAIncidentTable : PrimaryKeyTable
 		/// <seealso cref="TORVOTRAIncidentRecord.Delete()"></seealso>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is inferred only from whether GetRecord throws. Any exception, whether the
+			// Existence is inferred from whether GetRecord throws or returns null. Any exception, whether the
 			// record is absent or there is a connection or parse failure, is reported as "does not
-			// exist". A GetRecordData that returned null without throwing would still count as
+			// exist". A GetRecordData that returned null without throwing also counts as not
 			// existing.
 			bool exists = true;
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -678,7 +678,7 @@ public class BaseTORVOTRAInjuryTable : PrimaryKeyTable
       bool bResult = true;
       try
       {
-        TORVOTRAInjuryTable.GetRecord(kv, false);
+        bResult = (TORVOTRAInjuryTable.GetRecord(kv, false) != null);
       }
       catch(System.Exception)
       {

@@ -573,7 +573,7 @@ namespace AlroLin.Business
 
       try
       {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

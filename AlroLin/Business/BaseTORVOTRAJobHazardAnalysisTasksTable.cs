@@ -428,11 +428,11 @@ public class BaseTORVOTRAJobHazardAnalysisTasksTable : PrimaryKeyTable
 	
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-        // Existence is inferred from whether the lookup throws; any exception, including a
+        // Existence is inferred from whether the lookup throws or returns null; any exception, including a
         // connection failure, reports the record as missing.
         bool exists = true;
         try {
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
         }
         catch (Exception) {
             exists = false;

@@ -421,7 +421,7 @@ namespace AlroLin.Business {
 			
 			try
 			{
-				TORVOTRAJobListTable.GetRecord(kv, false);
+				exists = (TORVOTRAJobListTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -515,7 +515,7 @@ public class BaseTORVOTRAJobPPETable : PrimaryKeyTable
         {
             bool res = true;
             try {
-                GetRecord(kv, false);
+                res = (GetRecord(kv, false) != null);
             } 
             catch (Exception)
             {

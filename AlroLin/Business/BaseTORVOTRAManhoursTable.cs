@@ -428,7 +428,7 @@ public class BaseTORVOTRAManhoursTable : BaseClasses.Data.PrimaryKeyTable
 		bool recordExist = true;
 		try
 		{
-			GetRecord(kv, false);
+			recordExist = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

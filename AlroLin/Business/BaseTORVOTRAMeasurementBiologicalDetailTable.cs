@@ -421,7 +421,7 @@ public class BaseTORVOTRAMeasurementBiologicalDetailTable : BaseClasses.Data.Pri
 		try
 		{
             // The record is read with bMutable false.
-            GetRecord(kv, false);
+            doesRecordExist = (GetRecord(kv, false) != null);
 		}
 		catch (System.Exception)
 		{

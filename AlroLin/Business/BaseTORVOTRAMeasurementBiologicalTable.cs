@@ -546,7 +546,7 @@ namespace AlroLin.Business {
 			try {
 				
 				// A read-only fetch is enough, as only success or failure is checked.
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 	
 			} catch (System.Exception) {
 				exists = false;

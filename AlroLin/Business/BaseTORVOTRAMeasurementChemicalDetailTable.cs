@@ -529,7 +529,7 @@ namespace AlroLin.Business {
 		    // record not existing.
 		    bool exists = true;
 		    try {
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch(Exception) {
 			    exists = false;

@@ -535,7 +535,7 @@ namespace AlroLin.Business
 
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

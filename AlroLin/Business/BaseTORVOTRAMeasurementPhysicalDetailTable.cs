@@ -509,7 +509,7 @@ namespace AlroLin.Business
       bool exists = true;
       try
       {
-        BaseTORVOTRAMeasurementPhysicalDetailTable.GetRecord(kv, false);
+        exists = (BaseTORVOTRAMeasurementPhysicalDetailTable.GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -578,7 +578,7 @@ using BaseClasses.Data;
 
 			try
 			{
-				GetRecord(kv, false);
+				result = (GetRecord(kv, false) != null);
 			}
 			catch(System.Exception)
 			{

@@ -301,7 +301,7 @@ namespace AlroLin.Business
 			// absent.
 			try
 			{
-				GetRecord(kv, false);
+				bExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -694,7 +694,7 @@ public class BaseTORVOTRAMeetingAgendaTable : PrimaryKeyTable
 		{
 			// Any exception from the lookup, not only a missing row, is reported as the record not
 			// existing.
-			GetRecord(kv, false);
+			recordExists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

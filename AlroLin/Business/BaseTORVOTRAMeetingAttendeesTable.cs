@@ -412,7 +412,7 @@ namespace AlroLin.Business
         {
             // Any exception, including a connection failure, is reported as the record not
             // existing.
-            GetRecord(kv, false);
+            retVal = (GetRecord(kv, false) != null);
         }
         catch(Exception)
         {

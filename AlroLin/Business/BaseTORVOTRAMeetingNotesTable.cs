@@ -454,7 +454,7 @@ using AlroLin.Business;
 			
 			try
 			{
-				GetRecord(kv, false);
+				retVal = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

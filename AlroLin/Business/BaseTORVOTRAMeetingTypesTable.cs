@@ -513,7 +513,7 @@ namespace AlroLin.Business
 		bool val = true;
 		try
 		{
-			GetRecord(kv, false);
+			val = (GetRecord(kv, false) != null);
 		}
 		catch (System.Exception)
 		{

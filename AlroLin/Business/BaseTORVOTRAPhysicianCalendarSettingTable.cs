@@ -519,7 +519,7 @@ public class BaseTORVOTRAPhysicianCalendarSettingTable : PrimaryKeyTable
 			// error also returns false.
 			bool found = true;
 			try {
-				GetRecord(kv,false);
+				found = (GetRecord(kv,false) != null);
 			}
 			catch (Exception) {
 				found = false;

@@ -668,7 +668,7 @@ namespace AlroLin.Business
 			try {
 				// Any exception counts as "not found", including connection or permission errors,
 				// so a false result does not prove the row is absent.
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			} catch (Exception) {
 				recordExists = false;
 			}

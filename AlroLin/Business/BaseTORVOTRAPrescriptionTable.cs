@@ -463,7 +463,7 @@ namespace AlroLin.Business
       bool exists = true;
       try
       {
-        TORVOTRAPrescriptionTable.GetRecord(kv, false);
+        exists = (TORVOTRAPrescriptionTable.GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

@@ -616,7 +616,7 @@ namespace AlroLin.Business
 			// existing.
 			try
 			{
-				GetRecord(kv, false);
+				_exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -429,7 +429,7 @@ public class BaseTORVOTRARiskAnalysisConsequenceTable: BaseClasses.Data.PrimaryK
     bool ret = true;
     try
     {
-      TORVOTRARiskAnalysisConsequenceTable.GetRecord(kv, false);
+      ret = (TORVOTRARiskAnalysisConsequenceTable.GetRecord(kv, false) != null);
     } 
     catch (Exception)
     {

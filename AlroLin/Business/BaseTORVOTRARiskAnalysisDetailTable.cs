@@ -1058,7 +1058,7 @@ public class BaseTORVOTRARiskAnalysisDetailTable : BaseClasses.Data.PrimaryKeyTa
 		try {
 			// The record is fetched read-only (bMutable false) because only its presence is
 			// wanted.
-			GetRecord(kv, false);
+			ok = (GetRecord(kv, false) != null);
 		} catch (Exception) {
 			ok = false;
 		}

@@ -333,7 +333,7 @@ namespace AlroLin.Business
             // Every exception is treated as absence, so database errors also return false.
             try
             {
-                GetRecord(kv, false);
+                returnValue = (GetRecord(kv, false) != null);
             }
             catch(System.Exception)
             {

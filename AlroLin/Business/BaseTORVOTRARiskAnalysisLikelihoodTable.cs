@@ -351,7 +351,7 @@ namespace AlroLin.Business
 			bool returnValue = true;
 			try
 			{
-				GetRecord(kv, false);
+				returnValue = (GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

@@ -362,7 +362,7 @@ namespace AlroLin.Business
 			bool exists = true;
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

@@ -447,7 +447,7 @@ namespace AlroLin.Business
 		
 			try
 			{
-	      GetRecord(kv, false);
+	      bRecordExists = (GetRecord(kv, false) != null);
 			}
 			catch( Exception )
 			{

@@ -402,9 +402,9 @@ namespace AlroLin.Business
 		bool recordExists = true;
 		try
 		{
-			// Existence is inferred from whether the lookup throws, so any failure, including a
+			// Existence is inferred from whether the lookup throws or returns null, so any failure, including a
 			// lost connection, reads as "does not exist".
-			GetRecord(kv, false);
+			recordExists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

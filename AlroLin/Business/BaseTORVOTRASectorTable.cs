@@ -590,7 +590,7 @@ namespace AlroLin.Business
 
       try
       {
-        TORVOTRASectorTable.GetRecord(kv, false);
+        result = (TORVOTRASectorTable.GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

@@ -633,15 +633,15 @@ namespace AlroLin.Business
 		/// </summary>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is inferred only from whether the lookup throws: any exception, including
+			// Existence is inferred from whether the lookup throws or returns null: any exception, including
 			// a connection failure, reports the record as missing, while a lookup that returns
-			// without throwing counts as found.
+			// a record counts as found.
 			bool exists = true;
 			try 
 			{ 
 				// Passing false asks for the read-only form of the record, which is enough here
-				// because the result is discarded.
-				TORVOTRASolidWasteMeasurementTable.GetRecord(kv, false);
+				// because the result is only compared with null.
+				exists = (TORVOTRASolidWasteMeasurementTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception) 
 			{ 

@@ -681,13 +681,13 @@ namespace AlroLin.Business
         /// <returns>True if the record exists, false if it does not.</returns>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-            // Existence is judged only by whether GetRecord throws. Any exception at all,
+            // Existence is judged by whether GetRecord throws or returns null. Any exception at all,
             // including a database failure, is reported as "does not exist".
             bool exists = true;
             
             try 
 			{				
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception) 
 			{			

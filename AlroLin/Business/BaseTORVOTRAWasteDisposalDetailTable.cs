@@ -427,7 +427,7 @@ namespace AlroLin.Business {
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)	{
 			bool recordExists = true;
 			try {
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception) {
 				recordExists = false; 

@@ -371,7 +371,7 @@ public class BaseTORVOTRAWasteDisposalMethodTable: PrimaryKeyTable
     bool bReturn = true;
     try
     {
-      TORVOTRAWasteDisposalMethodTable.GetRecord(kv, false);
+      bReturn = (TORVOTRAWasteDisposalMethodTable.GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

@@ -731,7 +731,7 @@ namespace AlroLin.Business
 			bool exists = true;
 			try
 			{
-				AlroLin.Business.TORVOTRAWasteDisposalTable.GetRecord(kv, false);
+				exists = (AlroLin.Business.TORVOTRAWasteDisposalTable.GetRecord(kv, false) != null);
 			}
 			catch(System.Exception)
 			{

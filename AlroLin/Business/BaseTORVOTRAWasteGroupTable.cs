@@ -446,7 +446,7 @@ namespace AlroLin.Business
 			
 			try
 			{
-				TORVOTRAWasteGroupTable.GetRecord(kv, false);
+				recExists = (TORVOTRAWasteGroupTable.GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

@@ -345,7 +345,7 @@ namespace AlroLin.Business
 
 			try 
 			{
-				GetRecord(kv, false);
+				bResult = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

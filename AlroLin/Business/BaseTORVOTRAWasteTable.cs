@@ -1220,13 +1220,13 @@ public class BaseTORVOTRAWasteTable: PrimaryKeyTable
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv)
     {
-        // Existence is assumed and disproved only by an exception.
+        // Existence is assumed and disproved by an exception or a null result.
         bool doesExist = true;
         try
         {
             // Any exception counts as not found, including connection or conversion failures, not
             // only a missing key.
-            GetRecord(kv, false);
+            doesExist = (GetRecord(kv, false) != null);
         }
         catch (System.Exception)
         {

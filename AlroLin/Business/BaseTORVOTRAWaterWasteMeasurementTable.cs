@@ -1065,12 +1065,12 @@ namespace AlroLin.Business{
             TORVOTRAWaterWasteMeasurementTable.Instance.DeleteOneRecord(kv);
         }
         /// <summary>
-        /// Reports whether fetching the key as a read-only record completes without throwing.
+        /// Reports whether fetching the key as a read-only record returns a record without throwing.
         /// </summary>
         public static bool DoesRecordExist(KeyValue kv){
             bool recordFetchSuccess = true;
             try {
-                TORVOTRAWaterWasteMeasurementTable.GetRecord(kv, false);
+                recordFetchSuccess = (TORVOTRAWaterWasteMeasurementTable.GetRecord(kv, false) != null);
             } catch (System.Exception ) {
                 recordFetchSuccess = false;
             }

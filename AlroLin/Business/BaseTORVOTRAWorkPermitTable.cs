@@ -1333,11 +1333,11 @@ using AlroLin.Data;
     /// </example>
     public static bool DoesRecordExist(KeyValue kv) {
       
-      // The record is assumed to exist unless the lookup throws.
+      // The record is assumed to exist unless the lookup throws or returns null.
       bool b = true;
       try {
         // The record is fetched read-only, since the result is only used to test for existence.
-        GetRecord(kv, false);
+        b = (GetRecord(kv, false) != null);
       } catch(Exception) {
         // Any exception counts as not existing. That includes connection failures and a duplicate
         // key, not only a missing row.

@@ -282,7 +282,7 @@ namespace AlroLin.Business {
 		public static bool DoesRecordExist(KeyValue kv) {
 			bool ret = true;
 			try {
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			} catch(Exception) {
 				ret = false;
 			}

@@ -340,7 +340,7 @@ namespace AlroLin.Business
 		    try
 		    {
 				// Any exception counts as not found, including connection or permission errors.
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception) {				
 				exists = false;			

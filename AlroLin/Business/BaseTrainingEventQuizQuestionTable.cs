@@ -526,8 +526,8 @@ public class BaseTrainingEventQuizQuestionTable : BaseClasses.Data.PrimaryKeyTab
         // Any exception counts as not found, including a failed connection.
         try
         {
-            // Call the GetRecord method and catch the exception if the record doesn't exist
-            GetRecord(kv, false);
+            // Call the GetRecord method and check for null if the record doesn't exist
+            bRetVal = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

@@ -571,7 +571,7 @@ public class BaseTrainingEventQuizTable: BaseClasses.Data.PrimaryKeyTable
         bool exists = true;
         try
         {
-            GetRecord(kv, false);
+            exists = (GetRecord(kv, false) != null);
         }
         catch (System.Exception)
         {

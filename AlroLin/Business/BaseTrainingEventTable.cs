@@ -529,12 +529,12 @@ namespace AlroLin.Business
 		/// </summary>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Existence is judged only by whether the lookup throws; a lookup that returns null
-			// without throwing still counts as existing here.
+			// Existence is judged by whether the lookup throws or returns null; a lookup that returns null
+			// without throwing counts as not existing here.
 			bool result = true;
 			try
 			{
-				GetRecord(kv, false);
+				result = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -377,7 +377,7 @@ public static bool DoesRecordExist(KeyValue kv)
 	// existing.
 	bool exists = true;
 	try {
-		GetRecord(kv, false);
+		exists = (GetRecord(kv, false) != null);
 	} catch (Exception) {
 		exists = false;
 	}

@@ -403,7 +403,7 @@ namespace AlroLin.Business
       bool retVal = true;
       try
       {
-        GetRecord(kv, false);
+        retVal = (GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

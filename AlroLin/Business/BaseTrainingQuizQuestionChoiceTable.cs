@@ -396,7 +396,7 @@ public class BaseTrainingQuizQuestionChoiceTable : BaseClasses.Data.PrimaryKeyTa
     bool exists = true;
     try
     {
-      GetRecord(kv, false);
+      exists = (GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

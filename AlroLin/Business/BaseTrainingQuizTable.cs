@@ -468,7 +468,7 @@ public class BaseTrainingQuizTable : BaseClasses.Data.PrimaryKeyTable
     bool foundIt = true;
     try {
       // Any exception during the lookup, not only a missing record, is treated as "not found".
-      GetRecord(kv, false);
+      foundIt = (GetRecord(kv, false) != null);
     }
     catch (Exception) {
       foundIt = false;

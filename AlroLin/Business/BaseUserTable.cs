@@ -701,14 +701,14 @@ namespace AlroLin.Business {
     }
 
     /// <summary>
-    /// Existence is taken from GetRecord not throwing. Any exception, whether for a missing row or
+    /// Existence is taken from GetRecord returning a record without throwing. Any exception, whether for a missing row or
     /// a failed connection, gives false.
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv) {
       bool retval = true;
 
       try {
-        GetRecord(kv, false);
+        retval = (GetRecord(kv, false) != null);
       } catch (Exception) {
         retval = false;
       }

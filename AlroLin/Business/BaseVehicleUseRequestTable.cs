@@ -773,7 +773,7 @@ public class BaseVehicleUseRequestTable : BaseClasses.Data.PrimaryKeyTable
 		// Any exception from the lookup counts as "not found", including connection or parse
 		// failures, so false does not prove the row is absent.
 		try {
-			GetRecord(kv, false);
+			bres = (GetRecord(kv, false) != null);
 		} catch (Exception) {
 			bres = false;
 		}

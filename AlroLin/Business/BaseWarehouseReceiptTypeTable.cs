@@ -352,7 +352,7 @@ namespace AlroLin.Business
       bool found = true;
       try
       {
-        GetRecord(kv, false);
+        found = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -584,7 +584,7 @@ namespace AlroLin.Business
 			bool exists = true;
 			try
 			{
-				WarehouseTable.GetRecord(kv, false);
+				exists = (WarehouseTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

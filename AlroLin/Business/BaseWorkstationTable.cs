@@ -524,8 +524,8 @@ namespace AlroLin.Business
 		bool exists = true;
 		
 		try {
-			// A non-mutable fetch is enough because the record itself is discarded.
-			GetRecord(kv, false);
+			// A non-mutable fetch is enough because the record itself is only compared with null.
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch (System.Exception)
 		{

@@ -342,7 +342,7 @@ namespace AlroLin.Business
         bool bReturn = true;
         try
         {
-            GetRecord(kv, false);
+            bReturn = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

@@ -389,11 +389,11 @@ namespace AlroLin.Business
 		/// </summary>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Stays true unless the lookup throws.
+			// Stays true unless the lookup throws or returns null.
 			bool exists  = true;
 			try
 			{
-				AlroLin.Business.TrainingEventQuizQuestionChoiceTable.GetRecord(kv, false);
+				exists = (AlroLin.Business.TrainingEventQuizQuestionChoiceTable.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception )
 			{

@@ -417,7 +417,7 @@ public class BaseCalendarTable : PrimaryKeyTable
       bool exists = true;
       try
       {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -515,7 +515,7 @@ public class BaseContractStatusTable: PrimaryKeyTable
 		bool found = true;
 		try
 		{
-			GetRecord(kv, false);
+			found = (GetRecord(kv, false) != null);
 		}
 		catch (System.Exception)
 		{

@@ -468,7 +468,7 @@ namespace AlroLin.Business
 			bool aRecordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				aRecordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -556,7 +556,7 @@ namespace AlroLin.Business
 
 		try
 		{
-			GetRecord(kv, false);
+			recordFound = (GetRecord(kv, false) != null);
 			
 		}
 		catch (Exception)

@@ -870,12 +870,12 @@ public class BaseCustomerTable: PrimaryKeyTable
 	/// </summary>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is judged by whether the lookup throws, so any failure, including a connection
+		// Existence is judged by whether the lookup throws or returns null, so any failure, including a connection
 		// error, reads as not found.
 		bool ret = true;
 		try
 		{
-			GetRecord(kv, false);
+			ret = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

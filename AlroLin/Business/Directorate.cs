@@ -351,7 +351,7 @@ BaseFilter whereFilter = null;
     bool ret = true;
     try
     {
-      GetRecord(kv, false);
+      ret = (GetRecord(kv, false) != null);
     }
     catch(Exception)
     {

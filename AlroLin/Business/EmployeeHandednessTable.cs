@@ -393,7 +393,7 @@ using AlroLin.Data;
 			bool exists = true;
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch(System.Exception)
 			{

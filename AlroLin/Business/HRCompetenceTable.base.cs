@@ -605,7 +605,7 @@ public class BaseHRCompetenceTable : PrimaryKeyTable
       bool exists = true;
 
       try {
-        GetRecord(kv, false);
+        exists = (GetRecord(kv, false) != null);
       } catch (Exception) {
         // Any exception means the record does not exist (or is inaccessible, which is fine too)
         exists = false;

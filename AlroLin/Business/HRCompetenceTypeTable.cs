@@ -677,12 +677,12 @@ namespace AlroLin.Business
 		/// <seealso cref="KeyValue"/>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Existence is inferred from whether the key lookup throws. Any exception, including a
+			// Existence is inferred from whether the key lookup throws or returns null. Any exception, including a
 			// connection failure, reports the record as missing.
 			bool recordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -289,7 +289,7 @@ public class HRLeaveReasonTable : BaseHRLeaveReasonTable
         try
         {
             // Treats every failure of the lookup as non-existence, not only a missing row.
-            GetRecord(kv, false);
+            exists = (GetRecord(kv, false) != null);
         }
         catch (Exception)
         {

@@ -326,7 +326,7 @@ namespace AlroLin.Business
 			bool ret = true;
 			try
 			{
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

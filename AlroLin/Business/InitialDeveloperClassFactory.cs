@@ -413,7 +413,7 @@ namespace AlroLin.Business
       try
       {
         // Fetched read-only because only its existence matters.
-        TORVOTRAWorkPermitEmployeeTable.GetRecord(kv, false);
+        ret = (TORVOTRAWorkPermitEmployeeTable.GetRecord(kv, false) != null);
       }
       catch (System.Exception)
       {

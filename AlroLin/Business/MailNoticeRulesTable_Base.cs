@@ -642,7 +642,7 @@ namespace AlroLin.Business
 			bool retVal = true;
 			try
 			{
-				GetRecord((KeyValue)kv, false);
+				retVal = (GetRecord((KeyValue)kv, false) != null);
 			}
 			catch (Exception)
 			{

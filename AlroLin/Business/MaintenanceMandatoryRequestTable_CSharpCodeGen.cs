@@ -947,8 +947,8 @@ namespace AlroLin.Business{
 		{
 			bool recordExists = true;
 	        // Any exception from the lookup, whatever its cause, yields false. A true result means
-	        // a read-only fetch succeeded.
-	        try{GetRecord(kv, false);} catch(Exception){recordExists = false;}
+	        // a read-only fetch returned a record.
+	        try{recordExists = (GetRecord(kv, false) != null);} catch(Exception){recordExists = false;}
             return recordExists;
 		}
         #endregion

@@ -494,7 +494,7 @@ public class BaseMaintenanceTypeTable : BaseClasses.Data.PrimaryKeyTable
 
 		try
 		{ 
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch(System.Exception)
 		{

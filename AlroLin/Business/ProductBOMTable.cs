@@ -423,7 +423,7 @@ public class BaseProductBOMTable : PrimaryKeyTable
 			bool bExists = true;
       try
       {
-        GetRecord(kv, false);
+        bExists = (GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

@@ -318,7 +318,7 @@ public class BaseProductFMEAOccRatingTable : PrimaryKeyTable
 		// existing.
 		try 
 		{
-		  GetRecord(kv, false);
+		  val = (GetRecord(kv, false) != null);
 		}
 		catch(Exception)
 		{

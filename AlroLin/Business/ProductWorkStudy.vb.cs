@@ -667,7 +667,7 @@ namespace AlroLin.Business {
             // a missing key.
             bool found = true;
             try {
-                GetRecord(kv, false);
+                found = (GetRecord(kv, false) != null);
             } catch (System.Exception) {
                 found = false;
             }

@@ -414,7 +414,7 @@ public class BaseProductionOperationTypeTable :	 BaseClasses.Data.PrimaryKeyTabl
 			try
 			{
 				// try to retrieve the record.
-				AlroLin.Business.ProductionOperationTypeTable.GetRecord(kv, false);
+				RecordExists = (AlroLin.Business.ProductionOperationTypeTable.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

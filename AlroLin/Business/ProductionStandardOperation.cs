@@ -471,7 +471,7 @@ namespace AlroLin.Business
 
             try
             {
-                ProductionStandardOperationTable.GetRecord(kv, false);
+                recordExists = (ProductionStandardOperationTable.GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

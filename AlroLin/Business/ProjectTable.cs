@@ -837,13 +837,13 @@ namespace AlroLin.Business
 		/// <returns>true if the primary key exist, false otherwise.</returns>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Existence is inferred only from whether the lookup throws. If GetRecordData returns
-			// null for a missing key, this still reports true. Any exception, including a
+			// Existence is inferred from whether the lookup throws or returns null. If GetRecordData returns
+			// null for a missing key, this reports false. Any exception, including a
 			// connection failure, reports false.
 			bool exists = true;
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

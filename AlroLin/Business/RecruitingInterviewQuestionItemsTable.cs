@@ -366,7 +366,7 @@ public class BaseRecruitingInterviewQuestionItemsTable : BaseClasses.Data.Primar
     public static bool DoesRecordExist(KeyValue kv) {
         bool found = true;
         try {
-            GetRecord(kv, false);
+            found = (GetRecord(kv, false) != null);
         } catch (System.Exception) { found = false;	}
         return found;
     }

@@ -552,7 +552,7 @@ namespace AlroLin.Business
 			bool rec = true;
 			try
 			{
-				ShowVDocumentListTablePageQuery.GetRecord(kv, false);
+				rec = (ShowVDocumentListTablePageQuery.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

@@ -494,7 +494,7 @@ using AlroLin.Data;
 			// false does not prove the row is absent.
 			bool flag = true;
 			try {
-				TORVOTRAChemicalFactorTable.GetRecord(kv, false);
+				flag = (TORVOTRAChemicalFactorTable.GetRecord(kv, false) != null);
 			} catch (Exception) { 
 				flag = false; 
 			}

@@ -530,7 +530,7 @@ namespace AlroLin.Business
       // exist".
       bool retValue = true;
       try {
-        TORVOTRACrisisRecordsTable.GetRecord(kv,false);
+        retValue = (TORVOTRACrisisRecordsTable.GetRecord(kv,false) != null);
       } catch (Exception) {
         retValue = false;
       }

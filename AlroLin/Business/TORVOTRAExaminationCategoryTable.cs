@@ -345,7 +345,7 @@ namespace AlroLin.Business
 			bool recordExists = true;
 			try
 			{
-				TORVOTRAExaminationCategoryTable.GetRecord(kv, false);
+				recordExists = (TORVOTRAExaminationCategoryTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

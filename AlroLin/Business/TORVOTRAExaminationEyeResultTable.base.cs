@@ -662,7 +662,7 @@ namespace AlroLin.Business
 			bool ret = true;
 			try
 			{
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch(System.Exception)
 			{

@@ -399,7 +399,7 @@ public class BaseTORVOTRAExaminationTestValueTable : PrimaryKeyTable
 		{
 			// Any exception from the lookup is taken to mean the record is absent, including
 			// exceptions that are not about the key.
-			GetRecord(kv, false);
+			exists = (GetRecord(kv, false) != null);
 
 		}
 		catch (Exception)

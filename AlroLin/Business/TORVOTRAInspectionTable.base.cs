@@ -649,7 +649,7 @@ public class BaseTORVOTRAInspectionTable : BaseClasses.Data.PrimaryKeyTable
 			TORVOTRAInspectionTable.Instance.DeleteOneRecord(kv);
 		}
 		/// <summary>
-		/// Existence is inferred from GetRecord throwing. Any failure, including a lost connection,
+		/// Existence is inferred from GetRecord throwing or returning null. Any failure, including a lost connection,
 		/// therefore reads as "does not exist".
 		/// </summary>
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
@@ -658,7 +658,7 @@ public class BaseTORVOTRAInspectionTable : BaseClasses.Data.PrimaryKeyTable
 
 			try
 			{
-				GetRecord(kv, false);
+				exists = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception)
 			{

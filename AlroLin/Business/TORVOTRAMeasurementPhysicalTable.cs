@@ -742,8 +742,8 @@ public class BaseTORVOTRAMeasurementPhysicalTable: BaseClasses.Data.PrimaryKeyTa
 		bool recordExists = true;
 		try
 		{
-			// A lookup that returns null without throwing still leaves recordExists true.
-			GetRecord(kv, false);
+			// A lookup that returns null without throwing sets recordExists false.
+			recordExists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

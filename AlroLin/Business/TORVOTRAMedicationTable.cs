@@ -585,7 +585,7 @@ using AlroLin.Data;
 			bool itExists = true;
 			try
 			{
-				TORVOTRAMedicationTable.GetRecord(kv, false);
+				itExists = (TORVOTRAMedicationTable.GetRecord(kv, false) != null);
 			}
 			catch (Exception) {
 				itExists = false;

@@ -480,14 +480,14 @@ id, bool bMutable)
     }
 
     /// <summary>
-    /// Existence is judged only by whether the lookup throws; any exception, including a connection
+    /// Existence is judged by whether the lookup throws or returns null; any exception, including a connection
     /// failure, is reported as "does not exist".
     /// </summary>
     public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
     {
         bool exists = true;
         try {
-             GetRecord(kv, false); 
+             exists = (GetRecord(kv, false) != null); 
         }
         catch (Exception) {
             exists = false;

@@ -618,9 +618,9 @@ namespace AlroLin.Business
 
       try
       {
-        // Only an exception counts as not found; a call that returns normally counts as found,
-        // whatever it returns.
-        GetRecord(kv, false);
+        // An exception or a null result counts as not found; a call that returns a record counts
+        // as found.
+        bFoundRecord = (GetRecord(kv, false) != null);
       }
       catch (Exception)
       {

@@ -597,11 +597,11 @@ public class BaseTORVOTRARegistrationTable : PrimaryKeyTable
 		{
 			bool retVal = true;
 			
-			// Existence is judged by whether the lookup throws; any exception, including a
+			// Existence is judged by whether the lookup throws or returns null; any exception, including a
 			// connection failure, reports false.
 			try
 			{
-				GetRecord(kv, false);
+				retVal = (GetRecord(kv, false) != null);
 			}
 			catch(Exception)
 			{

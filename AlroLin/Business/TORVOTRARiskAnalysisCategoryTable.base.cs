@@ -495,7 +495,7 @@ namespace AlroLin.Business
 
       try
       {
-        GetRecord(kv, false);
+        doesRecordExist = (GetRecord(kv, false) != null);
       } 
       catch (Exception)
       {

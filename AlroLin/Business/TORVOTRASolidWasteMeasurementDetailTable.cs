@@ -416,7 +416,7 @@ public class BaseTORVOTRASolidWasteMeasurementDetailTable : BaseClasses.Data.Pri
       bool ret = true;
       try
       {
-        GetRecord(kv, false);
+        ret = (GetRecord(kv, false) != null);
       }
       catch(Exception)
       {

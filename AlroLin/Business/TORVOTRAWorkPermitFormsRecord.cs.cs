@@ -472,7 +472,7 @@ namespace AlroLin.Business
             // record.
             bool recordExists = true;
             try {
-                TORVOTRAWorkPermitFormsTable.GetRecord(kv, false);
+                recordExists = (TORVOTRAWorkPermitFormsTable.GetRecord(kv, false) != null);
             } catch (Exception) {
                 recordExists = false;
             }

@@ -644,13 +644,13 @@ namespace AlroLin.Business
         /// <returns>A value denoting the existence of a record.</returns>
         public static bool DoesRecordExist(KeyValue kv)
         {
-            // Existence is inferred from whether the lookup throws, so any failure during lookup,
+            // Existence is inferred from whether the lookup throws or returns null, so any failure during lookup,
             // including connection errors, is reported as "does not exist".
             bool exists = true;
 
             try
             {
-                GetRecord(kv, false);
+                exists = (GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

@@ -630,7 +630,7 @@ namespace AlroLin.Business
 			try {
 				// Any exception from the lookup counts as the record not existing, so connection
 				// or parse failures also give false.
-				TrainingCourseTable.GetRecord(kv, false);
+				ret = (TrainingCourseTable.GetRecord(kv, false) != null);
 			} catch (Exception) {
 				ret = false;
 			}

@@ -299,7 +299,7 @@ namespace AlroLin.Business {
             bool recordExists = true;
             // Any exception counts as "no record", including connection or parse failures.
             try {
-                GetRecord(kv, false);
+                recordExists = (GetRecord(kv, false) != null);
             }
             catch (System.Exception ) {
                 recordExists = false;

@@ -573,12 +573,12 @@ namespace AlroLin.Business
 		}
 		public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv)
 		{
-			// Existence is inferred from whether the lookup throws; any exception, including a
+			// Existence is inferred from whether the lookup throws or returns null; any exception, including a
 			// connection error, reads as "does not exist".
 			bool aRecordExists = true;
 			try
 			{
-				GetRecord(kv, false);
+				aRecordExists = (GetRecord(kv, false) != null);
 			}
 			catch (Exception)
 			{

@@ -648,7 +648,7 @@ namespace AlroLin.Business
 			// Any exception from the lookup yields false, not only a missing key.
 			try
 			{
-				GetRecord(kv, false);
+				ret = (GetRecord(kv, false) != null);
 			}
 			catch(System.Exception)
 			{

@@ -776,7 +776,7 @@ namespace AlroLin.Business
             bool recordExists = true;
 
             try{
-                GetRecord(kv, false);
+                recordExists = (GetRecord(kv, false) != null);
             }catch(Exception) {
                 recordExists = false;
             }

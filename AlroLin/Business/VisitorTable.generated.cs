@@ -793,7 +793,7 @@ namespace AlroLin.Business
 			bool recordExists = true;
 			try 
 			{
-				GetRecord(kv, false);
+				recordExists = (GetRecord(kv, false) != null);
 			}
 			catch (System.Exception )
 			{

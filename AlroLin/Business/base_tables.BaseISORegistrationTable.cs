@@ -765,11 +765,11 @@ using BaseClasses.Data;
         public static bool DoesRecordExist(KeyValue kv)
         {
             bool exists = true;
-            // Existence is decided only by whether the lookup throws. Any exception from
+            // Existence is decided by whether the lookup throws or returns null. Any exception from
             // GetRecord, not just a missing record, makes this return false.
             try
             {
-                GetRecord(kv, false);
+                exists = (GetRecord(kv, false) != null);
             }
             catch (Exception)
             {

@@ -523,7 +523,7 @@ public class BaseHaccpDecisionDetailTable
                 // or database errors, not only a missing row.
                 try 
                 {
-                    GetRecord(kv, false);
+                    bExists = (GetRecord(kv, false) != null);
                 }
                 catch (System.Exception)
                 {
