@@ -179,7 +179,7 @@ public class EmployeeRecordControl : BaseEmployeeRecordControl
             shouldRedirect = false;
             Page.ErrorOnPage = true;
             
-            throw ex;
+            MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
         }
         finally 
         {

@@ -158,7 +158,7 @@ namespace AlroLin.UI.Controls.EditProjectPage
                 this.Page.RollBackTransaction(sender);
                 errorOccured = true;
                 this.Page.ErrorOnPage = true;
-                throw ex;
+                MiscUtils.RegisterJScriptAlert(this, "BUTTON_CLICK_MESSAGE", ex.Message);
             }
             finally
             {
