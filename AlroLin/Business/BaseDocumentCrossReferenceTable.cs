@@ -326,6 +326,7 @@ public class BaseDocumentCrossReferenceTable : BaseClasses.Data.PrimaryKeyTable
 		try
 		{
 			DocumentCrossReferenceRecord rec = GetRecord(kv, false);
+			b = (rec != null);
 		}
 		catch(Exception)
 		{

@@ -756,7 +756,7 @@ public static DocumentRecord GetRecord(string @where, OrderBy orderBy)
 			try
 			{
 			DocumentRecord record = GetRecord(kv, false);
-			return true;
+			return (record != null);
 			}
 			catch (Exception)
 			{

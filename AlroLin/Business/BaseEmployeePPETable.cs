@@ -393,6 +393,7 @@ public class BaseEmployeePPETable: PrimaryKeyTable
         bool recExists = true;
         try {
             EmployeePPERecord rec = GetRecord(kv, false);
+            recExists = (rec != null);
         } catch (Exception) {
             recExists = false;
         }

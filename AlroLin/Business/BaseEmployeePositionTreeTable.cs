@@ -464,6 +464,7 @@ namespace AlroLin.Business
           {
               // See if the record can be retrieved
               BaseRecord rec = EmployeePositionTreeTable.GetRecord(kv, false);
+              exists = (rec != null);
           }
           catch (System.Exception)
           {

@@ -3080,13 +3080,14 @@ namespace AlroLin.Business
 		/// </summary>
 		public static bool DoesRecordExist(KeyValue kv)
 		{
-			// Assumes the record exists until the load throws.
+			// Assumes the record exists until the load throws or returns null.
 			bool ret = true;
 			try
 			{
-				// The record is loaded read-only only to see whether the load succeeds; the value
-				// itself is not used.
+				// The record is loaded read-only only to see whether a record comes back; the value
+				// itself is only compared with null.
 				EmployeeRecord rec = GetRecord(kv, false);
+				ret = (rec != null);
 			}
 			catch (Exception)
 			{

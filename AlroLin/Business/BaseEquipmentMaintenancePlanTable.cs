@@ -547,6 +547,7 @@ namespace AlroLin.Business
     bool exists = true;
     try {
       EquipmentMaintenancePlanRecord rec = EquipmentMaintenancePlanTable.GetRecord(kv, false);
+      exists = (rec != null);
     } catch (System.Exception ) {
       exists = false;
     }

@@ -385,6 +385,7 @@ namespace AlroLin.Business
 
       try {
         HaccpDecisionRecord rec = GetRecord(kv, false);
+        ret = (rec != null);
       }
       catch (Exception) {
         ret = false;

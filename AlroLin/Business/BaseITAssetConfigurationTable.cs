@@ -403,7 +403,7 @@ namespace AlroLin.Business
 		{		
 			try
 			{
-				AlroLin.Business.ITAssetConfigurationTable.GetRecord(kv, false);
+				if (AlroLin.Business.ITAssetConfigurationTable.GetRecord(kv, false) == null) return false;
 			}
 			catch (Exception)
 			{

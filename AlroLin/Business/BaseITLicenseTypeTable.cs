@@ -292,7 +292,7 @@ public class BaseITLicenseTypeTable : PrimaryKeyTable
 	}
 
 	/// <summary>
-	/// A record counts as present when fetching it does not throw. Any exception, including a
+	/// A record counts as present when fetching it returns a record without throwing. Any exception, including a
 	/// connection failure, is reported as "does not exist".
 	/// </summary>
 	public static bool DoesRecordExist(KeyValue kv)
@@ -300,6 +300,7 @@ public class BaseITLicenseTypeTable : PrimaryKeyTable
 		bool tf = true;
 		try {
 			ITLicenseTypeRecord rec = GetRecord(kv, false);
+			tf = (rec != null);
 		}catch(Exception) {
 			tf = false;
 		}

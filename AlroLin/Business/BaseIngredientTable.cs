@@ -424,6 +424,7 @@ public class BaseIngredientTable : BaseClasses.Data.PrimaryKeyTable
 		IngredientRecord rec;
 		try {
             rec = GetRecord(kv, false);
+            recordExists = (rec != null);
 		} catch(Exception) {
 			recordExists = false;
 		}

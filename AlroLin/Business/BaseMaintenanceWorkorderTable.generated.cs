@@ -1170,9 +1170,8 @@ namespace AlroLin.Business
 				// absent.
 				try {
 					// The record is fetched read-only only to test for it; the returned object is
-					// discarded.
-					MaintenanceWorkorderTable.GetRecord(kv, false);
-					recordExists = true;
+					// only compared with null.
+					recordExists = (MaintenanceWorkorderTable.GetRecord(kv, false) != null);
 				}
 				catch (System.Exception) {
 					recordExists = false;

@@ -499,12 +499,13 @@ public class BaseProcessChemicalOutputsTable : PrimaryKeyTable
 		/// <returns>true if a record exists in the database; otherwise false.</returns>
         public static bool DoesRecordExist(KeyValue kv)
         {
-			// Existence is inferred from whether the lookup throws. Any exception from GetRecord
-			// gives false, and no exception gives true.
+			// Existence is inferred from whether the lookup throws or returns null. Any exception from GetRecord
+			// gives false, as does a null result, and a returned record gives true.
 			bool result = true;
 			try
 			{
 				ProcessChemicalOutputsRecord record = GetRecord(kv,false);
+				result = (record != null);
 			}
 			catch (Exception e)
 			{

@@ -503,6 +503,7 @@ namespace AlroLin.Business
 			try
 			{
 				AlroLin.Business.ProductControlCharacteristicRecord r = GetRecord(kv, false);
+				recordExists = (r != null);
 			}
 			catch (Exception)
 			{

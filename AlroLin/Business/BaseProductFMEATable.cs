@@ -375,7 +375,7 @@ namespace AlroLin.Business
         }
 
         /// <summary>
-        /// Existence is inferred only from GetRecord not throwing. Any exception, including one
+        /// Existence is inferred from GetRecord returning a record without throwing. Any exception, including one
         /// from the connection, yields false.
         /// </summary>
         public static bool DoesRecordExist(KeyValue kv) {
@@ -383,6 +383,7 @@ namespace AlroLin.Business
 
             try {
                 ProductFMEARecord rec = GetRecord(kv, false);
+                bRet = (rec != null);
             } catch (Exception) {
                 bRet = false;
             }

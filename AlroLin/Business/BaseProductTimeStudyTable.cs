@@ -719,12 +719,13 @@ public class BaseProductTimeStudyTable : PrimaryKeyTable
 	/// <returns>True if a record already exists in the table with the given primary key.</returns>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is judged only by whether the fetch throws; any exception, even a connection
+		// Existence is judged by whether the fetch throws or returns null; any exception, even a connection
 		// fault, reads as not found.
 		bool exists = true;
 		try
 		{
 		   ProductTimeStudyRecord rec = GetRecord(kv, false);
+		   exists = (rec != null);
 		}
 		catch (Exception)
 		{

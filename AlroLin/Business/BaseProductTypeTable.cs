@@ -521,11 +521,12 @@ namespace AlroLin.Business {
         /// Returns if a record exists.
         /// </summary>
         public static bool DoesRecordExist(BaseClasses.Data.KeyValue kv) {
-            // Existence is inferred from whether the lookup throws; any exception, including a
+            // Existence is inferred from whether the lookup throws or returns null; any exception, including a
             // connection failure, is reported as a missing record.
             bool bExists = true;
             try {
                 ProductTypeRecord rec = GetRecord(kv, false);
+                bExists = (rec != null);
             } catch (Exception) {
                 bExists = false;
             }

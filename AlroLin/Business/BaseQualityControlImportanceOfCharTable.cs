@@ -466,6 +466,7 @@ namespace AlroLin.Business {
             bool recordExists = true;
             try {
                 QualityControlImportanceOfCharRecord record = QualityControlImportanceOfCharTable.GetRecord(kv, false);
+                recordExists = (record != null);
             } catch (Exception) {
                 recordExists = false;
             }

@@ -285,6 +285,7 @@ namespace AlroLin.Business {
             try {
                 AlroLin.Business.QualityControlInspectionPlanTypeRecord rec;
                 rec = AlroLin.Business.QualityControlInspectionPlanTypeTable.GetRecord(kv, false);
+                success = (rec != null);
             }
             catch (System.Exception) {
                 success = false;

@@ -510,9 +510,10 @@ namespace AlroLin.Business
             bool ret = true;
             try
             {
-                // The record is fetched read-only and then discarded; only whether the lookup
-                // throws is used.
+                // The record is fetched read-only and only compared with null; only whether the lookup
+                // throws or returns null is used.
                 QualityControlReturnSourceRecord rec = QualityControlReturnSourceTable.GetRecord(kv, false);
+                ret = (rec != null);
             }
             catch (System.Exception)
             {

@@ -992,8 +992,8 @@ namespace AlroLin.Business
     /// </remarks>
     public static RecruitingJobTypesRecord GetRecord(KeyValue id, bool bMutable)
     {
-      // What happens when the key is missing is up to GetRecordData. DoesRecordExist depends on it
-      // throwing.
+      // What happens when the key is missing is up to GetRecordData. DoesRecordExist counts a throw
+      // or a null result as missing.
       return (RecruitingJobTypesRecord)RecruitingJobTypesTable.Instance.GetRecordData(id, bMutable);
     }
     #endregion
@@ -1099,8 +1099,8 @@ namespace AlroLin.Business
     public static bool DoesRecordExist(KeyValue kv) {
       // Any exception at all counts as "not found", including connection failures.
       try {
-        // The record is loaded read-only, only to test that it exists. The result is discarded.
-        GetRecord(kv, false);
+        // The record is loaded read-only, only to test that it exists. The result is only compared with null.
+        if (GetRecord(kv, false) == null) return false;
       } catch (Exception) {
         return false;
       }

@@ -660,7 +660,7 @@ public class BaseSurveyQuestionTable : PrimaryKeyTable
 		{
 			// Any exception from the lookup, including a connection or database failure, is
 			// reported as "does not exist", so a false result does not prove the record is absent.
-			GetRecord (kv, false);
+			if (GetRecord (kv, false) == null) return false;
 			return true;
 		} catch {
 			return false;

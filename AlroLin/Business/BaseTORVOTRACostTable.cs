@@ -831,6 +831,7 @@ public class BaseTORVOTRACostTable : BaseClasses.Data.PrimaryKeyTable
 		bool exists = true;
 		try {
 			TORVOTRACostRecord rec = GetRecord(kv, false);
+			exists = (rec != null);
 		} catch(Exception) {
 			exists = false;
 		}

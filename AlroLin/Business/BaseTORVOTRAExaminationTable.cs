@@ -2026,9 +2026,10 @@ public class BaseTORVOTRAExaminationTable : BaseClasses.Data.PrimaryKeyTable
 		
 		try
 		{
-			// The fetched record is discarded; only whether GetRecordData throws decides the
-			// answer.
+			// The fetched record is only compared with null; whether GetRecordData throws or
+			// returns null decides the answer.
 			TORVOTRAExaminationRecord testRecord = GetRecord(kv, false);
+			recordExists = (testRecord != null);
 		}
 		catch(Exception)
 		{

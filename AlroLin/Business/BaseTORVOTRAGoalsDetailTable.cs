@@ -668,8 +668,7 @@ namespace AlroLin.Business
 			// Any exception from the lookup, including a failed connection or a malformed key, is
 			// reported as "does not exist", so a false result does not prove the row is absent.
 			try {
-				TORVOTRAGoalsDetailTable.GetRecord(kv, false);
-				returnValue = true;
+				returnValue = (TORVOTRAGoalsDetailTable.GetRecord(kv, false) != null);
 			}
 			catch (System.Exception) {
 				returnValue = false;

@@ -789,7 +789,7 @@ public class BaseTORVOTRAJobHazardAnalysisTable : BaseClasses.Data.PrimaryKeyTab
     }
 
     /// <summary>
-    /// A missing row is detected only by GetRecord throwing. Any other exception, such as a lost
+    /// A missing row is detected by GetRecord throwing or returning null. Any other exception, such as a lost
     /// connection, is also reported as "does not exist".
     /// </summary>
     public static bool DoesRecordExist(KeyValue kv)
@@ -798,6 +798,7 @@ public class BaseTORVOTRAJobHazardAnalysisTable : BaseClasses.Data.PrimaryKeyTab
         try
         {
             TORVOTRAJobHazardAnalysisRecord temp = GetRecord(kv, false);
+            exists = (temp != null);
         }
         catch (Exception)
         {

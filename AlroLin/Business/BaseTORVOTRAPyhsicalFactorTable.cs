@@ -322,7 +322,7 @@ namespace AlroLin.Business
         // existing.
         try
         {
-            GetRecord(kv, false);
+            if (GetRecord(kv, false) == null) return false;
         }
         catch (System.Exception)
         {

@@ -625,13 +625,14 @@ public class BaseTrainingRequestTable : PrimaryKeyTable
 
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is judged by whether the lookup throws. Any exception, including a connection
+		// Existence is judged by whether the lookup throws or returns null. Any exception, including a connection
 		// failure, is reported as false.
 		bool exists = true;
 
 		try 
 		{
 			TrainingRequestRecord rec = TrainingRequestTable.GetRecord(kv,false);
+			exists = (rec != null);
 		}
 		catch (Exception)
 		{

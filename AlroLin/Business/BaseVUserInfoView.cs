@@ -1007,12 +1007,13 @@ namespace AlroLin.Business
     public static bool DoesRecordExist(KeyValue kv)
     {
       // This starts true; any exception from GetRecord, whatever its cause, is reported as the
-      // record not existing. A lookup that returns without throwing counts as existing.
+      // record not existing. A lookup that returns a record without throwing counts as existing.
       bool recordExists = true;
      
       try
       {
         VUserInfoRecord rec = GetRecord(kv, false);
+        recordExists = (rec != null);
       }
       catch(Exception)
       {

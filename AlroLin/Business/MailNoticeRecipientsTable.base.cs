@@ -653,16 +653,13 @@ public KeyValue  NewRecord(String MailRuleIDValue, String MailRecipientIDValue)
 /// </returns>
 	public static bool DoesRecordExist(KeyValue kv)
 	{
-		// Existence is judged only by whether the lookup throws; any exception, including a
+		// Existence is judged by whether the lookup throws or returns null; any exception, including a
 		// connection failure, is reported as false.
 		bool exists;
 		try
 		{
 			// This function throws an exception if the key is invalid
-			GetRecord(kv, false);
-			// exists is set to true once GetRecord returns without throwing; a null result from
-			// GetRecord also reaches this line and counts as existing.
-			exists = true;
+			exists = (GetRecord(kv, false) != null);
 		}
 		catch (Exception)
 		{

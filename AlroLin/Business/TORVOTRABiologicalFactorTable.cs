@@ -404,8 +404,7 @@ namespace AlroLin.Business
       bool exists;
 
       try { 
-        GetRecord(kv, false);
-        exists = true;
+        exists = (GetRecord(kv, false) != null);
       } catch (Exception) {
         exists = false;
       }

@@ -424,8 +424,9 @@ namespace AlroLin.Business
 			try
 			{
 				// Any exception from the lookup, not only a missing row, is reported as
-				// nonexistent; a null result still counts as existing.
+				// nonexistent; a null result also counts as nonexistent.
 				rec = GetRecord(kv, false);
+				RecordExist = (rec != null);
 			}
 			catch(Exception)
 			{
