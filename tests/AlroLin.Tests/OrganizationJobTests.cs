@@ -194,7 +194,14 @@ namespace AlroLin.Tests
             browser.Click("DepartmentRecordRowEditButton");
             Assert.Contains("/Department/EditDepartmentPage.aspx?Department=", browser.Url);
             Assert.Matches("name=\"DepartmentName\"[^>]*>\\s*" + name + "</textarea>", browser.Html);
+            // A second user who opened the record before this save gets an alert and keeps the input.
+            Browser other = new Browser(site).SignIn().Get(browser.Url);
             browser.Click("SaveImageButton", "DepartmentName", name + "x", "Explanations", "Painting");
+            other.Click("SaveImageButton", "Explanations", "Cutting");
+            Assert.Equal(200, other.Status);
+            Assert.Contains("/Department/EditDepartmentPage.aspx?Department=", other.Url);
+            Assert.Contains("alert(\"The record was changed by another user.\")", other.Html);
+            Assert.Matches("name=\"Explanations\"[^>]*>\\s*Cutting</textarea>", other.Html);
             // Saved again as the page shows it, the texts stay as typed.
             Search(browser, "/Department/ShowDepartmentTablePage.aspx", "Department", name + "x");
             browser.Click("DepartmentRecordRowEditButton").Click("SaveImageButton");
