@@ -1839,8 +1839,8 @@ namespace BaseClasses.Utils
             ColumnValue data;
 
             // The pages' GetRecordFieldValue methods hand on here without the page's sign-in check.
-            Hashtable loginInfo = HttpContext.Current == null || HttpContext.Current.Session == null ? null : HttpContext.Current.Session["LoginInfo"] as Hashtable;
-            if (loginInfo == null || string.IsNullOrEmpty(Conversions.ToString(loginInfo["UserId"])))
+            Hashtable loginInfo = HttpContext.Current == null || HttpContext.Current.Session == null ? null : HttpContext.Current.Session[SessionConst.LoginInfo] as Hashtable;
+            if (loginInfo == null || string.IsNullOrEmpty(Conversions.ToString(loginInfo[SessionConst.UserID])))
                 throw new UnauthorizedAccessException();
 
             PrimaryKeyTable t = (PrimaryKeyTable)BaseTable.CreateInstance(tableName);
