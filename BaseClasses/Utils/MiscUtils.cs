@@ -1838,9 +1838,12 @@ namespace BaseClasses.Utils
             BaseColumn field;
             ColumnValue data;
 
-            // The pages' GetRecordFieldValue methods hand on here without the page's sign-in check.
+            // The pages' GetRecordFieldValue methods hand on here without the page's sign-in and role checks.
             Hashtable loginInfo = HttpContext.Current == null || HttpContext.Current.Session == null ? null : HttpContext.Current.Session[SessionConst.LoginInfo] as Hashtable;
             if (loginInfo == null || string.IsNullOrEmpty(Conversions.ToString(loginInfo[SessionConst.UserID])))
+                throw new UnauthorizedAccessException();
+            BaseClasses.Web.UI.BasePage page = HttpContext.Current.Handler as BaseClasses.Web.UI.BasePage;
+            if (page == null || !page.IsAuthorizedPageMethodCall())
                 throw new UnauthorizedAccessException();
 
             PrimaryKeyTable t = (PrimaryKeyTable)BaseTable.CreateInstance(tableName);

@@ -101,6 +101,18 @@ namespace BaseClasses.Utils
 		
 		
 		/// <summary>
+		/// For a page's script method call (PageMethods), where the page has no request of its own: the
+		/// current context's server objects are wrapped, and SysPage stays null.
+		/// </summary>
+		public SystemUtils(HttpContext context)
+		{
+			SysPageServer = context.Server;
+			SysPageRequest = context.Request;
+			SysPageResponse = context.Response;
+			SysPageSession = context.Session;
+		}
+
+		/// <summary>
 		/// Also refreshes sessionData. A missing "LoginInfo" entry is replaced with the anonymous
 		/// one, so after this call the session always holds a table; an entry with an empty UserId
 		/// is left as it is and counts as not logged in.

@@ -200,6 +200,14 @@ namespace AlroLin.Tests
             browser.Get("/Department/EditDepartmentPage.aspx?Department=1");
             Assert.Contains("/Shared/Forbidden.aspx?nextPage=", browser.Url);
             Assert.Contains("<a href=\"../Security/SignOut.aspx\">", browser.Html);
+
+            // A page's script method is refused as the page is, and answers where the page lets the user in.
+            string call = "{\"tableName\":\"AlroLin.Business.UserTable, App_Code\",\"recordID\":\"ADMIN\",\"columnName\":\"FullName\",\"title\":\"\","
+                + "\"persist\":false,\"popupWindowHeight\":200,\"popupWindowWidth\":300,\"popupWindowScrollBar\":false}";
+            browser.CallPageMethod("/Branch/AddBranchPage.aspx/GetRecordFieldValue", call);
+            Assert.Equal(500, browser.Status);
+            Assert.DoesNotContain("Administrator", browser.Html);
+            Assert.Contains("Administrator", browser.CallPageMethod("/vUserInfo/EditVUserInfoPage.aspx/GetRecordFieldValue", call).Html);
         }
     }
 }

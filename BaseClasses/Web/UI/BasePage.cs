@@ -417,6 +417,17 @@ public class BasePage : Page
 	}
 
 	/// <summary>
+	/// Check the page security settings for a script method call (PageMethods), which runs on this page
+	/// instance without its life cycle: the controls are built first, so the page settings can be read.
+	/// </summary>
+	public virtual bool IsAuthorizedPageMethodCall()
+	{
+		this.FrameworkInitialize();
+		this.SystemUtils = new BaseClasses.Utils.SystemUtils(this.Context);
+		return this.IsAuthorizedRoles(this.GetAuthorizedRoles());
+	}
+
+	/// <summary>
 	/// Set control visible/enabled according to page security settings.
 	/// </summary>
 	public virtual void Authorize(Control control, string roles)
