@@ -21,7 +21,7 @@
 				<asp:RequiredFieldValidator ID="UserName1RequiredFieldValidator" runat="server" ControlToValidate="UserName1" Text="*" ErrorMessage='<%# GetResourceValue("Val:ValueIsRequired", "AlroLin").Replace("{FieldName}", "User Name") %>' />
 				<BaseClasses:TextBoxMaxLengthValidator ID="UserName1TextBoxMaxLengthValidator" runat="server" ControlToValidate="UserName1" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "User Name") %>' /></td></tr>
 		<tr><td><asp:Literal ID="PasswordLabel" runat="server" Text="Password" /></td>
-			<td><asp:TextBox ID="Password" runat="server" MaxLength="50" />
+			<td><asp:TextBox ID="Password" runat="server" MaxLength="50" TextMode="Password" />
 				<BaseClasses:TextBoxMaxLengthValidator ID="PasswordTextBoxMaxLengthValidator" runat="server" ControlToValidate="Password" ErrorMessage='<%# GetResourceValue("Val:ValueTooLong", "AlroLin").Replace("{FieldName}", "Password") %>' /></td></tr>
 		<tr><td><asp:Literal ID="FullNameLabel" runat="server" Text="Full Name" /></td>
 			<td><asp:TextBox ID="FullName" runat="server" MaxLength="80" />

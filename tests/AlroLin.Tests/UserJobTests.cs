@@ -101,8 +101,11 @@ namespace AlroLin.Tests
             browser.Click("AuthorityAddButton1$Button").Click("AuthoritySaveButton1$Button", "RoleID1", "80").Click("AuthoritySaveButton1$Button");
             Assert.Contains("selected=\"selected\" value=\"80\"", Regex.Match(browser.Get(editUrl).Html, roles, RegexOptions.Singleline).Value);
 
-            browser.Get("/User/ShowUserTablePage.aspx").Get(editUrl).Click("SaveImageButton", "FullName", "After", "Telephone", "555-0100");
+            // The stored password is not shown, and the save keeps it.
+            Assert.DoesNotContain("value=\"pw\"", browser.Get("/User/ShowUserTablePage.aspx").Get(editUrl).Html);
+            browser.Click("SaveImageButton", "FullName", "After", "Telephone", "555-0100");
             Assert.EndsWith("/User/ShowUserTablePage.aspx", browser.Url);
+            Assert.EndsWith("/HTMLW/DashboardTab.html", new Browser(site).SignIn(name, "pw").Url);
             browser.Get(editUrl);
             Assert.Equal("After", Value(browser, "FullName"));
             Assert.Equal("555-0100", Value(browser, "Telephone"));
@@ -154,8 +157,10 @@ namespace AlroLin.Tests
             browser.Click("UserRecordRowEditButton");
             Assert.Contains("/User/EditUserPageDM.aspx?User=", browser.Url);
             Assert.Equal(name + "@example.org", Value(browser, "Email"));
-            browser.Click("SaveImageButton", "Password", "pw", "Email", name + "@example.net");
+            browser.Click("SaveImageButton", "Email", name + "@example.net");
             Assert.EndsWith("/User/EditUserTablePage.aspx", browser.Url);
+            // The password box left empty keeps the stored password.
+            Assert.EndsWith("/HTMLW/DashboardTab.html", new Browser(site).SignIn(name, "pw").Url);
 
             browser.Click("UserSearchButton$Button", "UserSearchArea", name);
             Assert.Equal(name + "@example.net", Value(browser, browser.FullName("Email")));

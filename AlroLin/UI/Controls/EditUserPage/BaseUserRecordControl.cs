@@ -494,7 +494,9 @@ namespace AlroLin.UI.Controls.EditUserPage
 				this.DataSource.Parse(MiscUtils.GetValueSelectedPageRequest(this.EmployeeID), AlroLin.Business.BaseUserTable.EmployeeID);
 				this.DataSource.Parse(this.FullName.Text, AlroLin.Business.BaseUserTable.FullName);
 				this.DataSource.Parse(this.Note.Text, AlroLin.Business.BaseUserTable.Note);
-				this.DataSource.Parse(this.Password.Text, AlroLin.Business.BaseUserTable.Password);
+				// The password box shows no stored password, so one left empty keeps it.
+				if (this.Password.Text.Length > 0)
+					this.DataSource.Parse(this.Password.Text, AlroLin.Business.BaseUserTable.Password);
 				this.DataSource.Parse(MiscUtils.GetValueSelectedPageRequest(this.RoleID), AlroLin.Business.BaseUserTable.RoleID);
 				this.DataSource.Parse(this.Telephone.Text, AlroLin.Business.BaseUserTable.Telephone);
 				this.DataSource.Parse(this.UserName1.Text, AlroLin.Business.BaseUserTable.UserName0);

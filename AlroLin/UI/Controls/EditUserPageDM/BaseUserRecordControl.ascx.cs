@@ -175,7 +175,9 @@ public class BaseUserRecordControl : BaseApplicationRecordControl
             this.DataSource.Parse(this.Email.Text, BaseUserTable.Email);
             this.DataSource.Parse(MiscUtils.GetValueSelectedPageRequest(this.EmployeeID), BaseUserTable.EmployeeID);
             this.DataSource.Parse(this.FullName.Text, BaseUserTable.FullName);
-            this.DataSource.Parse(this.Password.Text, BaseUserTable.Password);
+            // The password box shows no stored password, so one left empty keeps it.
+            if (this.Password.Text.Length > 0)
+                this.DataSource.Parse(this.Password.Text, BaseUserTable.Password);
             this.DataSource.Parse(this.UserName1.Text, BaseUserTable.UserName0);
         }
 
