@@ -17,15 +17,15 @@ namespace BaseClasses.Data
 		#region Protected Members
 
 		/// <summary>
-		/// Column size threshold between the two storage formats: "mississippi" has 11 characters,
-		/// so a column narrower than 11 cannot hold every full state name and stores two-letter
-		/// codes instead.
+		/// Column size threshold between the two storage formats: "district of columbia", the
+		/// longest full name, has 20 characters, so a column narrower than 20 cannot hold every
+		/// full state name and stores two-letter codes instead.
 		/// </summary>
 		private static int LongFormatColumnSizeBoundary
 		{
 			get
 			{
-				return "mississippi".Length;
+				return "district of columbia".Length;
 			}
 		}
 
@@ -353,7 +353,7 @@ namespace BaseClasses.Data
 
 		public override bool IsValidDbFormat(string format)
 		{
-			// The long format is refused when the declared size is under 11, because full names
+			// The long format is refused when the declared size is under 20, because full names
 			// would not fit.
 			if (format == STATE_FORMAT_LONG && this.OriginalSize < UsaStateColumn.LongFormatColumnSizeBoundary)
 				return false;

@@ -146,8 +146,9 @@ namespace BaseClasses.Data
 				}
 				else if (DataTypes.IsTypeCodeString(this.DbDataSystemType))
 				{
-					// formatValue applies the correct local formatting to the value
-					return this.FormatValue(converted, this.DbFormat);
+					// The digits are stored without the displayed dash, in the native form that
+					// ParseDatabaseValue and IsValidValue read back.
+					return converted.ToString();
 				}
 				else
 				{

@@ -70,5 +70,17 @@ namespace AlroLin.Tests
             Assert.False(record.IsValueChanged(OrganizationTable.ID0));
             Assert.Equal("North", record.GetValue(OrganizationTable.OrganizationName).ToString());
         }
+
+        [Fact]
+        public void UsaColumnsStoreWhatFitsAndReadsBack()
+        {
+            UsaStateColumn state = new UsaStateColumn(0, "State", "State", ApplicantTable.Instance.TableDefinition, 12, "", StringColumn.StringOperators.None);
+            Assert.Equal("NC", state.ToDatabaseValue(state.ParseValue("North Carolina", null)));
+
+            UsaZipCodeColumn zip = ApplicantTable.Zip;
+            object stored = zip.ToDatabaseValue(zip.ParseValue("95112-2344", null));
+            Assert.Equal("951122344", stored);
+            Assert.True(zip.IsValidValue(zip.ParseDatabaseValue(stored)));
+        }
     }
 }
