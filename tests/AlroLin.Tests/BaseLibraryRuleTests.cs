@@ -5,7 +5,7 @@ using Xunit;
 
 namespace AlroLin.Tests
 {
-    /// <summary>The base library's rules, on the real Organization table of part 001.</summary>
+    /// <summary>The base library's rules, on the real Organization and Applicant tables of part 001.</summary>
     public class BaseLibraryRuleTests
     {
         private static TableDefinition Organization()
